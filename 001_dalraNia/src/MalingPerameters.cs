@@ -5,12 +5,6 @@ using Table = Microsoft.Office.Interop.Word.Table;
 
 using System.Net.Mail;
 
-using valviTor.DAL.Client;
-using valviTor.DAL.ClientPhone;
-using valviTor.DAL.Kennel;
-using valviTor.DAL.Pet;
-using valviTor.DAL.Reservation;
-using valviTor.DAL.User;
 using System.Data.SqlClient;
 
 namespace dalraNia

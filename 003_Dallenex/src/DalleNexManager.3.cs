@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using dalraNia;
 using System.Threading;
 
-using Telerik.WinControls.UI;
 using System.Media;
 using Application = System.Windows.Forms.Application;
 

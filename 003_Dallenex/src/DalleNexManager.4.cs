@@ -6,7 +6,6 @@ using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using dalraNia;
 using Dallenex;
-using USBQFDNETSUSN;
 
 namespace Dallenex
 {

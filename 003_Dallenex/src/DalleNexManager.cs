@@ -7,9 +7,7 @@ using System.Drawing.Drawing2D;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 using dalraNia;
-using Telerik.WinControls.Enumerations;
 using Telerik.WinControls.UI;
-using Telerik.WinControls.UI.Localization;
 using Label = System.Windows.Forms.Label;
 
 namespace Dallenex

@@ -1,8 +1,6 @@
 using System;
 using System.Data.OleDb;
 using System.Runtime.InteropServices;
-using Telerik.WinControls;
-using Telerik.WinControls.UI;
 
 namespace Dallenex
 {

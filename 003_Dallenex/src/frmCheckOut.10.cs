@@ -73,8 +73,8 @@ namespace Dallenex
                 int lnSpc = 40;
                 XFont fontTitle = new XFont("Calibri (Body)", 14);
                 XFont fontHeader = new XFont("Courier New", 9);
-                XFont fontCustomer = new XFont("Calibri (Body)", 10, XFontStyle.Bold);
-                XFont fontPet = new XFont("Calibri (Body)", 11, XFontStyle.Bold);
+                XFont fontCustomer = new XFont("Calibri (Body)", 10, XFontStyleEx.Bold);
+                XFont fontPet = new XFont("Calibri (Body)", 11, XFontStyleEx.Bold);
                 XFont fontBody = new XFont("Calibri (Body)", 8);
                 // A DBNull logo is mapped to null so the image block below is skipped rather than
                 // failing on the byte[] cast.
@@ -88,7 +88,9 @@ namespace Dallenex
                     System.Drawing.Image logoImage = System.Drawing.Image.FromStream(new MemoryStream((byte[])logo));
                     // The logo is scaled into a fixed 150 x 30 box at the top left, above the
                     // title baseline at 95.
-                    gfx.DrawImage((XImage)logoImage, 55, 10, 150, 30);
+                    MemoryStream logoPng = new MemoryStream();
+                    logoImage.Save(logoPng, System.Drawing.Imaging.ImageFormat.Png);
+                    gfx.DrawImage(XImage.FromStream(logoPng), 55, 10, 150, 30);
                 }
                 title = objLanguage.TRANS_BillingDetails(cboLanguage.SelectedIndex, state).ToString();
                 gfx.DrawString(title, fontTitle, XBrushes.Black, yDist, xDist + lnSpc);

@@ -7,11 +7,7 @@ using System.IO;
 using System.Drawing.Printing;
 using System.Linq;
 using System.Windows.Forms;
-using Zen.Barcode;
-using Telerik.WinControls.UI;
-using SplashScreen;
 using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Shared;
 
 using dalraNia;
 using Dallenex;

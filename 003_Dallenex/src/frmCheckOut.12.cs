@@ -5,8 +5,6 @@ using System;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.Windows.Forms;
-using Telerik.WinControls.UI;
-using Telerik.WinControls.Primitives;
 
 namespace Dallenex
 {

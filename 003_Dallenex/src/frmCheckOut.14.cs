@@ -6,11 +6,8 @@ using System.Net.NetworkInformation;
 using System.Windows.Forms;
 using dalraNia;
 using calraVan;
-using Telerik.WinControls.Themes;
 using WinForms = System.Windows.Forms;
-using Telerik.WinControls;
 using System.Data.SqlClient;
-using Twilio;
 using System.Net.Mail;
 
 namespace Dallenex 

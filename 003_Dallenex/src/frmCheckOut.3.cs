@@ -1,32 +1,17 @@
 using System;
 using System.Data;
-using Telerik.WinControls;
-using Telerik.WinControls.Enumerations;
 using System.Drawing;
 using System.Windows.Forms;
-using Telerik.WinControls.Data;
 using System.Drawing.Imaging;
 using dalraNia;
 using System.Resources;
 using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Shared;
-using CrystalDecisions.ReportSource;
 
 namespace Dallenex
 {
     public partial class frmCheckOut : Form
     {
         //Date Functions
-        public enum DateInterval
-        {
-            Year,
-            Month,
-            Weekday,
-            Day,
-            Hour,
-            Minute,
-            Second
-        }
         /// <summary>
         /// Year and Month compare calendar fields only, so Dec 31 to Jan 1 counts as one year and
         /// one month. The other intervals truncate toward zero. Weekday is whole days divided by 7,

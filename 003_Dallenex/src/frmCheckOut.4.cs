@@ -3,23 +3,16 @@ using System.Windows.Forms;
 using System.Data;
 using System.Linq;
 using dalraNia;
-using Telerik.WinControls.UI;
 using System.Net.Mail;
 using AuthorizeNet.Api.Controllers.Bases;
 using AuthorizeNet;
 using Microsoft.WindowsAPICodePack.Dialogs;
 using System.Data.OleDb;
 using System.Drawing;
-using Twilio;
-using Twilio.Rest.Api.V2010.Account;
-using Twilio.Types;
 using System.Reflection;
 using Color = System.Drawing.Color;
-using SplashScreen;
-using Zen.Barcode;
 using System.Drawing.Imaging;
 using calraVan;
-using Telerik.WinControls;
 using AuthorizeNet.Api.Controllers;
 using AuthorizeNet.Api.Contracts.V1;
 using System.Windows;
@@ -498,7 +491,7 @@ namespace Dallenex
                                 // A dated-less non-daily row adds no charge, and the user is told
                                 // how to fix it.
                                 MessageBox.Show("'" + recSetMedDiet.Rows[j]["Name"].ToString() + "' med/diet was found without a date assigned to it (not set as daily), " +
-                                     Environment.NewLine + "No Charge for this med/diet is being added to the bill, Go to the pet's file, click on 'Records' and select 'Med' or 'Diet' to enter a date", "Information Message", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                     System.Environment.NewLine + "No Charge for this med/diet is being added to the bill, Go to the pet's file, click on 'Records' and select 'Med' or 'Diet' to enter a date", "Information Message", MessageBoxButtons.OK, MessageBoxIcon.Information);
                             }
                         }
                         total = temp1 * ctr;

@@ -2,18 +2,13 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using Telerik.WinControls.UI;
 using dalraNia;
 using AuthorizeNet;
 using System.Web.Services.Protocols;
 using PdfSharp.Drawing;
-using Telerik.WinControls.Navigation;
-using Zen.Barcode;
-using RedCell.Diagnostics.Update;
 using System.Security.Policy;
 using System.Xml.XPath;
 using System.Net.Mail;
-using k9.Properties;
 using static System.Net.Mime.MediaTypeNames;
 using System.Diagnostics.Eventing.Reader;
 namespace Dallenex
@@ -534,7 +529,7 @@ namespace Dallenex
                 {
                     latestDep2 = Convert.ToDouble(rs2.Rows[0]["Amount"]);
                 }
-                if (MessageBox.Show("Deposit found for " + frmMenu.customer_FUllName + " " + getFormatedValue(latestDep2.ToString()) + Environment.NewLine + " Would you like to use deposits today? Confirm", "Confirm", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1) == DialogResult.No)
+                if (MessageBox.Show("Deposit found for " + frmMenu.customer_FUllName + " " + getFormatedValue(latestDep2.ToString()) + System.Environment.NewLine + " Would you like to use deposits today? Confirm", "Confirm", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1) == DialogResult.No)
                 {
                     // Answering No leaves deposits with a negative TrxID unused. Other deposits
                     // keep their flag.

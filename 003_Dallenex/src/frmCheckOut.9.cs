@@ -4,7 +4,6 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using Telerik.WinControls.UI;
 using System.Windows.Forms.DataVisualization.Charting;
 using calraVan;
 using dalraNia;

@@ -5,16 +5,11 @@ using System.Drawing;
 using System.Windows.Forms;
 using static Dallenex.frmMenuForm;
 using dalraNia;
-using Telerik.WinControls.Enumerations;
-using Telerik.WinControls.UI;
-using RedCell.Diagnostics.Update;
 using System.Media;
 using System.Data.SqlClient;
 using static Dallenex.frmMakePayment;
-using MTLib;
 using Microsoft.VisualBasic;
 using calraVan;
-using Telerik.WinControls;
 
 namespace Dallenex
 {

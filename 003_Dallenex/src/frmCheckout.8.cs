@@ -1,5 +1,4 @@
 using dalraNia;
-using Telerik.WinControls.UI;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -6,7 +6,6 @@ using System.Drawing.Printing;
 using System.IO;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
-using Telerik.WinControls.UI;
 
 namespace Dallenex
 {

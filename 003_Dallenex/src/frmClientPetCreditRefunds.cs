@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using Telerik.WinControls.UI;
 
 namespace Dallenex
 {

@@ -7,11 +7,8 @@ using System.IO;
 using System.Drawing.Drawing2D;
 using PdfSharp.Drawing;
 using PdfSharp.Pdf;
-using CrystalDecisions.Shared;
 using CrystalDecisions.CrystalReports.Engine;
 using System.Text.RegularExpressions;
-using AForge.Video;
-using AForge.Video.DirectShow;
 
 namespace Dallenex
 {

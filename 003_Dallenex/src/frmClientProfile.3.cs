@@ -6,18 +6,11 @@ using System.Windows.Forms.DataVisualization.Charting;
 using calraVan;
 using dalraNia;
 using System.Text.RegularExpressions;
-using Telerik.WinControls.UI;
 using System.Diagnostics;
 using System.ServiceProcess;
-using MTSCRADOTNET;
 using System.Data.OleDb;
-using Telerik.WinControls.Enumerations;
 using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Shared;
-using HelloWorld1;
-using K9Byte;
 using System.Data.SqlClient;
-using Telerik.WinControls.Primitives;
 
 namespace Dallenex
 {

@@ -7,7 +7,6 @@ using System.IO;
 using dalraNia;
 using CrystalDecisions.CrystalReports.Engine;
 
-using Telerik.WinControls.UI;
 
 namespace Dallenex
 {

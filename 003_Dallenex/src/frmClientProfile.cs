@@ -1,16 +1,11 @@
-using Dallenex.App_Class;
 using dalraNia;
 using System;
 using System.Data;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
-using Telerik.WinControls.UI;
 using System.Windows.Forms;
-using AWSDataConnect;
 using System.Net.Mail;
-using Dallenex.DalleNex;
-using Amazon.S3.Model;
 using System.Media;
 using System.Text.RegularExpressions;
 

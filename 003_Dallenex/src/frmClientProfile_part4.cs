@@ -8,19 +8,9 @@ using AuthorizeNet.Api.Contracts.V1;
 using AuthorizeNet.Api.Controllers;
 using AuthorizeNet.Api.Controllers.Bases;
 using System.Deployment;
-using Dallenex.Business_Logic;
 using System.Net.Http;
 using calraVan;
-using Twilio.Rest.Api.V2010.Account;
-using Twilio.Types;
-using Twilio;
-using dalraNia.ClientData;
-using dalraNia.ClientData.Queries;
-using dalraNia.CustomerData;
-using dalraNia.Global;
-using dalraNia.Transactions;
-using dallenex;
-using log4net;
+using static dalraNia.Global;
 using telerik = Telerik.WinControls.UI;
 
 namespace Dallenex {

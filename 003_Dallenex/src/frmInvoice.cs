@@ -4,7 +4,6 @@ using dalraNia;
 using System.Drawing.Printing;
 using System.Data;
 using System.Drawing;
-using Telerik.WinControls.UI;
 
 namespace Dallenex
 {

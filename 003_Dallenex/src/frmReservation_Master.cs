@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using Dallenex.Properties;
 using dalraNia;
 using System.Collections.Generic;
-using ValviTor;
 
 namespace Dallenex
 {

@@ -1,21 +1,11 @@
 using dalraNia;
 using calraVan;
-using dalleNex.ReportForms;
-using Dallenex.ReportForms;
-using dallenex.ReportForms.Day_End;
-using Dallenex.ReportForms.Grooming;
-using Dallenex.ReportForms.Grooming.ClientReports;
-using dallenex.ReportForms.Half_Day_End;
-using Dallenex.ReportForms.Retail;
-using dallenex.ReportForms.Training;
 using Microsoft.VisualBasic;
 using System;
 using System.Data;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using dallenex.ReportForms.Grooming;
-using Dallenex.ReportForms.Sales_Accounting;
 
 namespace Dallenex
 {

@@ -4,10 +4,7 @@ using System.IO.Ports;
 using System.Windows.Forms;
 using dalraNia;
 using calraVan;
-using QF;
-using Telerik.WinControls;
 using USBQFDNETSUSNSample;
-using Zen.Barcode;
 
 namespace Dallenex
 {

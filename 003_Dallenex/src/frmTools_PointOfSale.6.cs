@@ -1,16 +1,9 @@
-using RendaRix.BLL;
 using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using Telerik.WinControls.Data;
 using System.Drawing;
 using System.Security.Cryptography;
-using Telerik.WinControls.UI;
-using RedCell.Diagnostics.Update.WinForms;
-using RedCell.Diagnostics.Update;
-using Telerik.WinControls.Primitives;
-using CrystalDecisions.Shared;
 
 
 namespace Dallenex

@@ -9,8 +9,6 @@ using System.Net.Mime;
 using System.Data.SqlClient;
 using dalraNia;
 using calraVan;
-using Telerik.WinControls.UI;
-using Telerik.WinControls;
 using PdfSharp.Drawing;
 using PdfSharp.Pdf;
 
@@ -168,7 +166,7 @@ namespace Dallenex
                                                  
                                                             //to create a font object for text 
                                                             //(Syntax: Fontname, size and style)
-            XFont font = new XFont("Verdana", 20, XFontStyle.Bold);
+            XFont font = new XFont("Verdana", 20, XFontStyleEx.Bold);
             document.Save(path);
 
         }
@@ -190,17 +188,18 @@ namespace Dallenex
                 int increment = 40;
                 if (logoPic != null)
                 {
-                    MemoryStream ms3 = new MemoryStream((byte[])logoPic);
-                    XImage rti_ziplogo = XImage.FromGdiPlusImage(Image.FromStream(ms3));
+                    MemoryStream ms3 = new MemoryStream();
+                    Image.FromStream(new MemoryStream((byte[])logoPic)).Save(ms3, System.Drawing.Imaging.ImageFormat.Png);
+                    XImage rti_ziplogo = XImage.FromStream(ms3);
                     gfx.DrawImage(rti_ziplogo, 55, 10, 150, 30);
                 }
                 string strPrintName;
                 strPrintName = null;
                 strPrintName = objLanguage.TRANS_BillingDetails(cmboLanguage.SelectedIndex, StateMax).ToString();
                
-                gfx.DrawString(strPrintName, new XFont("Calibri (Body)", 14), new SolidBrush(System.Drawing.Color.Black), colPos, (linePos + increment));
+                gfx.DrawString(strPrintName, new XFont("Calibri (Body)", 14), XBrushes.Black, colPos, (linePos + increment));
                 increment = increment + 30;
-                gfx.DrawString("Date:" + strDate + " Time " + strTime, new XFont("Courier New", 9), new SolidBrush(System.Drawing.Color.Black), colPos, (linePos + increment));
+                gfx.DrawString("Date:" + strDate + " Time " + strTime, new XFont("Courier New", 9), XBrushes.Black, colPos, (linePos + increment));
                 increment = increment + 20;
              
                 string strHelping = "";
@@ -210,55 +209,55 @@ namespace Dallenex
                     strHelping = lblHelping.Text;
                 }
 
-                gfx.DrawString("Register: Current User: " + Login.EmpName + "\t"+ strHelping, new XFont("Calibri (Body)", 9), new SolidBrush(System.Drawing.Color.Black), colPos, (linePos + increment));
+                gfx.DrawString("Register: Current User: " + Login.EmpName + "\t"+ strHelping, new XFont("Calibri (Body)", 9), XBrushes.Black, colPos, (linePos + increment));
                 increment = increment + 20;
                 
                 if (isWalking == false)
                 {
-                    gfx.DrawString("Client: " + frmMenu.customer_FUllName, new XFont("Calibri (Body)", 9), new SolidBrush(System.Drawing.Color.Black), colPos, (linePos + increment));
+                    gfx.DrawString("Client: " + frmMenu.customer_FUllName, new XFont("Calibri (Body)", 9), XBrushes.Black, colPos, (linePos + increment));
                     increment = increment + 20;
-                    gfx.DrawString(" " + frmMenu.adress, new XFont("Calibri (Body)", 8), new SolidBrush(System.Drawing.Color.Black), colPos, (linePos + increment));
+                    gfx.DrawString(" " + frmMenu.adress, new XFont("Calibri (Body)", 8), XBrushes.Black, colPos, (linePos + increment));
                     increment = increment + 20;
                 }
                 else
                 {
-                    gfx.DrawString("Client: WALK IN CLIENT ", new XFont("Calibri (Body)", 10), new SolidBrush(System.Drawing.Color.Black), colPos, (linePos + increment));
+                    gfx.DrawString("Client: WALK IN CLIENT ", new XFont("Calibri (Body)", 10), XBrushes.Black, colPos, (linePos + increment));
                     increment = increment + 25;
                 }
 
                 string strLine;
                 strLine = "------------------------------------------";
-                gfx.DrawString(strLine, new XFont("Courier New", 8), new SolidBrush(System.Drawing.Color.Black), colPos, (linePos + increment));
+                gfx.DrawString(strLine, new XFont("Courier New", 8), XBrushes.Black, colPos, (linePos + increment));
                 increment = increment + 20;
                 
-                gfx.DrawString(objLanguage.TRANS_Product(cmboLanguage.SelectedIndex) + "     " + objLanguage.TRANS_Total(cmboLanguage.SelectedIndex), new XFont("Calibri (Body)", 11), new SolidBrush(System.Drawing.Color.Black), colPos, (linePos + increment));
+                gfx.DrawString(objLanguage.TRANS_Product(cmboLanguage.SelectedIndex) + "     " + objLanguage.TRANS_Total(cmboLanguage.SelectedIndex), new XFont("Calibri (Body)", 11), XBrushes.Black, colPos, (linePos + increment));
 
                 
                 increment = increment + 20;
                 for (int i = 0; i <= dgv_pointofSale.Rows.Count - 1; i++)
                 {
                     
-                        gfx.DrawString(dgv_pointofSale.Rows[i].Cells[0].Value + "   " + dgv_pointofSale.Rows[i].Cells[6].Value, new XFont("Calibri (Body)", 8), new SolidBrush(System.Drawing.Color.Black), colPos, (linePos + increment));
+                        gfx.DrawString(dgv_pointofSale.Rows[i].Cells[0].Value + "   " + dgv_pointofSale.Rows[i].Cells[6].Value, new XFont("Calibri (Body)", 8), XBrushes.Black, colPos, (linePos + increment));
                         increment = increment + 20;
                 }
                
-                gfx.DrawString(strLine, new XFont("Courier New", 8), new SolidBrush(System.Drawing.Color.Black), colPos, (linePos + increment));
+                gfx.DrawString(strLine, new XFont("Courier New", 8), XBrushes.Black, colPos, (linePos + increment));
                 increment = increment + 20;
                 
-                gfx.DrawString(objLanguage.TRANS_SubTotal(cmboLanguage.SelectedIndex) + "   " + lblDue.Text, new XFont("Calibri (Body)", 11), new SolidBrush(System.Drawing.Color.Black), colPos, (linePos + increment));
+                gfx.DrawString(objLanguage.TRANS_SubTotal(cmboLanguage.SelectedIndex) + "   " + lblDue.Text, new XFont("Calibri (Body)", 11), XBrushes.Black, colPos, (linePos + increment));
                 
                 if (Convert.ToDouble( lblTax.Text) != 0)
                 {
                
 						
                     increment = increment + 20;
-                    gfx.DrawString(objLanguage.TRANS_Tax(cmboLanguage.SelectedIndex) + "     " + lblTax.Text, new XFont("Calibri (Body)", 11), new SolidBrush(System.Drawing.Color.Black), colPos, (linePos + increment));
+                    gfx.DrawString(objLanguage.TRANS_Tax(cmboLanguage.SelectedIndex) + "     " + lblTax.Text, new XFont("Calibri (Body)", 11), XBrushes.Black, colPos, (linePos + increment));
                 }
                 if (Convert.ToDouble(lblTax2.Text) > 0)
                 {
                    
                     increment = increment + 20;
-                    gfx.DrawString(lblTax2Name.Text + "     " + lblTax2.Text, new XFont("Calibri (Body)", 11), new SolidBrush(System.Drawing.Color.Black), colPos, (linePos + increment));
+                    gfx.DrawString(lblTax2Name.Text + "     " + lblTax2.Text, new XFont("Calibri (Body)", 11), XBrushes.Black, colPos, (linePos + increment));
 
                 }
 
@@ -266,44 +265,44 @@ namespace Dallenex
                
                 
                 increment = increment + 20;
-                gfx.DrawString(strLine, new XFont("Courier New", 8), new SolidBrush(System.Drawing.Color.Black), colPos, (linePos + increment));
+                gfx.DrawString(strLine, new XFont("Courier New", 8), XBrushes.Black, colPos, (linePos + increment));
 
 
 
                 increment = increment + 20;
-                gfx.DrawString(objLanguage.TRANS_Total(cmboLanguage.SelectedIndex) + "     " + lblTotal.Text, new XFont("Calibri (Body)", 11), new SolidBrush(System.Drawing.Color.Black), colPos, (linePos + increment));
+                gfx.DrawString(objLanguage.TRANS_Total(cmboLanguage.SelectedIndex) + "     " + lblTotal.Text, new XFont("Calibri (Body)", 11), XBrushes.Black, colPos, (linePos + increment));
                 
                 if (Paid == true)
                 {
                     
                         increment = increment + 20;
-                        gfx.DrawString(strLine, new XFont("Courier New", 8), new SolidBrush(System.Drawing.Color.Black), colPos, (linePos + increment));
+                        gfx.DrawString(strLine, new XFont("Courier New", 8), XBrushes.Black, colPos, (linePos + increment));
 
                         increment = increment + 20;
                          
                         if (Convert.ToDouble( lblCreditsUsed.Text) != 0)
                         {
-                            gfx.DrawString(objLanguage.TRANS_Credits(cmboLanguage.SelectedIndex) + "     " + lblCreditsUsed.Text, new XFont("Calibri (Body)", 8), new SolidBrush(System.Drawing.Color.Black), colPos, (linePos + increment));
+                            gfx.DrawString(objLanguage.TRANS_Credits(cmboLanguage.SelectedIndex) + "     " + lblCreditsUsed.Text, new XFont("Calibri (Body)", 8), XBrushes.Black, colPos, (linePos + increment));
                             increment = increment + 20;
                         }
                         if (Convert.ToDouble(lblDepositsUsed.Text) != 0)
                         {
-                            gfx.DrawString(objLanguage.TRANS_Deposits(cmboLanguage.SelectedIndex) + "     " + lblDepositsUsed.Text, new XFont("Calibri (Body)", 8), new SolidBrush(System.Drawing.Color.Black), colPos, (linePos + increment));
+                            gfx.DrawString(objLanguage.TRANS_Deposits(cmboLanguage.SelectedIndex) + "     " + lblDepositsUsed.Text, new XFont("Calibri (Body)", 8), XBrushes.Black, colPos, (linePos + increment));
                             increment = increment + 20;
                         }
 
-                         gfx.DrawString(objLanguage.TRANS_Payment(cmboLanguage.SelectedIndex) + "     " + txtPaymentAmount.Text, new XFont("Calibri (Body)", 8), new SolidBrush(System.Drawing.Color.Black), colPos, (linePos + increment));
+                         gfx.DrawString(objLanguage.TRANS_Payment(cmboLanguage.SelectedIndex) + "     " + txtPaymentAmount.Text, new XFont("Calibri (Body)", 8), XBrushes.Black, colPos, (linePos + increment));
                                       
                         increment = increment + 20;
-                        gfx.DrawString(objLanguage.TRANS_Change(cmboLanguage.SelectedIndex) + "      " + lblChange.Text, new XFont("Calibri (Body)", 8), new SolidBrush(System.Drawing.Color.Black), colPos, (linePos + increment));
+                        gfx.DrawString(objLanguage.TRANS_Change(cmboLanguage.SelectedIndex) + "      " + lblChange.Text, new XFont("Calibri (Body)", 8), XBrushes.Black, colPos, (linePos + increment));
                         
                          increment = increment + 20;
-                        gfx.DrawString(objLanguage.TRANS_Balance(cmboLanguage.SelectedIndex) + "      " + lblBalance.Text, new XFont("Calibri (Body)", 8), new SolidBrush(System.Drawing.Color.Black), colPos, (linePos + increment));
+                        gfx.DrawString(objLanguage.TRANS_Balance(cmboLanguage.SelectedIndex) + "      " + lblBalance.Text, new XFont("Calibri (Body)", 8), XBrushes.Black, colPos, (linePos + increment));
                    
                 }
 
                 increment = increment + 20;
-                gfx.DrawString(strLine, new XFont("Courier New", 8), new SolidBrush(System.Drawing.Color.Black), colPos, (linePos + increment));
+                gfx.DrawString(strLine, new XFont("Courier New", 8), XBrushes.Black, colPos, (linePos + increment));
                 increment = increment + 20;
                
                 System.Data.DataTable dt = obj_PointOfSale.KennelMessage();
@@ -311,28 +310,28 @@ namespace Dallenex
                 {
                     for (int idx = dt.Rows.Count - 1; idx > 0; idx += -1)
                     {
-                        gfx.DrawString(dt.Rows[idx][2].ToString(), new XFont("Calibri (Body)", 12), new SolidBrush(System.Drawing.Color.Black), colPos, (linePos + increment));
+                        gfx.DrawString(dt.Rows[idx][2].ToString(), new XFont("Calibri (Body)", 12), XBrushes.Black, colPos, (linePos + increment));
                         increment = increment + 20;				
-                        gfx.DrawString(dt.Rows[idx][1].ToString(), new XFont("Calibri (Body)", 12), new SolidBrush(System.Drawing.Color.Black), colPos, (linePos + increment));
+                        gfx.DrawString(dt.Rows[idx][1].ToString(), new XFont("Calibri (Body)", 12), XBrushes.Black, colPos, (linePos + increment));
                         increment = increment + 30;
                         break;
                     }
                 }
                
-                gfx.DrawString(KennelName, new XFont("Calibri (Body)", 8), new SolidBrush(System.Drawing.Color.Black), colPos, (linePos + increment));
+                gfx.DrawString(KennelName, new XFont("Calibri (Body)", 8), XBrushes.Black, colPos, (linePos + increment));
 
                 increment = increment + 20;
        
-                gfx.DrawString(KennelAddress, new XFont("Calibri (Body)", 8), new SolidBrush(System.Drawing.Color.Black), colPos, (linePos + increment));
+                gfx.DrawString(KennelAddress, new XFont("Calibri (Body)", 8), XBrushes.Black, colPos, (linePos + increment));
 
                 increment = increment + 20;
                                
-                gfx.DrawString(objLanguage.TRANS_Phone(cmboLanguage.SelectedIndex) + " " + KennelPhone1 + "\t" + KennelPhone2, new XFont("Calibri (Body)", 8), new SolidBrush(System.Drawing.Color.Black), colPos, (linePos + increment));
+                gfx.DrawString(objLanguage.TRANS_Phone(cmboLanguage.SelectedIndex) + " " + KennelPhone1 + "\t" + KennelPhone2, new XFont("Calibri (Body)", 8), XBrushes.Black, colPos, (linePos + increment));
                 increment = increment + 20;              
              
-                gfx.DrawString(objLanguage.TRANS_Fax(cmboLanguage.SelectedIndex) + " " + KennelFax, new XFont("Calibri (Body)", 9), new SolidBrush(System.Drawing.Color.Black), colPos, (linePos + increment));
+                gfx.DrawString(objLanguage.TRANS_Fax(cmboLanguage.SelectedIndex) + " " + KennelFax, new XFont("Calibri (Body)", 9), XBrushes.Black, colPos, (linePos + increment));
                 increment = increment + 20;
-                gfx.DrawString(KennelEmail + "\n" + KennelWebsite, new XFont("Calibri (Body)", 8), new SolidBrush(System.Drawing.Color.Black), colPos, (linePos + increment));
+                gfx.DrawString(KennelEmail + "\n" + KennelWebsite, new XFont("Calibri (Body)", 8), XBrushes.Black, colPos, (linePos + increment));
 
                 document.Save(path);
             }

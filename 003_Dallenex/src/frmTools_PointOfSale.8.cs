@@ -8,7 +8,6 @@ using System.Web;
 using System.Windows;
 using AuthorizeNet.Api.Contracts.V1;
 using AuthorizeNet.Api.Controllers;
-using Telerik.WinControls.UI;
 using AuthorizeNet.Api.Controllers.Bases;
 using Dallenex;
 

@@ -36,7 +36,7 @@ namespace Microsoft.Office.Interop.Word
         /// </summary>
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(0)]
-        Bookmark this[[In, MarshalAs(UnmanagedType.Struct)] ref object Index] { [return: MarshalAs(UnmanagedType.Interface)] [DispId(0), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
+        Bookmark this[[In, MarshalAs(UnmanagedType.Struct)] object Index] { [return: MarshalAs(UnmanagedType.Interface)] [DispId(0), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
     }
 
     [ComImport, DefaultMember("Item"), Guid("0002093C-0000-0000-C000-000000000046"),

@@ -1,0 +1,44 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using dalraNia;
+
+namespace Dallenex
+{
+    /// <summary>
+    /// The main window. Its statics hold the client and pet the user is working on; the forms read
+    /// and set them. Its buttons open the master screens.
+    /// </summary>
+    public partial class frmMenu : Form
+    {
+        public static string customer_ID = "0";
+        public static string customer_FUllName = "";
+        public static int pet_ID;
+        public static string pet_Name = "";
+        public static string CustomerEmail = "";
+        public static string FName = "";
+        public static string LName = "";
+        public static string adress = "";
+        public static int NumPets;
+        public static bool IsBoarding;
+
+        public frmMenu()
+        {
+            InitializeComponent();
+        }
+
+        private void frmMenu_Load(object sender, EventArgs e)
+        {
+            DataRow kennel = clsLoadBasicInfo.dsGlobalLoad.Tables[1].Rows[0];
+            lblKennel.Text = kennel["KennelName"].ToString();
+            lblEmployee.Text = "Logged in: " + Login.EmpName;
+            Text = "DalleNex - " + kennel["KennelName"];
+        }
+
+        private void Open(Form frm)
+        {
+            frm.StartPosition = FormStartPosition.CenterParent;
+            frm.ShowDialog(this);
+        }
+    }
+}
