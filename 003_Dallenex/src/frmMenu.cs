@@ -25,6 +25,7 @@ namespace Dallenex
         public frmMenu()
         {
             InitializeComponent();
+            // One button a master screen; each opens a new instance of it.
         }
 
         private void frmMenu_Load(object sender, EventArgs e)
@@ -35,10 +36,18 @@ namespace Dallenex
             Text = "DalleNex - " + kennel["KennelName"];
         }
 
-        private void Open(Form frm)
+        private void AddButton(string text, Func<Form> open)
         {
-            frm.StartPosition = FormStartPosition.CenterParent;
-            frm.ShowDialog(this);
+            Button btn = new Button();
+            btn.Text = text;
+            btn.Size = new System.Drawing.Size(170, 50);
+            btn.Click += (sender, e) =>
+            {
+                Form frm = open();
+                frm.StartPosition = FormStartPosition.CenterParent;
+                frm.ShowDialog(this);
+            };
+            pnlButtons.Controls.Add(btn);
         }
     }
 }
