@@ -1,6 +1,5 @@
 // Stand-in for Microsoft SQL Server (TDS listener forwarding to MariaDB); own code, written from MS-TDS.
 using System.Buffers.Binary;
-using System.Collections.Concurrent;
 using System.Data;
 using System.Data.Common;
 using System.Net.Sockets;
@@ -20,7 +19,6 @@ sealed class Session
     const int CMD_SELECT = 0xC1, CMD_DML = 0xC5, CMD_EXEC = 0xE0;
     const string ServerName = "DALLENEX-SQL";
 
-    static readonly ConcurrentDictionary<string, List<ProcParam>> ProcCache = new();
     static long _tranIds;
 
     record ProcParam(string Name, string Mode);
@@ -276,7 +274,6 @@ sealed class Session
         catch (Exception e) when (e is not (IOException or SocketException))
         {
             DbError(e, procName);
-            if (e is MySqlException me && me.Number is 1305 or 1318) ProcCache.Clear();
             return null;
         }
     }
@@ -356,9 +353,7 @@ sealed class Session
 
     List<ProcParam> ProcParams(string proc)
     {
-        string key = _db.Database + "." + proc.ToLowerInvariant();
-        if (ProcCache.TryGetValue(key, out var list)) return list;
-        list = new List<ProcParam>();
+        var list = new List<ProcParam>();
         using (var cmd = Cmd("SELECT PARAMETER_NAME, PARAMETER_MODE FROM information_schema.PARAMETERS " +
                              "WHERE SPECIFIC_SCHEMA = DATABASE() AND SPECIFIC_NAME = @n AND ROUTINE_TYPE = 'PROCEDURE' " +
                              "AND ORDINAL_POSITION > 0 ORDER BY ORDINAL_POSITION"))
@@ -367,7 +362,6 @@ sealed class Session
             using var rd = cmd.ExecuteReader();
             while (rd.Read()) list.Add(new ProcParam(rd.GetString(0), rd.IsDBNull(1) ? "IN" : rd.GetString(1)));
         }
-        ProcCache[key] = list;
         return list;
     }
 
