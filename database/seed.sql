@@ -74,3 +74,8 @@ SELECT 1, n FROM codes;
 
 INSERT INTO Employee (EmployeeID, Name, FName, LName, Password, SecurityLevel, Inactive)
 VALUES (1, 'admin', 'Admin', 'User', 'admin', 1, 0);
+
+-- Basic services: the grooming services priced by size (there is no screen to add them).
+INSERT INTO GroomingServices (ServiceName, Bath, PetSize1Price, PetSize2Price, PetSize3Price, InUse)
+VALUES ('Bath', 1, 20, 25, 30, 1), ('Bath and brush', 1, 25, 30, 35, 1),
+       ('Full groom', 0, 40, 50, 60, 1), ('Puppy cut', 0, 35, 45, 55, 1);

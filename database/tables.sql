@@ -653,3 +653,105 @@ CREATE TABLE VirtualDirectory (
 CREATE TABLE `Sheet1$` (
     ID INT NOT NULL AUTO_INCREMENT PRIMARY KEY
 );
+
+-- ---------------------------------------------------------------------------
+-- Basic services (issue 14): daycare groups and charges, grooming rates, services and
+-- mobile groups, training groups and classes, outside services, bundles, pickup and
+-- delivery, check-out requirements.
+-- ---------------------------------------------------------------------------
+
+-- A daycare group's charges: by the day, by the hour, by the half day; MainGroupID is the
+-- group it belongs under (0 = a main group itself).
+ALTER TABLE DaycareGroups
+    ADD COLUMN IF NOT EXISTS Rate        DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS perHour     DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS HalfDayRate DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS MainGroupID INT NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS `Limit`     INT NOT NULL DEFAULT 0;
+
+ALTER TABLE DaycareSetup
+    ADD COLUMN IF NOT EXISTS ReservationOverbook   INT NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS DaycareChkOutTime     DATETIME,
+    ADD COLUMN IF NOT EXISTS Section5InUse         TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS DefaultDaycareGroupID INT NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS DayboardGroupID       INT NOT NULL DEFAULT 0;
+
+-- Grooming settings, and the services required at check-in / check-out.
+ALTER TABLE KennelInfo
+    ADD COLUMN IF NOT EXISTS GroomingCharge                     DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS UseLastGroomPrice                  TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS GroomingBathDefaultForReservations TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS VirtualGroomingReceptionist        TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS ForceServicesCheckIn               TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS ForceServicesCheckOut              TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS ForceServicesEveryDay              TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS ExcludeCheckIn                     TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS ExcludeCheckOut                    TINYINT(1) NOT NULL DEFAULT 0;
+
+-- Grooming rates: a grooming type and its price multiplier.
+CREATE TABLE IF NOT EXISTS GroomingTypes (
+    GroomingTypeID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    GroomingType   VARCHAR(250),
+    AdjMult        DOUBLE NOT NULL DEFAULT 1,
+    ChangePrice    TINYINT(1) NOT NULL DEFAULT 0
+);
+
+-- Grooming services (Bath 1) and haircuts (Bath 0), priced by pet size 1 to 9.
+CREATE TABLE IF NOT EXISTS GroomingServices (
+    GroomingServiceID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    ServiceName       VARCHAR(250),
+    Bath              INT NOT NULL DEFAULT 0,
+    PetSize1Price     DOUBLE NOT NULL DEFAULT 0,
+    PetSize2Price     DOUBLE NOT NULL DEFAULT 0,
+    PetSize3Price     DOUBLE NOT NULL DEFAULT 0,
+    PetSize4Price     DOUBLE NOT NULL DEFAULT 0,
+    PetSize5Price     DOUBLE NOT NULL DEFAULT 0,
+    PetSize6Price     DOUBLE NOT NULL DEFAULT 0,
+    PetSize7Price     DOUBLE NOT NULL DEFAULT 0,
+    PetSize8Price     DOUBLE NOT NULL DEFAULT 0,
+    PetSize9Price     DOUBLE NOT NULL DEFAULT 0,
+    AggressiveAdjust  DOUBLE NOT NULL DEFAULT 0,
+    InUse             TINYINT(1) NOT NULL DEFAULT 1
+);
+
+CREATE TABLE IF NOT EXISTS MobileGroups (
+    MobileGroupID   INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    MobileGroupName VARCHAR(250),
+    Inactive        TINYINT(1) NOT NULL DEFAULT 0
+);
+
+-- Training groups (classes offered) and their options; scheduled classes are TrainingTrx rows.
+ALTER TABLE TrainingGroups
+    ADD COLUMN IF NOT EXISTS Name    VARCHAR(250),
+    ADD COLUMN IF NOT EXISTS Rate    DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS `Limit` INT NOT NULL DEFAULT 0;
+
+ALTER TABLE TrainFields
+    ADD COLUMN IF NOT EXISTS GroupID INT;
+
+ALTER TABLE TrainingTrx
+    ADD COLUMN IF NOT EXISTS Duration   VARCHAR(250),
+    ADD COLUMN IF NOT EXISTS `Limit`    INT NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS EmployeeID INT;
+
+-- Outside services: price, limits, and the daycare, pickup / delivery and bundle flags.
+ALTER TABLE Services
+    ADD COLUMN IF NOT EXISTS ServiceDesc       VARCHAR(255),
+    ADD COLUMN IF NOT EXISTS ServiceCost       DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Special           TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS ServiceLimit      INT NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Aggressive        DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS UseDaycarePackage TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS PickDrop          TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Bundle            TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS AddOns            INT NOT NULL DEFAULT 0;
+
+-- The services a bundle (Services.ServiceID) holds: ComboSID is the service held.
+CREATE TABLE IF NOT EXISTS BundleServices (
+    BundleServiceID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    ServiceID       INT NOT NULL,
+    ComboSID        INT NOT NULL,
+    ServiceName     VARCHAR(100),
+    ServicePrice    DOUBLE NOT NULL DEFAULT 0,
+    isAddOn         TINYINT(1) NOT NULL DEFAULT 0
+);
