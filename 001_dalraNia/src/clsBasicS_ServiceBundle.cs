@@ -38,8 +38,8 @@ namespace dalraNia
         }
 
         /// <summary>
-        /// SCost and Adons arrive as strings but are bound as Int, so the text is converted only at
-        /// execution; "12.5" or an empty string fails inside ExecuteNonQuery, not at this call.
+        /// SCost (bound as Real, as in InsertServBundle) and Adons (bound as Int) arrive as strings, so
+        /// the text is converted only at execution; an empty string fails inside ExecuteNonQuery.
         /// </summary>
         public void UpdateServiceGrid(String SName, String SCost, String SBundle, String Adons, int id)
         {
@@ -59,7 +59,7 @@ namespace dalraNia
             // @ServiceName is sized 20 here but 100 in the other methods, so names longer than 20
             // characters are cut when updating.
             cmd.Parameters.Add(new SqlParameter("@ServiceName", SqlDbType.NVarChar,20, ParameterDirection.Input, false, ((System.Byte)(0)), ((System.Byte)(0)), "", DataRowVersion.Default, SName));
-            cmd.Parameters.Add(new SqlParameter("@ServiceCost", SqlDbType.Int, 4, ParameterDirection.Input, false, ((System.Byte)(0)), ((System.Byte)(0)), "", DataRowVersion.Default, SCost));
+            cmd.Parameters.Add(new SqlParameter("@ServiceCost", SqlDbType.Real, 4, ParameterDirection.Input, false, ((System.Byte)(0)), ((System.Byte)(0)), "", DataRowVersion.Default, SCost));
             cmd.Parameters.Add(new SqlParameter("@Bundle", SqlDbType.Bit, 1, ParameterDirection.Input, false, ((System.Byte)(0)), ((System.Byte)(0)), "", DataRowVersion.Default, SBun));
             cmd.Parameters.Add(new SqlParameter("@AddOns", SqlDbType.Int, 4, ParameterDirection.Input, false, ((System.Byte)(0)), ((System.Byte)(0)), "", DataRowVersion.Default, Adons));
             cmd.Parameters.Add(new SqlParameter("@ServiceID", SqlDbType.Int, 4, ParameterDirection.Input, false, ((System.Byte)(0)), ((System.Byte)(0)), "", DataRowVersion.Default, id));

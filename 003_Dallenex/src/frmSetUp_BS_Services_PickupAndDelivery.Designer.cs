@@ -15,25 +15,77 @@ namespace Dallenex
 
         private void InitializeComponent()
         {
+            this.dgvServices = new System.Windows.Forms.DataGridView();
+            this.lblService = new System.Windows.Forms.Label();
+            this.lblServiceName = new System.Windows.Forms.Label();
+            this.chkPickDrop = new System.Windows.Forms.CheckBox();
+            this.btnSave = new System.Windows.Forms.Button();
             this.btnClose = new System.Windows.Forms.Button();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvServices)).BeginInit();
             this.SuspendLayout();
+            // dgvServices
+            this.dgvServices.Location = new System.Drawing.Point(10, 10);
+            this.dgvServices.Name = "dgvServices";
+            this.dgvServices.Size = new System.Drawing.Size(440, 220);
+            this.dgvServices.AllowUserToAddRows = false;
+            this.dgvServices.AllowUserToDeleteRows = false;
+            this.dgvServices.ReadOnly = true;
+            this.dgvServices.MultiSelect = false;
+            this.dgvServices.RowHeadersVisible = false;
+            this.dgvServices.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dgvServices.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
+            this.dgvServices.SelectionChanged += new System.EventHandler(this.dgvServices_SelectionChanged);
+            // lblService
+            this.lblService.Location = new System.Drawing.Point(10, 240);
+            this.lblService.Name = "lblService";
+            this.lblService.Size = new System.Drawing.Size(100, 23);
+            this.lblService.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.lblService.Text = "Service";
+            // lblServiceName
+            this.lblServiceName.Location = new System.Drawing.Point(110, 240);
+            this.lblServiceName.Name = "lblServiceName";
+            this.lblServiceName.Size = new System.Drawing.Size(300, 23);
+            this.lblServiceName.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // chkPickDrop
+            this.chkPickDrop.Location = new System.Drawing.Point(110, 270);
+            this.chkPickDrop.Name = "chkPickDrop";
+            this.chkPickDrop.Size = new System.Drawing.Size(300, 23);
+            this.chkPickDrop.Text = "Is a pickup / delivery service";
+            // btnSave
+            this.btnSave.Location = new System.Drawing.Point(110, 305);
+            this.btnSave.Name = "btnSave";
+            this.btnSave.Size = new System.Drawing.Size(100, 28);
+            this.btnSave.Text = "Save";
+            this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
             // btnClose
-            this.btnClose.Location = new System.Drawing.Point(480, 420);
+            this.btnClose.Location = new System.Drawing.Point(350, 320);
             this.btnClose.Name = "btnClose";
-            this.btnClose.Size = new System.Drawing.Size(100, 30);
+            this.btnClose.Size = new System.Drawing.Size(100, 28);
             this.btnClose.Text = "Close";
             this.btnClose.Click += new System.EventHandler(this.btnClose_Click);
             // frmSetUp_BS_Services_PickupAndDelivery
-            this.ClientSize = new System.Drawing.Size(600, 465);
+            this.ClientSize = new System.Drawing.Size(460, 360);
+            this.Controls.Add(this.dgvServices);
+            this.Controls.Add(this.lblService);
+            this.Controls.Add(this.lblServiceName);
+            this.Controls.Add(this.chkPickDrop);
+            this.Controls.Add(this.btnSave);
             this.Controls.Add(this.btnClose);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.Name = "frmSetUp_BS_Services_PickupAndDelivery";
-            this.Text = "Pickup and delivery";
+            this.Text = "Pickup and delivery services";
+            this.Load += new System.EventHandler(this.frmSetUp_BS_Services_PickupAndDelivery_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.dgvServices)).EndInit();
             this.ResumeLayout(false);
         }
 
+        private System.Windows.Forms.DataGridView dgvServices;
+        private System.Windows.Forms.Label lblService;
+        private System.Windows.Forms.Label lblServiceName;
+        private System.Windows.Forms.CheckBox chkPickDrop;
+        private System.Windows.Forms.Button btnSave;
         private System.Windows.Forms.Button btnClose;
     }
 }
