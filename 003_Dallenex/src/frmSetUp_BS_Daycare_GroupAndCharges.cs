@@ -40,12 +40,14 @@ namespace Dallenex
                 dgvGroups.Columns["MainGroupID"].Visible = false;
             }
 
+            object defaultGroup = cmboDefaultGroup.SelectedValue;
             cmboMainGroup.DataSource = GroupList("(none)");
             cmboMainGroup.DisplayMember = "Name";
             cmboMainGroup.ValueMember = "GroupID";
             cmboDefaultGroup.DataSource = GroupList("(none)");
             cmboDefaultGroup.DisplayMember = "Name";
             cmboDefaultGroup.ValueMember = "GroupID";
+            cmboDefaultGroup.SelectedValue = defaultGroup ?? 0;
             ClearFields();
         }
 
@@ -88,6 +90,8 @@ namespace Dallenex
             txtHalfDayRate.Text = "";
             txtPerHour.Text = "";
             txtLimit.Text = "";
+            // A new group is saved without a limit (insertGrid sends none); it is set by editing.
+            txtLimit.Enabled = false;
             cmboMainGroup.SelectedValue = 0;
         }
 
@@ -102,6 +106,7 @@ namespace Dallenex
             txtHalfDayRate.Text = row.Cells["HalfDayRate"].Value.ToString();
             txtPerHour.Text = row.Cells["perHour"].Value.ToString();
             txtLimit.Text = row.Cells["Limit"].Value.ToString();
+            txtLimit.Enabled = true;
             cmboMainGroup.SelectedValue = Convert.ToInt32(row.Cells["MainGroupID"].Value);
         }
 
