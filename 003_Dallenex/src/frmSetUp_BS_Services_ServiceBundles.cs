@@ -130,6 +130,9 @@ namespace Dallenex
                 return;
             obj_Bundle.InsertServBundle(serviceID, cmboService.SelectedValue.ToString(), cmboService.Text, price, chkAddOn.Checked ? "1" : "0");
             obj_Bundle.UpdateBundles(serviceID);
+            chkBundle.Checked = true;
+            foreach (DataRow row in ((DataTable)dgvServices.DataSource).Select("ServiceID = " + serviceID))
+                row["Bundle"] = true;
             LoadBundle();
         }
 

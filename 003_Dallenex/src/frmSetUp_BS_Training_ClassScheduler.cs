@@ -25,6 +25,7 @@ namespace Dallenex
             cmboGroup.DataSource = obj_Scheduler.FillComboGroup();
             cmboGroup.DisplayMember = "Name";
             cmboGroup.ValueMember = "GroupID";
+            cmboGroup_SelectedIndexChanged(sender, e);
             LoadClasses(obj_Scheduler.FillGrid());
         }
 
