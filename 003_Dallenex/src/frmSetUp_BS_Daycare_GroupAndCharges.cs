@@ -38,6 +38,9 @@ namespace Dallenex
             {
                 dgvGroups.Columns["GroupID"].Visible = false;
                 dgvGroups.Columns["MainGroupID"].Visible = false;
+                dgvGroups.Columns["Rate"].HeaderText = "Day rate";
+                dgvGroups.Columns["perHour"].HeaderText = "Per hour";
+                dgvGroups.Columns["HalfDayRate"].HeaderText = "Half day rate";
             }
 
             object defaultGroup = cmboDefaultGroup.SelectedValue;

@@ -31,7 +31,10 @@ namespace Dallenex
         {
             dgvGroups.DataSource = obj_MobileGroup.FillGrid();
             if (dgvGroups.Columns.Contains("MobileGroupID"))
+            {
                 dgvGroups.Columns["MobileGroupID"].Visible = false;
+                dgvGroups.Columns["MobileGroupName"].HeaderText = "Group";
+            }
             groupID = 0;
             txtName.Text = "";
             chkInactive.Checked = false;

@@ -34,7 +34,12 @@ namespace Dallenex
         {
             dgvRates.DataSource = obj_Rates.FillGrid();
             if (dgvRates.Columns.Contains("GroomingTypeID"))
+            {
                 dgvRates.Columns["GroomingTypeID"].Visible = false;
+                dgvRates.Columns["GroomingType"].HeaderText = "Grooming type";
+                dgvRates.Columns["AdjMult"].HeaderText = "Multiplier";
+                dgvRates.Columns["ChangePrice"].HeaderText = "Price can change";
+            }
             typeID = 0;
             txtType.Text = "";
             txtMultiplier.Text = "1";

@@ -31,7 +31,14 @@ namespace Dallenex
         {
             dgvServices.DataSource = dt;
             if (dgvServices.Columns.Contains("ServiceID"))
+            {
                 dgvServices.Columns["ServiceID"].Visible = false;
+                dgvServices.Columns["ServiceName"].HeaderText = "Service";
+                dgvServices.Columns["ServiceDesc"].HeaderText = "Description";
+                dgvServices.Columns["ServiceCost"].HeaderText = "Price";
+                dgvServices.Columns["ServiceLimit"].HeaderText = "Limit";
+                dgvServices.Columns["OrderID"].HeaderText = "Order";
+            }
             serviceID = 0;
             txtName.Text = "";
             txtDesc.Text = "";

@@ -42,6 +42,9 @@ namespace Dallenex
             {
                 dgvServices.Columns["ServiceID"].Visible = false;
                 dgvServices.Columns["DaycareGroupID"].Visible = false;
+                dgvServices.Columns["ServiceName"].HeaderText = "Service";
+                dgvServices.Columns["UseDaycarePackage"].HeaderText = "Daycare packages";
+                dgvServices.Columns["DaycareGroup"].HeaderText = "Daycare group";
             }
             serviceID = 0;
             lblServiceName.Text = "";

@@ -31,7 +31,11 @@ namespace Dallenex
         {
             dgvServices.DataSource = obj_PickUp.FillGrid();
             if (dgvServices.Columns.Contains("ServiceID"))
+            {
                 dgvServices.Columns["ServiceID"].Visible = false;
+                dgvServices.Columns["ServiceName"].HeaderText = "Service";
+                dgvServices.Columns["PickDrop"].HeaderText = "Pickup / delivery";
+            }
             serviceID = 0;
             lblServiceName.Text = "";
         }

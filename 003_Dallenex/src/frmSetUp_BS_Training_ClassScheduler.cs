@@ -37,6 +37,12 @@ namespace Dallenex
                 if (dgvClasses.Columns.Contains(col))
                     dgvClasses.Columns[col].Visible = false;
             }
+            if (dgvClasses.Columns.Contains("TrainingDate"))
+            {
+                dgvClasses.Columns["Name"].HeaderText = "Class";
+                dgvClasses.Columns["TrainingDate"].HeaderText = "Date";
+                dgvClasses.Columns["trainer"].HeaderText = "Trainer";
+            }
         }
 
         private void txtSearch_TextChanged(object sender, EventArgs e)
