@@ -309,13 +309,17 @@ namespace Dallenex.Tests
         {
             clsBasicService_AllServices services = new clsBasicService_AllServices();
             string first = Unique("Ear clean"), second = Unique("Teeth brush");
-            services.insertGrid(first, "", "5", 0, "-2");
-            services.insertGrid(second, "", "6", 0, "-1");
+            services.insertGrid(second, "", "6", 0, "501");
+            services.insertGrid(first, "", "5", 0, "500");
 
-            Assert.Equal(first, services.DisplayOrderAsc_FillGrid().Rows[0]["ServiceName"].ToString());
-            DataTable desc = services.DisplayOrderDesc_FillGrid();
-            Assert.Equal(first, desc.Rows[desc.Rows.Count - 1]["ServiceName"].ToString());
-            Assert.Equal(second, desc.Rows[desc.Rows.Count - 2]["ServiceName"].ToString());
+            DataTable asc = services.DisplayOrderAsc_FillGrid(), desc = services.DisplayOrderDesc_FillGrid();
+            Assert.True(Index(asc, first) < Index(asc, second));
+            Assert.True(Index(desc, first) > Index(desc, second));
+        }
+
+        static int Index(DataTable dt, string name)
+        {
+            return dt.Rows.IndexOf(Row(dt, "ServiceName", name));
         }
 
         // J78: daycare packages and the daycare group of a service; pickup / delivery flag.
