@@ -653,3 +653,10 @@ CREATE TABLE VirtualDirectory (
 CREATE TABLE `Sheet1$` (
     ID INT NOT NULL AUTO_INCREMENT PRIMARY KEY
 );
+
+-- area 18 (reports and printing)
+-- The reports the reports screen lists (clsReport.FillCombo).
+CREATE TABLE Reports (
+    ReportID   INT NOT NULL PRIMARY KEY,
+    ReportName VARCHAR(100) NOT NULL
+);

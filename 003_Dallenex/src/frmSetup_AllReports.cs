@@ -36,6 +36,11 @@ namespace Dallenex
             public int Num;
             public int Pos;
             public Form frm;
+            public string Name;
+            public int SecurityID;
+            public bool groupTree;
+            public bool isSortable;
+            public int numPars;
         }
 
         private byte glbVersion;

@@ -38,10 +38,10 @@ namespace Dallenex.Designer
 
        /// <summary>
        /// Type 1 draws the medication chart and type 0 the walks, feedings, services and eating
-       /// chart. Any other value draws the toilet or appetite log, chosen by med. dt is a copy, so
+       /// chart. Any other value draws the toilet or appetite log, chosen by isRunCard. dt is a copy, so
        /// the caller's date stays unchanged.
        /// </summary>
-       public virtual void Draw(Graphics Graf, int MedicationType, DateTime dt, bool med = false)
+       public virtual void Draw(Graphics Graf, int MedicationType, DateTime dt, bool isRunCard = false)
         {
             Pen boldPen = new Pen(Color.Black, 0.7f);
             boldPen.DashStyle = DashStyle.Solid;
@@ -177,7 +177,7 @@ namespace Dallenex.Designer
                 // stays on the instance, so later calls also draw with 95 × 25 cells.
                 GridCellSize = new Size(95, 25);
                 string[] names;
-                if(med)
+                if(isRunCard)
                     names = new string[] { "   Date  ", "   Urine   ", "   BM   ", "  Appetite  " };
                 else
                     names = new string[] { "   Date  ", "  Morning  ", "  Afternoon  ", "  Evening  " };
