@@ -255,6 +255,8 @@ namespace Dallenex
                     pdoc.PrinterSettings.PrinterName = frmSelectPrinter.SelectedPrinter;
                 }
                 pdoc.PrinterSettings.Copies = (short)Math.Max(1, copies);
+                // The preview leaves its own controller on the document; printing needs the printer's.
+                pdoc.PrintController = new StandardPrintController();
                 pdoc.Print();
             }
             catch (Exception ex)

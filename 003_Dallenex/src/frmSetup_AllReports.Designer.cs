@@ -471,7 +471,7 @@ namespace Dallenex
             // 
             // DPickerIn
             // 
-            this.DPickerIn.CalendarMonthBackground = System.Drawing.Color.Transparent;
+            this.DPickerIn.CalendarMonthBackground = System.Drawing.SystemColors.Window;
             this.DPickerIn.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F);
             this.DPickerIn.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.DPickerIn.Location = new System.Drawing.Point(43, 23);
@@ -495,7 +495,7 @@ namespace Dallenex
             // 
             // DPickerOut
             // 
-            this.DPickerOut.CalendarMonthBackground = System.Drawing.Color.Transparent;
+            this.DPickerOut.CalendarMonthBackground = System.Drawing.SystemColors.Window;
             this.DPickerOut.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F);
             this.DPickerOut.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.DPickerOut.Location = new System.Drawing.Point(169, 21);
@@ -3315,7 +3315,7 @@ namespace Dallenex
             // 
             // DPicker
             // 
-            this.DPicker.CalendarMonthBackground = System.Drawing.Color.Transparent;
+            this.DPicker.CalendarMonthBackground = System.Drawing.SystemColors.Window;
             this.DPicker.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.5F);
             this.DPicker.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.DPicker.Location = new System.Drawing.Point(100, 250);
