@@ -229,9 +229,7 @@ namespace Dallenex
                 g.DrawString(business, head, Brushes.Black, area.Left, y);
                 y += head.GetHeight(g) + 4;
                 g.DrawString(title, sub, Brushes.Black, area.Left, y);
-                y += sub.GetHeight(g) + 4;
-                g.DrawLine(Pens.Black, area.Left, y, area.Right, y);
-                y += 6;
+                y += sub.GetHeight(g) + 10;
                 float lineHeight = body.GetHeight(g);
                 while (nextLine < lines.Count && y + lineHeight <= area.Bottom)
                 {

@@ -115,7 +115,8 @@ namespace Dallenex
         /// <summary>
         /// Prints the collar band (labels false) or the label (labels true) of cardPetID when
         /// iscardreport is set, else of this screen's pet, for its stay or its arrival on date.
-        /// With the preview option (the default) the cards are shown first, else they print at once.
+        /// With the preview option (the default) the card is shown first, else it prints at once; the
+        /// reports screen's print-all prints at once.
         /// </summary>
         public void printCollars(bool labels, int copies, DateTime date)
         {
@@ -136,7 +137,7 @@ namespace Dallenex
                 doc.PrinterSettings.PrinterName = frmSelectPrinter.SelectedPrinter;
             }
             doc.PrintPage += PrintCollarPage;
-            if (optPreview.Checked)
+            if (optPreview.Checked && !iscardreport)
             {
                 new PrintPreviewDialog
                 {
