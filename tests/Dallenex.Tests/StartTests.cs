@@ -4,6 +4,9 @@ using dalraNia;
 using Dallenex;
 using Xunit;
 
+// The forms share static state (Login, frmMenu, GlobelFields) and one database: one test at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Dallenex.Tests
 {
     public class StartTests
