@@ -256,6 +256,7 @@ namespace Dallenex
                     case 123: r.Name = "R Worst Product.rpt"; break;
                     case 124: r.Name = "Security Log.rpt"; break;
                 }
+                allReports[counter] = r;
 
                 // This is assigned on every pass; after the loop it holds the last index, 124, not
                 // the count.

@@ -29,7 +29,7 @@ namespace Dallenex
       
         /// <summary>
         /// Because this is a struct, an item read from allReports is a copy. Changing its fields
-        /// has no effect until the item is written back into the list.
+        /// has no effect until the item is written back into the list, as loadReports does.
         /// </summary>
         private struct rep
         {
