@@ -654,6 +654,13 @@ CREATE TABLE `Sheet1$` (
     ID INT NOT NULL AUTO_INCREMENT PRIMARY KEY
 );
 
+-- area 18 (reports and printing)
+-- The reports the reports screen lists (clsReport.FillCombo).
+CREATE TABLE Reports (
+    ReportID   INT NOT NULL PRIMARY KEY,
+    ReportName VARCHAR(100) NOT NULL
+);
+
 -- ---------------------------------------------------------------------------
 -- Basic services (issue 14): daycare groups and charges, grooming rates, services and
 -- mobile groups, training groups and classes, outside services, bundles, pickup and
