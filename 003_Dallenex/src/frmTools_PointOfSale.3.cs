@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using System.Security.Cryptography;
 
 using dalraNia;
+using Dallenex.Forms.Wizard.NewCustomer;
 
 using AuthorizeNet.Api.Contracts.V1;
 using AuthorizeNet.Api.Controllers.Bases;

@@ -3,6 +3,7 @@ using System.Data;
 using System.IO.Ports;
 using System.Windows.Forms;
 using dalraNia;
+using Dallenex.Forms.Wizard.NewCustomer;
 using calraVan;
 using USBQFDNETSUSNSample;
 
@@ -283,11 +284,11 @@ namespace Dallenex
 				{
 					if (isWalking)
 					{
-						obj_Payment.CreateTaxEntry(Convert.ToDouble(lblTax.Text), Convert.ToDouble(lblTax2.Text), 0, t, penalty_tax: false, 0, 0);
+						obj_Payment.CreateTaxEntry(Convert.ToDouble(lblTax.Text), Convert.ToDouble(lblTax2.Text), 0, t, isDue: false, 0, 0);
 					}
 					else
 					{
-						obj_Payment.CreateTaxEntry(Convert.ToDouble(lblTax.Text), Convert.ToDouble(lblTax2.Text), 0, t, penalty_tax: false, 0, Convert.ToInt32(frmMenu.customer_ID));
+						obj_Payment.CreateTaxEntry(Convert.ToDouble(lblTax.Text), Convert.ToDouble(lblTax2.Text), 0, t, isDue: false, 0, Convert.ToInt32(frmMenu.customer_ID));
 					}
 				}
 				GetDayCareInfoByPackageId();
@@ -576,7 +577,7 @@ namespace Dallenex
 			}
 			if (payingReservationDeposit)
 			{
-				obj_Customer.UpdateResBoarding(FinancialHistoryTrx, boarded: false, PaymentID, DateTime.Now, 1);
+				obj_Customer.UpdateResBoarding(FinancialHistoryTrx, DepositOwed: false, PaymentID, DateTime.Now, 1);
 			}
 			DepositsTotal -= result;
 			return DepositsTotal;

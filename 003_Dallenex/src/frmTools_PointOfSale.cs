@@ -5,6 +5,7 @@ using System.Drawing;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 using dalraNia;
+using Dallenex.Forms.Wizard.NewCustomer;
 
 namespace Dallenex
 {
