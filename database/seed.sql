@@ -74,3 +74,9 @@ SELECT 1, n FROM codes;
 
 INSERT INTO Employee (EmployeeID, Name, FName, LName, Password, SecurityLevel, Inactive)
 VALUES (1, 'admin', 'Admin', 'User', 'admin', 1, 0);
+
+-- area 12 (point of sale): the payment types the point of sale offers, in the order its
+-- ReturnPaymentType names them (1 is cash, the only type that gives change).
+INSERT INTO PaymentTypes (PaymentID, PaymentType, Description) VALUES
+    (1, 'CA', 'Cash'), (2, 'CK', 'Check'), (3, 'VI', 'Visa'), (4, 'MC', 'MasterCard'),
+    (5, 'DC', 'Discover'), (6, 'AX', 'American Express'), (7, 'DE', 'Debit card'), (8, 'GC', 'Gift card');

@@ -653,3 +653,117 @@ CREATE TABLE VirtualDirectory (
 CREATE TABLE `Sheet1$` (
     ID INT NOT NULL AUTO_INCREMENT PRIMARY KEY
 );
+
+-- area 12 (point of sale)
+-- Retail items: code, prices (Level3.. are the discount-level prices the price-level combo
+-- picks), stock, tax flag, average cost; Uses > 0 marks a daycare package sold as an item
+-- (its ProductID is the package's PackageId).
+ALTER TABLE Products
+    ADD COLUMN IF NOT EXISTS Code     VARCHAR(50),
+    ADD COLUMN IF NOT EXISTS Price    DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS MSRP     DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Average  DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Quantity INT NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Taxable  TINYINT(1) NOT NULL DEFAULT 1,
+    ADD COLUMN IF NOT EXISTS Uses     INT NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Level3   DOUBLE,
+    ADD COLUMN IF NOT EXISTS Level4   DOUBLE,
+    ADD COLUMN IF NOT EXISTS Level5   DOUBLE,
+    ADD COLUMN IF NOT EXISTS Level6   DOUBLE,
+    ADD COLUMN IF NOT EXISTS Level7   DOUBLE;
+-- A sale line as the point of sale writes it (clsPayment.InsertIntoSales).
+ALTER TABLE Sales
+    ADD COLUMN IF NOT EXISTS EmployeeID     INT,
+    ADD COLUMN IF NOT EXISTS GeneralTaxable TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS SaleLevel      INT,
+    ADD COLUMN IF NOT EXISTS Cost           DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Paid           TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Tax            DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS SoldBy         INT,
+    ADD COLUMN IF NOT EXISTS PromotionID    INT;
+-- A payment as clsPayment.CreatePaymentEntry writes it.
+ALTER TABLE FinancialHistory
+    ADD COLUMN IF NOT EXISTS PaymentID     INT,
+    ADD COLUMN IF NOT EXISTS TrxAmount     DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS PaymentReason INT NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS EmployeeID    INT,
+    ADD COLUMN IF NOT EXISTS TipEmployeeID INT,
+    ADD COLUMN IF NOT EXISTS FinancialType INT NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Terminal      VARCHAR(50),
+    ADD COLUMN IF NOT EXISTS transactionId VARCHAR(100);
+ALTER TABLE Credits
+    ADD COLUMN IF NOT EXISTS EmployeeID         INT,
+    ADD COLUMN IF NOT EXISTS CreditTypeWhenUsed INT;
+ALTER TABLE Taxes ADD COLUMN IF NOT EXISTS isDue TINYINT(1) NOT NULL DEFAULT 0;
+ALTER TABLE Customer ADD COLUMN IF NOT EXISTS TaxExempt TINYINT(1) NOT NULL DEFAULT 0;
+ALTER TABLE KennelHistory
+    ADD COLUMN IF NOT EXISTS TotalAmount    DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS VisitsTillDate INT NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS ReservationBy  INT,
+    ADD COLUMN IF NOT EXISTS CheckedInBy    INT,
+    ADD COLUMN IF NOT EXISTS Added          DATETIME,
+    ADD COLUMN IF NOT EXISTS LastModified   DATETIME,
+    ADD COLUMN IF NOT EXISTS LastModifiedBy INT;
+ALTER TABLE DaycarePackageTrx
+    ADD COLUMN IF NOT EXISTS Taken INT NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Sold  DATETIME;
+-- The payment types offered (PaymentType is the short code the code compares: CA, CK, GC, ...).
+CREATE TABLE IF NOT EXISTS PaymentTypes (
+    PaymentID   INT NOT NULL PRIMARY KEY,
+    PaymentType VARCHAR(10) NOT NULL,
+    Description VARCHAR(50)
+);
+-- Discount levels: LevelID n prices items at Products.Level(n+2).
+CREATE TABLE IF NOT EXISTS Levels (
+    LevelID   INT NOT NULL PRIMARY KEY,
+    LevelName VARCHAR(50) NOT NULL
+);
+-- Amounts a client owes (pending bills): one row per bill, tied to its KennelHistory TrxID.
+CREATE TABLE IF NOT EXISTS CustomerDue (
+    CustomerDueTrxID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    CustomerID       INT,
+    TrxID            INT,
+    AmountDue        DOUBLE NOT NULL DEFAULT 0,
+    Since            DATETIME,
+    EmployeeID       INT
+);
+-- Gift cards: the code printed on the card and its remaining balance.
+CREATE TABLE IF NOT EXISTS GiftCards (
+    GiftCardID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    Code       VARCHAR(100) NOT NULL,
+    Amount     DOUBLE NOT NULL DEFAULT 0,
+    Activated  DATETIME
+);
+-- Reward promotions (by number) and the points each client earned or redeemed.
+CREATE TABLE IF NOT EXISTS RewardsProgram (
+    PromotionNumber VARCHAR(50) NOT NULL PRIMARY KEY,
+    Points          INT NOT NULL DEFAULT 0,
+    Type            VARCHAR(50),
+    Expires         DATETIME,
+    Active          TINYINT(1) NOT NULL DEFAULT 1
+);
+CREATE TABLE IF NOT EXISTS RewardTrx (
+    RewardTrxID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    CustomerID  INT,
+    Points      INT NOT NULL DEFAULT 0,
+    PromotionID VARCHAR(50),
+    Type        VARCHAR(50),
+    Issued      DATETIME,
+    EmployeeID  INT,
+    LocationID  INT
+);
+-- Approved card charges (clsPayment.InsertCardTransaction).
+CREATE TABLE IF NOT EXISTS CardTransactions (
+    CardTransactionID       INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    TerminalName            VARCHAR(15),
+    Amount                  DOUBLE NOT NULL DEFAULT 0,
+    isDebit                 TINYINT(1) NOT NULL DEFAULT 0,
+    EmployeeID              INT,
+    CardTransactionDateTime DATETIME,
+    CustName                VARCHAR(100),
+    ccNumber                VARCHAR(4),
+    ccType                  VARCHAR(3),
+    ccAuth                  VARCHAR(50),
+    GatewayType             INT,
+    GatewayTrnxID           DECIMAL(38,0)
+);
