@@ -138,6 +138,8 @@ namespace Dallenex.Tests
             Call("btnProcessPay_Click");
 
             Assert.Contains("Changes is: " + (50 - total).ToString("0.00"), messages);
+            // A cash payment opens the drawer; the stand-in has none, and the code says so.
+            Assert.Contains("No cash drawer detected\nCheck your cable connections and try again", messages);
             DataTable paid = Query("SELECT Amount, PaymentID FROM FinancialHistory WHERE CustomerID = " + client);
             Assert.Single(paid.Rows);
             Assert.Equal(total, Convert.ToDouble(paid.Rows[0]["Amount"]), 2);
