@@ -654,6 +654,13 @@ CREATE TABLE `Sheet1$` (
     ID INT NOT NULL AUTO_INCREMENT PRIMARY KEY
 );
 
+-- area 18 (reports and printing)
+-- The reports the reports screen lists (clsReport.FillCombo).
+CREATE TABLE Reports (
+    ReportID   INT NOT NULL PRIMARY KEY,
+    ReportName VARCHAR(100) NOT NULL
+);
+
 -- area 12 (point of sale)
 -- Retail items: code, prices (Level3.. are the discount-level prices the price-level combo
 -- picks), stock, tax flag, average cost; Uses > 0 marks a daycare package sold as an item

@@ -29,13 +29,18 @@ namespace Dallenex
       
         /// <summary>
         /// Because this is a struct, an item read from allReports is a copy. Changing its fields
-        /// has no effect until the item is written back into the list.
+        /// has no effect until the item is written back into the list, as loadReports does.
         /// </summary>
         private struct rep
         {
             public int Num;
             public int Pos;
             public Form frm;
+            public string Name;
+            public int SecurityID;
+            public bool groupTree;
+            public bool isSortable;
+            public int numPars;
         }
 
         private byte glbVersion;
