@@ -198,3 +198,8 @@ INSERT INTO Reports (ReportID, ReportName) VALUES
 INSERT INTO GroomingServices (ServiceName, Bath, PetSize1Price, PetSize2Price, PetSize3Price, InUse)
 VALUES ('Bath', 1, 20, 25, 30, 1), ('Bath and brush', 1, 25, 30, 35, 1),
        ('Full groom', 0, 40, 50, 60, 1), ('Puppy cut', 0, 35, 45, 55, 1);
+-- area 12 (point of sale): the payment types the point of sale offers, in the order its
+-- ReturnPaymentType names them (1 is cash, the only type that gives change).
+INSERT INTO PaymentTypes (PaymentID, PaymentType, Description) VALUES
+    (1, 'CA', 'Cash'), (2, 'CK', 'Check'), (3, 'VI', 'Visa'), (4, 'MC', 'MasterCard'),
+    (5, 'DC', 'Discover'), (6, 'AX', 'American Express'), (7, 'DE', 'Debit card'), (8, 'GC', 'Gift card');
