@@ -761,6 +761,8 @@ CREATE TABLE IF NOT EXISTS BundleServices (
     ServiceName     VARCHAR(100),
     ServicePrice    DOUBLE NOT NULL DEFAULT 0,
     isAddOn         TINYINT(1) NOT NULL DEFAULT 0
+);
+
 -- area 12 (point of sale)
 -- Retail items: code, prices (Level3.. are the discount-level prices the price-level combo
 -- picks), stock, tax flag, average cost; Uses > 0 marks a daycare package sold as an item
