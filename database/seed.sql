@@ -74,3 +74,6 @@ SELECT 1, n FROM codes;
 
 INSERT INTO Employee (EmployeeID, Name, FName, LName, Password, SecurityLevel, Inactive)
 VALUES (1, 'admin', 'Admin', 'User', 'admin', 1, 0);
+
+-- Add-ons (area 19): the natures the Pet Hunter offers for a behaviour.
+INSERT INTO PetHunterNature (NatureID, Nature) VALUES (1, 'Positive'), (2, 'Neutral'), (3, 'Negative');

@@ -653,3 +653,53 @@ CREATE TABLE VirtualDirectory (
 CREATE TABLE `Sheet1$` (
     ID INT NOT NULL AUTO_INCREMENT PRIMARY KEY
 );
+
+-- ---------------------------------------------------------------------------
+-- Add-ons (area 19)
+-- ---------------------------------------------------------------------------
+
+-- The merchant account (frmSetUpAccount, stp_KennelInfo 7 to 10) kept with the business row:
+-- test/live environment, Heartland key and the EMV terminal login.
+ALTER TABLE KennelInfo
+    ADD COLUMN IF NOT EXISTS TransEnv         TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS HPTransactionKey VARCHAR(500),
+    ADD COLUMN IF NOT EXISTS EMVUser          VARCHAR(500),
+    ADD COLUMN IF NOT EXISTS EMVPassword      VARCHAR(100),
+    ADD COLUMN IF NOT EXISTS EMV              TINYINT(1) NOT NULL DEFAULT 0;
+
+-- Pet Tracker: the two messages printed on every tracker collar (one row).
+CREATE TABLE CollarMessages (
+    ID       INT NOT NULL PRIMARY KEY,
+    Message1 VARCHAR(50),
+    Message2 VARCHAR(50)
+);
+
+-- Pet Tracker: the collar printer (and Word template) of each group.
+CREATE TABLE CollarPrinters (
+    DaycareGroupCollar INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    GroupID            INT,
+    GroupName          VARCHAR(50),
+    StatusID           INT,
+    StatusName         VARCHAR(50),
+    PrinterPath        VARCHAR(255),
+    Template           VARCHAR(255)
+);
+
+-- Pet Hunter: the natures a behaviour can have, the behaviours and the adjectives.
+CREATE TABLE PetHunterNature (
+    NatureID INT NOT NULL PRIMARY KEY,
+    Nature   VARCHAR(50)
+);
+
+CREATE TABLE PetHunterBehavior (
+    BehaviorID   INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    Behavior     VARCHAR(100) NOT NULL,
+    NatureID     INT,
+    PrivacyID    INT NOT NULL DEFAULT 0,
+    CommentColor VARCHAR(100)
+);
+
+CREATE TABLE PetHunterAdjective (
+    AdjectiveID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    Adjective   VARCHAR(100) NOT NULL
+);

@@ -43,6 +43,8 @@ namespace Dallenex
             this.label2 = new System.Windows.Forms.Label();
             this.label3 = new System.Windows.Forms.Label();
             this.button1 = new System.Windows.Forms.Button();
+            this.btnHunter = new System.Windows.Forms.Button();
+            this.lblHunter = new System.Windows.Forms.Label();
             this.SuspendLayout();
             // 
             // K9Kloud
@@ -269,6 +271,31 @@ namespace Dallenex
             this.button1.UseVisualStyleBackColor = false;
             this.button1.Click += new System.EventHandler(this.btnClose_Click);
             // 
+            // btnHunter
+            // 
+            this.btnHunter.BackColor = System.Drawing.Color.Transparent;
+            this.btnHunter.BackgroundImage = global::Dallenex.Properties.Resources.Pet_Icon;
+            this.btnHunter.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
+            this.btnHunter.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btnHunter.FlatAppearance.BorderSize = 0;
+            this.btnHunter.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnHunter.Location = new System.Drawing.Point(974, 185);
+            this.btnHunter.Name = "btnHunter";
+            this.btnHunter.Size = new System.Drawing.Size(95, 95);
+            this.btnHunter.TabIndex = 1367;
+            this.btnHunter.UseVisualStyleBackColor = false;
+            this.btnHunter.Click += new System.EventHandler(this.btnHunter_Click);
+            // 
+            // lblHunter
+            // 
+            this.lblHunter.AutoSize = true;
+            this.lblHunter.BackColor = System.Drawing.Color.Transparent;
+            this.lblHunter.Font = new System.Drawing.Font("Century Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblHunter.ForeColor = System.Drawing.Color.DimGray;
+            this.lblHunter.Location = new System.Drawing.Point(985, 283);
+            this.lblHunter.Name = "lblHunter";
+            this.lblHunter.Text = "Pet Hunter";
+            // 
             // frmAddons_Master
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
@@ -278,6 +305,8 @@ namespace Dallenex
             this.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
             this.ClientSize = new System.Drawing.Size(1120, 551);
             this.Controls.Add(this.button1);
+            this.Controls.Add(this.btnHunter);
+            this.Controls.Add(this.lblHunter);
             this.Controls.Add(this.label3);
             this.Controls.Add(this.label1);
             this.Controls.Add(this.label2);
@@ -320,5 +349,7 @@ namespace Dallenex
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.Label label3;
         private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.Button btnHunter;
+        private System.Windows.Forms.Label lblHunter;
     }
 }
