@@ -34,7 +34,7 @@ namespace Dallenex
             this.lvAddons.FullRowSelect = true;
             this.lvAddons.Location = new System.Drawing.Point(12, 12);
             this.lvAddons.Name = "lvAddons";
-            this.lvAddons.Size = new System.Drawing.Size(660, 170);
+            this.lvAddons.Size = new System.Drawing.Size(780, 170);
             this.lvAddons.TabIndex = 0;
             this.lvAddons.View = System.Windows.Forms.View.Details;
             this.colAddon.Text = "Add-on";
@@ -42,7 +42,7 @@ namespace Dallenex
             this.colStatus.Text = "Status";
             this.colStatus.Width = 80;
             this.colMessage.Text = "Licence";
-            this.colMessage.Width = 440;
+            this.colMessage.Width = 560;
             // 
             // lblAddon
             // 
@@ -93,7 +93,7 @@ namespace Dallenex
             // 
             // btnClose
             // 
-            this.btnClose.Location = new System.Drawing.Point(572, 260);
+            this.btnClose.Location = new System.Drawing.Point(692, 260);
             this.btnClose.Name = "btnClose";
             this.btnClose.Size = new System.Drawing.Size(100, 28);
             this.btnClose.TabIndex = 5;
@@ -104,7 +104,7 @@ namespace Dallenex
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(684, 300);
+            this.ClientSize = new System.Drawing.Size(804, 300);
             this.Controls.Add(this.lvAddons);
             this.Controls.Add(this.lblAddon);
             this.Controls.Add(this.cboAddon);

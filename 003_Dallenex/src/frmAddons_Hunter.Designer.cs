@@ -81,7 +81,7 @@ namespace Dallenex
             this.dgvBehavior.Location = new System.Drawing.Point(12, 98);
             this.dgvBehavior.Name = "dgvBehavior";
             this.dgvBehavior.Size = new System.Drawing.Size(428, 200);
-            this.dgvBehavior.SelectionChanged += new System.EventHandler(this.dgvBehavior_SelectionChanged);
+            this.dgvBehavior.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvBehavior_CellClick);
             this.lblAdjective.AutoSize = true;
             this.lblAdjective.Location = new System.Drawing.Point(460, 15);
             this.lblAdjective.Text = "Adjective";

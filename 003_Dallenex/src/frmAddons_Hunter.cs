@@ -78,9 +78,9 @@ namespace Dallenex
                 SaveBehavior(SelectedBehaviorID(), 4);
         }
 
-        private void dgvBehavior_SelectionChanged(object sender, EventArgs e)
+        private void dgvBehavior_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (dgvBehavior.CurrentRow == null || !dgvBehavior.Columns.Contains("BehaviorID"))
+            if (dgvBehavior.CurrentRow == null || e.RowIndex < 0)
                 return;
             DataGridViewRow row = dgvBehavior.CurrentRow;
             txtBehavior.Text = row.Cells["Behavior"].Value.ToString();
