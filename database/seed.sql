@@ -203,3 +203,5 @@ VALUES ('Bath', 1, 20, 25, 30, 1), ('Bath and brush', 1, 25, 30, 35, 1),
 INSERT INTO PaymentTypes (PaymentID, PaymentType, Description) VALUES
     (1, 'CA', 'Cash'), (2, 'CK', 'Check'), (3, 'VI', 'Visa'), (4, 'MC', 'MasterCard'),
     (5, 'DC', 'Discover'), (6, 'AX', 'American Express'), (7, 'DE', 'Debit card'), (8, 'GC', 'Gift card');
+-- Add-ons (area 19): the natures the Pet Hunter offers for a behaviour.
+INSERT INTO PetHunterNature (NatureID, Nature) VALUES (1, 'Positive'), (2, 'Neutral'), (3, 'Negative');

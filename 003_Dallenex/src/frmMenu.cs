@@ -28,6 +28,7 @@ namespace Dallenex
             // One button a master screen; each opens a new instance of it.
             AddButton("Reports", () => new frmSetup_AllReports());
             AddButton("Basic services", () => new frmSetup_BasicService_Master());
+            AddButton("Add-ons", () => new frmAddons_Master());
         }
 
         private void frmMenu_Load(object sender, EventArgs e)
