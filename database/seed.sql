@@ -74,3 +74,21 @@ SELECT 1, n FROM codes;
 
 INSERT INTO Employee (EmployeeID, Name, FName, LName, Password, SecurityLevel, Inactive)
 VALUES (1, 'admin', 'Admin', 'User', 'admin', 1, 0);
+
+-- area 15: the access codes the screens check, by type, for the security screens; the pet types.
+INSERT IGNORE INTO SecurityTypes (SecurityTypeID, Name) VALUES
+    (1, 'Reservations'), (2, 'Clients'), (3, 'Tools'), (4, 'Set up'), (5, 'Record editing');
+INSERT IGNORE INTO SecurityCodes (SecurityLevelID, SecurityTypeID, Description) VALUES
+    (0, 1, 'Boarding waiting list'), (1, 1, 'Training reservations'), (2, 1, 'Boarding reservations'),
+    (100, 1, 'Grooming and bath reservations'), (200, 1, 'Daycare reservations'),
+    (9004, 1, 'Grooming waiting list'),
+    (28, 2, 'Private client and pet information'), (32, 2, 'Add clients, manager board'),
+    (40, 2, 'Client credits'), (9013, 2, 'Deposits'),
+    (18, 3, 'Point of sale'), (19, 3, 'Mailing system'), (20, 3, 'Message system'),
+    (41, 3, 'Cash drawer and gift cards'), (42, 3, 'Business summary'),
+    (26, 4, 'Settings and add-ons'), (27, 4, 'Passwords'), (280, 4, 'Staff and groomers'),
+    (171, 4, 'Medication and diet inventory'),
+    (101, 5, 'Edit training packages'), (201, 5, 'Edit daycare packages'), (9002, 5, 'Edit groomer'),
+    (9003, 5, 'Edit tips'), (9006, 5, 'Edit pet ownership'), (9007, 5, 'Edit services entries'),
+    (9008, 5, 'Edit services packages'), (9011, 5, 'Edit time clock');
+INSERT IGNORE INTO PetType (PetTypeID, PetType) VALUES (1, 'Dog'), (2, 'Cat');

@@ -653,3 +653,267 @@ CREATE TABLE VirtualDirectory (
 CREATE TABLE `Sheet1$` (
     ID INT NOT NULL AUTO_INCREMENT PRIMARY KEY
 );
+
+-- area 15 (staff, security, lookups, retail setup, packages)
+-- Groomers: contact details, weekly days and hours, daily limit.
+ALTER TABLE Groomer
+    ADD COLUMN IF NOT EXISTS HPhoneArea VARCHAR(10),
+    ADD COLUMN IF NOT EXISTS HPhone     VARCHAR(20),
+    ADD COLUMN IF NOT EXISTS CPhoneArea VARCHAR(10),
+    ADD COLUMN IF NOT EXISTS CPhone     VARCHAR(20),
+    ADD COLUMN IF NOT EXISTS Street     VARCHAR(100),
+    ADD COLUMN IF NOT EXISTS City       VARCHAR(100),
+    ADD COLUMN IF NOT EXISTS State      VARCHAR(50),
+    ADD COLUMN IF NOT EXISTS Zip        VARCHAR(20),
+    ADD COLUMN IF NOT EXISTS extZip     VARCHAR(20),
+    ADD COLUMN IF NOT EXISTS Email      VARCHAR(100),
+    ADD COLUMN IF NOT EXISTS `Limit`    INT NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Mon TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Tue TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Wed TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Thu TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Fri TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Sat TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Sun TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS MonIn DATETIME, ADD COLUMN IF NOT EXISTS MonOut DATETIME,
+    ADD COLUMN IF NOT EXISTS TueIn DATETIME, ADD COLUMN IF NOT EXISTS TueOut DATETIME,
+    ADD COLUMN IF NOT EXISTS WedIn DATETIME, ADD COLUMN IF NOT EXISTS WedOut DATETIME,
+    ADD COLUMN IF NOT EXISTS ThuIn DATETIME, ADD COLUMN IF NOT EXISTS ThuOut DATETIME,
+    ADD COLUMN IF NOT EXISTS FriIn DATETIME, ADD COLUMN IF NOT EXISTS FriOut DATETIME,
+    ADD COLUMN IF NOT EXISTS SatIn DATETIME, ADD COLUMN IF NOT EXISTS SatOut DATETIME,
+    ADD COLUMN IF NOT EXISTS SunIn DATETIME, ADD COLUMN IF NOT EXISTS SunOut DATETIME,
+    ADD COLUMN IF NOT EXISTS Inactive TINYINT(1) NOT NULL DEFAULT 0;
+
+-- Staff work schedule (one shift an employee a day) and time off.
+CREATE TABLE IF NOT EXISTS WorkSchedule (
+    WorkScheduleID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    EmployeeID     INT NOT NULL,
+    DateStart      DATETIME,
+    TimeIn         DATETIME,
+    TimeOut        DATETIME,
+    ScheduledOn    DATETIME,
+    ScheduledBy    INT
+);
+CREATE TABLE IF NOT EXISTS TimeOff (
+    TimeOffID    INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    EmployeeID   INT NOT NULL,
+    EmployeeName VARCHAR(100),
+    DateStart    DATETIME,
+    DateEnd      DATETIME,
+    Taken        DATETIME,
+    TakenBy      VARCHAR(100),
+    `Limit`      VARCHAR(100),
+    TimeIn       DATETIME,
+    TimeOut      DATETIME
+);
+
+-- Access codes (SecurityAccess.SecurityLevelID) grouped by type for the security screens.
+CREATE TABLE IF NOT EXISTS SecurityTypes (
+    SecurityTypeID INT NOT NULL PRIMARY KEY,
+    Name           VARCHAR(100) NOT NULL
+);
+CREATE TABLE IF NOT EXISTS SecurityCodes (
+    SecurityLevelID INT NOT NULL PRIMARY KEY,
+    SecurityTypeID  INT NOT NULL,
+    Description     VARCHAR(100) NOT NULL
+);
+-- Log-in behaviour kept by clsSecurityManagement.Save_KennelInfo.
+ALTER TABLE KennelInfo
+    ADD COLUMN IF NOT EXISTS ForceLogin TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS ExitOnLogOut TINYINT(1) NOT NULL DEFAULT 0;
+
+ALTER TABLE Vet
+    ADD COLUMN IF NOT EXISTS FaxArea     VARCHAR(10),
+    ADD COLUMN IF NOT EXISTS Fax         VARCHAR(20),
+    ADD COLUMN IF NOT EXISTS Street      VARCHAR(100),
+    ADD COLUMN IF NOT EXISTS City        VARCHAR(100),
+    ADD COLUMN IF NOT EXISTS State       VARCHAR(50),
+    ADD COLUMN IF NOT EXISTS ZipCode     VARCHAR(20),
+    ADD COLUMN IF NOT EXISTS extZip      VARCHAR(20),
+    ADD COLUMN IF NOT EXISTS PhoneArea2  VARCHAR(10),
+    ADD COLUMN IF NOT EXISTS Phone2      VARCHAR(20),
+    ADD COLUMN IF NOT EXISTS ContactName VARCHAR(100),
+    ADD COLUMN IF NOT EXISTS Email       VARCHAR(100),
+    ADD COLUMN IF NOT EXISTS Notes       VARCHAR(255);
+
+-- Pet lookup lists.
+CREATE TABLE IF NOT EXISTS PetColor (
+    ColorID   INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    ColorDesc VARCHAR(100) NOT NULL
+);
+CREATE TABLE IF NOT EXISTS PetType (
+    PetTypeID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    PetType   VARCHAR(100) NOT NULL
+);
+ALTER TABLE BreedLookUp ADD COLUMN IF NOT EXISTS PetTypeID INT;
+ALTER TABLE PetStatus
+    ADD COLUMN IF NOT EXISTS Alert     TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Color     VARCHAR(50),
+    ADD COLUMN IF NOT EXISTS BlackFont TINYINT(1) NOT NULL DEFAULT 0;
+-- The four custom labels of a pet's records (one row).
+CREATE TABLE IF NOT EXISTS PetRecordLabels (
+    ID     INT NOT NULL PRIMARY KEY,
+    Label1 VARCHAR(100),
+    Label2 VARCHAR(100),
+    Label3 VARCHAR(100),
+    Label4 VARCHAR(100)
+);
+CREATE TABLE IF NOT EXISTS StayReasons (
+    StayReasonID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    StayReason   VARCHAR(100) NOT NULL
+);
+
+-- Retail: the product columns the inventory set-up writes (the point of sale reads Code, Price,
+-- MSRP, Average, Quantity, Taxable, Uses and the Level prices).
+ALTER TABLE Products
+    ADD COLUMN IF NOT EXISTS Code     VARCHAR(50),
+    ADD COLUMN IF NOT EXISTS Price    DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS MSRP     DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Average  DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Quantity INT NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Taxable  TINYINT(1) NOT NULL DEFAULT 1,
+    ADD COLUMN IF NOT EXISTS Uses     INT NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Level1   DOUBLE,
+    ADD COLUMN IF NOT EXISTS Level2   DOUBLE,
+    ADD COLUMN IF NOT EXISTS Level3   DOUBLE,
+    ADD COLUMN IF NOT EXISTS Level4   DOUBLE,
+    ADD COLUMN IF NOT EXISTS Level5   DOUBLE,
+    ADD COLUMN IF NOT EXISTS Level6   DOUBLE,
+    ADD COLUMN IF NOT EXISTS Level7   DOUBLE,
+    ADD COLUMN IF NOT EXISTS ReorderAt INT NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS ReorderTo INT NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Class    VARCHAR(100),
+    ADD COLUMN IF NOT EXISTS Level1Discount DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Level2Discount DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Level3Discount DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Level4Discount DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Level5Discount DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Inactive TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS isNotInventory TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Commission DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Added DATETIME,
+    ADD COLUMN IF NOT EXISTS AddedBy INT,
+    ADD COLUMN IF NOT EXISTS LastModified DATETIME,
+    ADD COLUMN IF NOT EXISTS LastModifiedBy INT,
+    ADD COLUMN IF NOT EXISTS LabelLastPrinted DATETIME,
+    ADD COLUMN IF NOT EXISTS LabelLastPrintedBy INT;
+-- Discount levels: LevelID n prices items at Products.Level(n+2).
+CREATE TABLE IF NOT EXISTS Levels (
+    LevelID   INT NOT NULL PRIMARY KEY,
+    LevelName VARCHAR(50) NOT NULL
+);
+CREATE TABLE IF NOT EXISTS RetailClasses (
+    ClassID   INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    ClassName VARCHAR(100) NOT NULL,
+    Margin    DOUBLE NOT NULL DEFAULT 0,
+    Markup    DOUBLE NOT NULL DEFAULT 0,
+    Level1    DOUBLE NOT NULL DEFAULT 0,
+    Level2    DOUBLE NOT NULL DEFAULT 0,
+    Level3    DOUBLE NOT NULL DEFAULT 0,
+    Level4    DOUBLE NOT NULL DEFAULT 0,
+    Level5    DOUBLE NOT NULL DEFAULT 0
+);
+CREATE TABLE IF NOT EXISTS Vendors (
+    VendorID   INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    VendorName VARCHAR(100) NOT NULL,
+    Address    VARCHAR(100),
+    City       VARCHAR(100),
+    State      VARCHAR(50),
+    Zip        VARCHAR(20),
+    Phone      VARCHAR(50),
+    Fax        VARCHAR(50),
+    URL        VARCHAR(100),
+    contact    VARCHAR(100),
+    email      VARCHAR(100),
+    account    VARCHAR(100),
+    AltPhone   VARCHAR(50),
+    AltContact VARCHAR(100),
+    OtherPhone VARCHAR(50),
+    Notes      VARCHAR(255),
+    Terms      VARCHAR(100),
+    Inactive   TINYINT(1) NOT NULL DEFAULT 0
+);
+-- A vendor's price and reorder number for a product.
+CREATE TABLE IF NOT EXISTS VendorProducts (
+    VendorProductID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    VendorID        INT NOT NULL,
+    ProductID       INT NOT NULL,
+    VendorName      VARCHAR(100),
+    ProductName     VARCHAR(100),
+    ReorderNumber   VARCHAR(100),
+    Price           DOUBLE NOT NULL DEFAULT 0
+);
+-- Cost history of a product (purchase order receipts and cost edits).
+CREATE TABLE IF NOT EXISTS InventoryCost (
+    InventoryCostID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    ProductID INT NOT NULL,
+    EmpID     INT,
+    Cost      DOUBLE NOT NULL DEFAULT 0,
+    Qty       DOUBLE NOT NULL DEFAULT 0,
+    PrevCost  DOUBLE NOT NULL DEFAULT 0,
+    PrevQty   DOUBLE NOT NULL DEFAULT 0,
+    VendorID  INT,
+    POTrxID   INT,
+    CostDate  DATETIME
+);
+-- Purchase orders (Status: 0 open, 1 ordered, 2 received) and their product lines.
+CREATE TABLE IF NOT EXISTS PO (
+    POID       INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    POnumber   VARCHAR(50) NOT NULL,
+    Issued     DATETIME,
+    EmployeeID INT,
+    Status     INT NOT NULL DEFAULT 0
+);
+CREATE TABLE IF NOT EXISTS POTrx (
+    POTrxID    INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    POID       INT NOT NULL,
+    VendorID   INT,
+    ProductID  INT,
+    Qty        INT NOT NULL DEFAULT 0,
+    RecQty     INT NOT NULL DEFAULT 0,
+    Cost       DOUBLE NOT NULL DEFAULT 0,
+    Status     INT NOT NULL DEFAULT 0,
+    EmployeeID INT
+);
+CREATE TABLE IF NOT EXISTS InventoryPromotions (
+    PromotionID      INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    PromotionName    VARCHAR(100) NOT NULL,
+    ProductID        INT,
+    ProductCode      VARCHAR(50),
+    Taken            DATETIME,
+    TakenBy          INT,
+    Expires          DATETIME,
+    Inactive         TINYINT(1) NOT NULL DEFAULT 0,
+    ReqQty           INT NOT NULL DEFAULT 0,
+    Amount           DOUBLE NOT NULL DEFAULT 0,
+    isPercentage     TINYINT(1) NOT NULL DEFAULT 0,
+    AllowedSaleLevel INT,
+    AutomaticallyUse TINYINT(1) NOT NULL DEFAULT 0
+);
+
+-- Prepaid packages: price, product code, expiry.
+ALTER TABLE DaycarePackages
+    ADD COLUMN IF NOT EXISTS Rate     DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS isHourly TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS GroupID  INT,
+    ADD COLUMN IF NOT EXISTS InActive TINYINT(1) NOT NULL DEFAULT 0;
+ALTER TABLE servicePackages
+    ADD COLUMN IF NOT EXISTS Rate      DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Expires   INT NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS ServiceID INT;
+CREATE TABLE IF NOT EXISTS TrainingPackages (
+    PackageId INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    Name      VARCHAR(100) NOT NULL,
+    rate      DOUBLE NOT NULL DEFAULT 0,
+    Uses      INT NOT NULL DEFAULT 0
+);
+
+-- Text messaging gateway settings (newest row is in force).
+CREATE TABLE IF NOT EXISTS SMSConfiguration (
+    ID         INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    AccountSID VARCHAR(500),
+    AuthToken  VARCHAR(500),
+    TwilioPH   VARCHAR(500),
+    CreateDate DATETIME,
+    CreatedBY  INT
+);
