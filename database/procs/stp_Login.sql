@@ -7,7 +7,8 @@
 --   3  time clock save (clsLogin.Save_Update): @TimeClockTrx NULL clocks in (new entry from
 --      @InDate/@InTime); otherwise clocks that entry out (@InDate/@InTime are the out date and
 --      time, @TotalTime the hours worked)
---   5  the employee's security level (Login reads SecurityLevel into Login.Security_ID)
+--   5  the employee's security level (Login reads SecurityLevel into Login.Security_ID); 0, a
+--      level granted nothing, for an employee not yet given one
 DROP PROCEDURE IF EXISTS stp_Login;
 DELIMITER //
 CREATE PROCEDURE stp_Login(
@@ -51,7 +52,7 @@ BEGIN
                AND t.EmployeeID = EmpID;
         END IF;
     ELSEIF `Condition` = 5 THEN
-        SELECT e.EmployeeID, e.SecurityLevel, s.Name AS SecurityLevelName
+        SELECT e.EmployeeID, IFNULL(e.SecurityLevel, 0) AS SecurityLevel, s.Name AS SecurityLevelName
           FROM Employee e
           LEFT JOIN SecurityLevels s ON s.ID = e.SecurityLevel
          WHERE e.EmployeeID = EmpID;
