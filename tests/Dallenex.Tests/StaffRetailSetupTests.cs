@@ -8,9 +8,21 @@ using Xunit;
 namespace Dallenex.Tests
 {
     // Area 15: staff, security, pet lookups, retail set-up, packages, and the data classes no screen
-    // opens. Every test makes its own rows, named with a fresh suffix.
-    public class StaffRetailSetupTests
+    // opens. Every test makes its own rows, named with a fresh suffix; the employees and groomers it
+    // made are deleted afterwards, so that the log-in list stays as it was.
+    public class StaffRetailSetupTests : IDisposable
     {
+        static readonly System.Collections.Generic.List<int> employees = new System.Collections.Generic.List<int>();
+        static readonly System.Collections.Generic.List<int> groomers = new System.Collections.Generic.List<int>();
+
+        public void Dispose()
+        {
+            foreach (int id in groomers) new clsGroomer().GroomerDelete(id);
+            foreach (int id in employees) new clsEmployee().EmployeeDelete(id);
+            groomers.Clear();
+            employees.Clear();
+        }
+
         static string Tag() { return Guid.NewGuid().ToString("N").Substring(0, 8); }
 
         static DataRow Row(DataTable dt, string column, object value)
@@ -24,6 +36,7 @@ namespace Dallenex.Tests
             emp.Save_Update("", first, last, "217", "5550100", "", "", "1 Elm St", "Springfield", "IL", "62704", "", false, false, false, first + "@example.com", 0);
             Assert.Equal("", emp.sErrorCode);
             int id = Convert.ToInt32(Row(emp.FillGrid(2), "Name", first + "," + last)["EmployeeID"]);
+            employees.Add(id);
             clsPassMang pass = new clsPassMang();
             pass.Save_Update(id, password);
             Assert.Equal("", pass.sErrorCode);
@@ -92,6 +105,7 @@ namespace Dallenex.Tests
                 "1900-01-01 08:00", "1900-01-01 08:00", false, false, 0);
             Assert.Equal("", g.sErrorCode);
             Assert.True(id > 0);
+            groomers.Add(id);
             DataRow rec = g.GetRecord(id.ToString()).Rows[0];
             Assert.Equal(6, Convert.ToInt32(rec["Limit"]));
             Assert.True(Convert.ToBoolean(rec["Mon"]));
@@ -101,6 +115,7 @@ namespace Dallenex.Tests
             Assert.Equal("", g.sErrorCode);
             clsEmployee emp = new clsEmployee();
             int empID = Convert.ToInt32(Row(emp.FillGrid(2), "Name", first + ",Cruz")["EmployeeID"]);
+            employees.Add(empID);
             Assert.Equal(id, Convert.ToInt32(emp.getGroomerIDFromEmployeeID(empID).Rows[0]["GroomerID"]));
         }
 
