@@ -62,7 +62,7 @@ namespace Dallenex
             this.dgvGroomer.MultiSelect = false;
             this.dgvGroomer.RowHeadersVisible = false;
             this.dgvGroomer.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.dgvGroomer.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
+            this.dgvGroomer.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.None;
             this.dgvGroomer.Location = new System.Drawing.Point(12, 12);
             this.dgvGroomer.Name = "dgvGroomer";
             this.dgvGroomer.Size = new System.Drawing.Size(530, 500);

@@ -34,6 +34,7 @@ namespace Dallenex
                 return;
             }
             dgvGroomer.DataSource = dt;
+            dgvGroomer.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells);
             foreach (DataGridViewColumn col in dgvGroomer.Columns)
             {
                 col.Visible = col.Name == "Name" || col.Name == "CPhone" || col.Name == "Limit" || col.Name == "isMobile" || col.Name == "Inactive";

@@ -60,7 +60,7 @@ namespace Dallenex
             this.dgvEmployee.MultiSelect = false;
             this.dgvEmployee.RowHeadersVisible = false;
             this.dgvEmployee.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.dgvEmployee.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
+            this.dgvEmployee.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.None;
             this.dgvEmployee.Location = new System.Drawing.Point(12, 12);
             this.dgvEmployee.Name = "dgvEmployee";
             this.dgvEmployee.Size = new System.Drawing.Size(530, 500);

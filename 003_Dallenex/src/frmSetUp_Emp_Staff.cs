@@ -33,6 +33,7 @@ namespace Dallenex
                 return;
             }
             dgvEmployee.DataSource = dt;
+            dgvEmployee.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells);
             foreach (DataGridViewColumn col in dgvEmployee.Columns)
             {
                 col.Visible = col.Name == "Name" || col.Name == "CPhone" || col.Name == "SecurityLevelName" || col.Name == "Inactive";

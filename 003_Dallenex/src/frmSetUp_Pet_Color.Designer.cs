@@ -46,7 +46,7 @@ namespace Dallenex
             this.dgvColor.MultiSelect = false;
             this.dgvColor.RowHeadersVisible = false;
             this.dgvColor.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.dgvColor.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
+            this.dgvColor.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.None;
             this.dgvColor.Location = new System.Drawing.Point(12, 12);
             this.dgvColor.Name = "dgvColor";
             this.dgvColor.Size = new System.Drawing.Size(530, 240);

@@ -37,6 +37,7 @@ namespace Dallenex
                 return;
             }
             dgvColor.DataSource = dt;
+            dgvColor.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells);
             dgvColor.Columns["ColorID"].Visible = false;
             dgvColor.Columns["ColorDesc"].HeaderText = "Colour";
         }

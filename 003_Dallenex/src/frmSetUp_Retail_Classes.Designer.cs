@@ -53,7 +53,7 @@ namespace Dallenex
             this.dgvClass.MultiSelect = false;
             this.dgvClass.RowHeadersVisible = false;
             this.dgvClass.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.dgvClass.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
+            this.dgvClass.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.None;
             this.dgvClass.Location = new System.Drawing.Point(12, 12);
             this.dgvClass.Name = "dgvClass";
             this.dgvClass.Size = new System.Drawing.Size(530, 500);

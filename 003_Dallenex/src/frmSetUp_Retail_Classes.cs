@@ -36,6 +36,7 @@ namespace Dallenex
                 return;
             }
             dgvClass.DataSource = dt;
+            dgvClass.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells);
             dgvClass.Columns["ClassID"].Visible = false;
             dgvClass.Columns["ClassName"].HeaderText = "Class";
         }

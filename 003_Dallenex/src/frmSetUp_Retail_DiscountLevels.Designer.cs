@@ -40,7 +40,7 @@ namespace Dallenex
             this.dgvLevel.MultiSelect = false;
             this.dgvLevel.RowHeadersVisible = false;
             this.dgvLevel.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.dgvLevel.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
+            this.dgvLevel.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.None;
             this.dgvLevel.Location = new System.Drawing.Point(12, 12);
             this.dgvLevel.Name = "dgvLevel";
             this.dgvLevel.Size = new System.Drawing.Size(530, 300);

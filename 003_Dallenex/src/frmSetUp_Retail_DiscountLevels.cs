@@ -31,6 +31,7 @@ namespace Dallenex
                 return;
             }
             dgvLevel.DataSource = dt;
+            dgvLevel.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells);
             dgvLevel.Columns["LevelID"].HeaderText = "Level";
             dgvLevel.Columns["LevelName"].HeaderText = "Name";
         }

@@ -44,6 +44,7 @@ namespace Dallenex
                 return;
             }
             dgvProduct.DataSource = dt;
+            dgvProduct.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells);
             foreach (DataGridViewColumn col in dgvProduct.Columns)
             {
                 col.Visible = col.Name == "Code" || col.Name == "Name" || col.Name == "Price" || col.Name == "Quantity" || col.Name == "Class";

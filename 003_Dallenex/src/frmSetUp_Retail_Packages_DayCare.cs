@@ -39,6 +39,7 @@ namespace Dallenex
                 return;
             }
             dgvPackage.DataSource = dtPackages;
+            dgvPackage.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells);
             foreach (DataGridViewColumn col in dgvPackage.Columns)
             {
                 col.Visible = col.Name == "ProductCode" || col.Name == "Name" || col.Name == "Rate" || col.Name == "Uses" || col.Name == "Expires" || col.Name == "InActive";

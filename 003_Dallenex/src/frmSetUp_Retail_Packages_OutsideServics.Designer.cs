@@ -49,7 +49,7 @@ namespace Dallenex
             this.dgvPackage.MultiSelect = false;
             this.dgvPackage.RowHeadersVisible = false;
             this.dgvPackage.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.dgvPackage.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
+            this.dgvPackage.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.None;
             this.dgvPackage.Location = new System.Drawing.Point(12, 12);
             this.dgvPackage.Name = "dgvPackage";
             this.dgvPackage.Size = new System.Drawing.Size(530, 380);

@@ -47,7 +47,7 @@ namespace Dallenex
             this.dgvVendorProduct.MultiSelect = false;
             this.dgvVendorProduct.RowHeadersVisible = false;
             this.dgvVendorProduct.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.dgvVendorProduct.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
+            this.dgvVendorProduct.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.None;
             this.dgvVendorProduct.Location = new System.Drawing.Point(12, 12);
             this.dgvVendorProduct.Name = "dgvVendorProduct";
             this.dgvVendorProduct.Size = new System.Drawing.Size(530, 500);

@@ -50,6 +50,7 @@ namespace Dallenex
                 return;
             }
             dgvVendorProduct.DataSource = dt;
+            dgvVendorProduct.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells);
             foreach (DataGridViewColumn col in dgvVendorProduct.Columns)
             {
                 col.Visible = col.Name == "VendorName" || col.Name == "ProductName" || col.Name == "ReorderNumber" || col.Name == "Price";

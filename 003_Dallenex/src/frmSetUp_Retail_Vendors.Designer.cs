@@ -62,7 +62,7 @@ namespace Dallenex
             this.dgvVendor.MultiSelect = false;
             this.dgvVendor.RowHeadersVisible = false;
             this.dgvVendor.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.dgvVendor.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
+            this.dgvVendor.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.None;
             this.dgvVendor.Location = new System.Drawing.Point(12, 12);
             this.dgvVendor.Name = "dgvVendor";
             this.dgvVendor.Size = new System.Drawing.Size(530, 500);

@@ -32,6 +32,7 @@ namespace Dallenex
                 return;
             }
             dgvVendor.DataSource = dt;
+            dgvVendor.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells);
             foreach (DataGridViewColumn col in dgvVendor.Columns)
             {
                 col.Visible = col.Name == "VendorName" || col.Name == "contact" || col.Name == "Phone" || col.Name == "Inactive";

@@ -43,7 +43,7 @@ namespace Dallenex
             this.dgvLevel.MultiSelect = false;
             this.dgvLevel.RowHeadersVisible = false;
             this.dgvLevel.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.dgvLevel.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
+            this.dgvLevel.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.None;
             this.dgvLevel.Location = new System.Drawing.Point(12, 12);
             this.dgvLevel.Name = "dgvLevel";
             this.dgvLevel.Size = new System.Drawing.Size(530, 500);
@@ -118,7 +118,7 @@ namespace Dallenex
             // frmSetUp_Security_LevelManagement
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(920, 564);
+            this.ClientSize = new System.Drawing.Size(980, 564);
             this.Controls.Add(this.dgvLevel);
             this.Controls.Add(this.lblName);
             this.Controls.Add(this.txtName);

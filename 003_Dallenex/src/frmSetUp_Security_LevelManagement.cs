@@ -43,6 +43,7 @@ namespace Dallenex
                 return;
             }
             dgvLevel.DataSource = dt;
+            dgvLevel.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells);
             dgvLevel.Columns["ID"].Visible = false;
             dgvLevel.Columns["Name"].HeaderText = "Security level";
         }

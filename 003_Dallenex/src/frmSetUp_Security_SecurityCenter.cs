@@ -44,6 +44,7 @@ namespace Dallenex
         {
             DataTable dt = new clsEmployee().FillGrid(2);
             dgvEmployee.DataSource = dt;
+            dgvEmployee.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells);
             foreach (DataGridViewColumn col in dgvEmployee.Columns)
             {
                 col.Visible = col.Name == "Name" || col.Name == "SecurityLevelName";

@@ -61,7 +61,7 @@ namespace Dallenex
             this.dgvVet.MultiSelect = false;
             this.dgvVet.RowHeadersVisible = false;
             this.dgvVet.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.dgvVet.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
+            this.dgvVet.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.None;
             this.dgvVet.Location = new System.Drawing.Point(12, 12);
             this.dgvVet.Name = "dgvVet";
             this.dgvVet.Size = new System.Drawing.Size(530, 500);

@@ -44,6 +44,7 @@ namespace Dallenex
                 return;
             }
             dgvVet.DataSource = dt;
+            dgvVet.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells);
             foreach (DataGridViewColumn col in dgvVet.Columns)
             {
                 col.Visible = col.Name == "Name" || col.Name == "Phone" || col.Name == "City" || col.Name == "ContactName";

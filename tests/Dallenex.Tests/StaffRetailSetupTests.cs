@@ -9,16 +9,19 @@ namespace Dallenex.Tests
 {
     // Area 15: staff, security, pet lookups, retail set-up, packages, and the data classes no screen
     // opens. Every test makes its own rows, named with a fresh suffix; the employees and groomers it
-    // made are deleted afterwards, so that the log-in list stays as it was.
+    // made, and the security levels, are deleted afterwards, so that the lists stay as they were.
     public class StaffRetailSetupTests : IDisposable
     {
         static readonly System.Collections.Generic.List<int> employees = new System.Collections.Generic.List<int>();
         static readonly System.Collections.Generic.List<int> groomers = new System.Collections.Generic.List<int>();
+        static readonly System.Collections.Generic.List<int> levels = new System.Collections.Generic.List<int>();
 
         public void Dispose()
         {
             foreach (int id in groomers) new clsGroomer().GroomerDelete(id);
             foreach (int id in employees) new clsEmployee().EmployeeDelete(id);
+            foreach (int id in levels) new clsSecurityManagement().GetRecordById(6, id);
+            levels.Clear();
             groomers.Clear();
             employees.Clear();
         }
@@ -48,7 +51,9 @@ namespace Dallenex.Tests
             clsSecurityManagement sm = new clsSecurityManagement();
             sm.Save_UpdateSecurityLevel(0, 0, name);
             Assert.Equal("", sm.sErrorCode);
-            return Convert.ToInt32(Row(sm.FillGrid(3), "Name", name)["ID"]);
+            int id = Convert.ToInt32(Row(sm.FillGrid(3), "Name", name)["ID"]);
+            levels.Add(id);
+            return id;
         }
 
         static int AddProduct(string code, string name, double price, int qty)
