@@ -115,6 +115,7 @@ namespace Dallenex
                 return;
             }
             FillGrid();
+            dgvLevel.ClearSelection();
             foreach (DataGridViewRow row in dgvLevel.Rows)
             {
                 if (row.Cells["Name"].Value.ToString() == txtName.Text.Trim())

@@ -119,7 +119,7 @@ BEGIN
     ELSEIF `Condition` = 11 THEN
         UPDATE Products p
            SET p.Code = TRIM(ProductCode), p.Name = TRIM(Name), p.Quantity = IFNULL(Quantity, 0), p.Class = Class,
-               p.Price = IFNULL(Price, 0), p.MSRP = IFNULL(MSRP, 0),
+               p.Price = IFNULL(Price, 0), p.MSRP = ROUND(IFNULL(MSRP, 0), 2),
                p.Level1 = Level1, p.Level2 = Level2, p.Level3 = Level3, p.Level4 = Level4, p.Level5 = Level5,
                p.Level1Discount = IFNULL(Level1Discount, 0), p.Level2Discount = IFNULL(Level2Discount, 0),
                p.Level3Discount = IFNULL(Level3Discount, 0), p.Level4Discount = IFNULL(Level4Discount, 0),
@@ -142,7 +142,7 @@ BEGIN
                 Level1, Level2, Level3, Level4, Level5,
                 IFNULL(Level1Discount, 0), IFNULL(Level2Discount, 0), IFNULL(Level3Discount, 0),
                 IFNULL(Level4Discount, 0), IFNULL(Level5Discount, 0),
-                IFNULL(Inactive, 0), IFNULL(Commission, 0), IFNULL(MSRP, 0), IFNULL(Added, NOW()), AddedBy,
+                IFNULL(Inactive, 0), IFNULL(Commission, 0), ROUND(IFNULL(MSRP, 0), 2), IFNULL(Added, NOW()), AddedBy,
                 IFNULL(LastModified, NOW()), LastModifiedBy, LabelLastPrintedBy);
     END IF;
 END //

@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Linq;
+using System.Windows.Forms;
 using dalraNia;
 using Dallenex;
 using Xunit;
@@ -15,12 +16,15 @@ namespace Dallenex.Tests
         static readonly System.Collections.Generic.List<int> employees = new System.Collections.Generic.List<int>();
         static readonly System.Collections.Generic.List<int> groomers = new System.Collections.Generic.List<int>();
         static readonly System.Collections.Generic.List<int> levels = new System.Collections.Generic.List<int>();
+        static readonly System.Collections.Generic.List<Action> cleanups = new System.Collections.Generic.List<Action>();
 
         public void Dispose()
         {
             foreach (int id in groomers) new clsGroomer().GroomerDelete(id);
             foreach (int id in employees) new clsEmployee().EmployeeDelete(id);
             foreach (int id in levels) new clsSecurityManagement().GetRecordById(6, id);
+            for (int i = cleanups.Count - 1; i >= 0; i--) cleanups[i]();
+            cleanups.Clear();
             levels.Clear();
             groomers.Clear();
             employees.Clear();
@@ -61,7 +65,9 @@ namespace Dallenex.Tests
             clsSetup_Inventory inv = new clsSetup_Inventory();
             inv.InsertionInven(code, name, price.ToString(System.Globalization.CultureInfo.InvariantCulture), qty.ToString(), "2", "10", "", true, 1);
             Assert.Equal("", inv.sErrorCode);
-            return Convert.ToInt32(inv.GetProductsByProductCode(code, 16).Rows[0]["ProductID"]);
+            int id = Convert.ToInt32(inv.GetProductsByProductCode(code, 16).Rows[0]["ProductID"]);
+            cleanups.Add(() => new clsSetup_Inventory().DeleteGridRow1(id));
+            return id;
         }
 
         static int AddVendor(string name)
@@ -69,7 +75,11 @@ namespace Dallenex.Tests
             clsVendor vendor = new clsVendor();
             vendor.Save_Update("", 0, name, "5 Market St", "217-555-0199", "", "", "Pat", "pat@example.com", "A-1", "Springfield", "IL", "62704", "", "", "", "", "Net 30", false);
             Assert.Equal("", vendor.sErrorCode);
-            return Convert.ToInt32(Row(vendor.FillGrid(), "VendorName", name)["VendorID"]);
+            DataRow row = Row(vendor.FillGrid(), "VendorName", name);
+            Assert.Equal("62704", row["Zip"].ToString());
+            int id = Convert.ToInt32(row["VendorID"]);
+            cleanups.Add(() => new clsVendor().DeleteVendorInfo(id));
+            return id;
         }
 
         // J81: a new employee with a password is offered at the login and can log in.
@@ -218,6 +228,7 @@ namespace Dallenex.Tests
             vet.Save_Update("", 0, name, "217", "5550111", "", "", "9 Oak Ave", "Springfield", "IL", "62704", "", "", "", "Mia", "vet@example.com", "");
             Assert.Equal("", vet.sErrorCode);
             DataRow row = Row(vet.FillGrid(), "Name", name);
+            cleanups.Add(() => new clsVet().GridDelete(Convert.ToInt32(row["VetID"]), 5));
             Assert.Equal("5550111", row["Phone"].ToString());
             Assert.Equal(0, Convert.ToInt32(vet.VetCount(Convert.ToInt32(row["VetID"]), 4).Rows[0]["PetCount"]));
 
@@ -234,6 +245,7 @@ namespace Dallenex.Tests
             string tag = Tag();
             clsPetColor color = new clsPetColor();
             color.Save_Update("Brindle " + tag, 1);
+            cleanups.Add(() => new clsPetColor().Save_Update("Brindle " + tag, 3));
             Assert.Equal("", color.sErrorCode);
             Assert.NotNull(Row(color.FillGrid(), "ColorDesc", "Brindle " + tag));
             color.Save_Update("Brindle " + tag, 1);
@@ -242,8 +254,10 @@ namespace Dallenex.Tests
             clsPetType type = new clsPetType();
             type.Save_Update("Ferret " + tag, 1);
             int typeID = Convert.ToInt32(Row(type.FillGrid(), "PetType", "Ferret " + tag)["PetTypeID"]);
+            cleanups.Add(() => new clsPetType().GridDelete(typeID));
             clsPetBreed breed = new clsPetBreed();
             breed.Save_Update("Sable " + tag, typeID, 4);
+            cleanups.Add(() => new clsPetBreed().Save_Update("Sable " + tag, typeID, 5));
             Assert.Equal("", breed.sErrorCode);
             DataTable breeds = breed.FillGrid2(typeID, 3);
             Assert.Single(breeds.Rows);
@@ -253,7 +267,9 @@ namespace Dallenex.Tests
 
             clsPetStatus status = new clsPetStatus();
             status.Save_Status("Retired " + tag, true, "Red", false, 1);
-            Assert.True(Convert.ToBoolean(Row(status.FillGrid(), "Status", "Retired " + tag)["Alert"]));
+            DataRow st = Row(status.FillGrid(), "Status", "Retired " + tag);
+            cleanups.Add(() => new clsPetStatus().GridDelete(Convert.ToInt32(st["PetStatusID"])));
+            Assert.True(Convert.ToBoolean(st["Alert"]));
 
             clsPetRecord labels = new clsPetRecord();
             labels.Save_Update("Rabies tag", "Microchip", "Insurance", "Diet", 0);
@@ -262,6 +278,7 @@ namespace Dallenex.Tests
             clsStayReason reason = new clsStayReason();
             reason.Save_Update("Vacation " + tag, 0);
             reason.UpdateStayReason("Vacation " + tag, "Holiday " + tag, 2);
+            cleanups.Add(() => new clsStayReason().Save_Update("Holiday " + tag, 3));
             Assert.NotNull(Row(reason.FillGrid(), "StayReason", "Holiday " + tag));
         }
 
@@ -292,12 +309,14 @@ namespace Dallenex.Tests
             classes.Save_Update(0, "Food " + tag, 30, 40, 0, 5, 10, 15, 20, 0);
             Assert.Equal("", classes.sErrorCode);
             int classID = Convert.ToInt32(Row(classes.FillCombo(), "ClassName", "Food " + tag)["ClassID"]);
+            cleanups.Add(() => new clsRetailClasses().GridDelete(classID));
             classes.Update_Products(kibble, "Food " + tag, 24.99f, 23.74f, 22.49f, 21.24f, 19.99f, 0, 5, 10, 15, 20, 1);
             Assert.Single(classes.GetProductsToBeChanged("Food " + tag).Rows);
             Assert.Equal(10.0, Convert.ToDouble(classes.FindRecord(classID).Rows[0]["Level3"]));
 
             clsLevels levels = new clsLevels();
-            levels.Save_Update(9000 + new Random().Next(999), "Staff " + tag);
+            levels.Save_Update(99, "Staff " + tag);
+            cleanups.Add(() => new calraVan.DataBase().Exec_Qry("DELETE FROM Levels WHERE LevelID = 99"));
             Assert.Equal("", levels.sErrorCode);
             Assert.NotNull(Row(levels.FillGrid(), "LevelName", "Staff " + tag));
         }
@@ -335,7 +354,9 @@ namespace Dallenex.Tests
             clsInventoryPromotion promo = new clsInventoryPromotion();
             promo.Save_Promotion("Two for less " + tag, product, "P" + tag, DateTime.Now, 1, DateTime.Now.AddDays(30), false, 2, 10m, true, 0, true);
             Assert.Equal("", promo.sErrorCode);
-            Assert.NotNull(Row(promo.FillGrid(), "PromotionName", "Two for less " + tag));
+            DataRow pr = Row(promo.FillGrid(), "PromotionName", "Two for less " + tag);
+            cleanups.Add(() => new clsInventoryPromotion().GridDelete(Convert.ToInt32(pr["PromotionID"])));
+            Assert.Equal(10.0, Convert.ToDouble(pr["Amount"]));
         }
 
         // J85: a daycare package is a product the point of sale can sell, holding its days.
@@ -348,6 +369,7 @@ namespace Dallenex.Tests
             products.Save_Product(code, "10 days " + tag, 180m, 0, 0, 0, 200m, "", 0m, 0m, 0m, 0m, 0m, 0m, DateTime.Now, 1, 0, true, 1, 1);
             Assert.Equal("", products.sErrorCode);
             int productID = Convert.ToInt32(products.getProductID().Rows[0]["ProductID"]);
+            cleanups.Add(() => { new clsDayCarePackges().UpdatePackageStatus(productID, true); new clsServicesPackages().DeleteProduct(productID); });
             clsDayCarePackges dc = new clsDayCarePackges();
             Assert.Single(dc.GetCode(code).Rows);
             dc.Save_DayCare(productID, "10 days " + tag, 180m, 90, 10, false, false, 0);
@@ -368,6 +390,7 @@ namespace Dallenex.Tests
             clsServicesPackages sp = new clsServicesPackages();
             int id = Convert.ToInt32(sp.GetID().Rows[0]["PackageID"]);
             sp.Save_Services(id, "5 walks " + tag, 60m, 5, 30, 0);
+            cleanups.Add(() => new clsServicesPackages().DeleteService(id));
             Assert.Equal("", sp.sErrorCode);
             Assert.Equal(5, Convert.ToInt32(Row(sp.FillGrid(), "Name", "5 walks " + tag)["Uses"]));
 
@@ -395,6 +418,156 @@ namespace Dallenex.Tests
             Assert.Contains(currency.GetCurrencyTypeAll(), c => c.CurrencyID == 1);
             Assert.True(currency.UpdateCurrency(1));
             Assert.Equal("$", currency.GetCurrentCurrency().CurremcySymbol);
+        }
+            // The screens, driven through their own handlers (no message box opens on these paths).
+        static T Field<T>(Form f, string name)
+        {
+            return (T)f.GetType().GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(f);
+        }
+
+        static void Press(Form f, string handler)
+        {
+            f.GetType().GetMethod(handler, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(f, new object[] { null, EventArgs.Empty });
+        }
+
+        [Fact]
+        public void StaffScreenAddsAnEmployee()
+        {
+            string first = "Flo" + Tag();
+            using (frmSetUp_Emp_Staff f = new frmSetUp_Emp_Staff())
+            {
+                f.Show();
+                Field<TextBox>(f, "txtFName").Text = first;
+                Field<TextBox>(f, "txtLName").Text = "Gray";
+                Field<TextBox>(f, "txtCPhone").Text = "5550133";
+                Press(f, "btnSave_Click");
+                DataRow row = Row((DataTable)Field<DataGridView>(f, "dgvEmployee").DataSource, "Name", first + ",Gray");
+                Assert.NotNull(row);
+                employees.Add(Convert.ToInt32(row["EmployeeID"]));
+                Assert.Equal("5550133", row["CPhone"]);
+                Assert.Equal("", Field<TextBox>(f, "txtFName").Text);
+            }
+        }
+
+        [Fact]
+        public void LevelScreenGrantsAndTakesAwayAnAccessCode()
+        {
+            string name = "Kennel hand " + Tag();
+            using (frmSetUp_Security_LevelManagement f = new frmSetUp_Security_LevelManagement())
+            {
+                f.Show();
+                Field<TextBox>(f, "txtName").Text = name;
+                Press(f, "btnSave_Click");
+                int level = Field<int>(f, "LevelID");
+                Assert.True(level > 1);
+                levels.Add(level);
+                CheckedListBox access = Field<CheckedListBox>(f, "clbAccess");
+                int pos = access.Items.IndexOf("Point of sale");
+                Assert.False(access.GetItemChecked(pos));
+
+                access.SetItemChecked(pos, true);
+                Assert.True(clsSecurityAccess.IsEmployeeHaveAccess(level, 18));
+                access.SetItemChecked(pos, false);
+                Assert.False(clsSecurityAccess.IsEmployeeHaveAccess(level, 18));
+            }
+        }
+
+        [Fact]
+        public void VetScreenAddsAVetAndOpensOnAGivenVet()
+        {
+            string name = "Dr. Moss " + Tag();
+            using (frmSetUp_Veterinary f = new frmSetUp_Veterinary())
+            {
+                f.Show();
+                Field<TextBox>(f, "txtName").Text = name;
+                Field<TextBox>(f, "txtPhone").Text = "5550144";
+                Press(f, "btnSave_Click");
+            }
+            DataRow row = Row(new clsVet().FillGrid(), "Name", name);
+            Assert.NotNull(row);
+            cleanups.Add(() => new clsVet().GridDelete(Convert.ToInt32(row["VetID"]), 5));
+            using (frmSetUp_Veterinary f = new frmSetUp_Veterinary(row["VetID"].ToString()))
+            {
+                f.Show();
+                Assert.Equal(name, Field<TextBox>(f, "txtName").Text);
+                Assert.Equal("5550144", Field<TextBox>(f, "txtPhone").Text);
+            }
+        }
+
+        [Fact]
+        public void ColourScreenAddsAColourAndABreed()
+        {
+            string tag = Tag();
+            using (frmSetUp_Pet_Color f = new frmSetUp_Pet_Color())
+            {
+                f.Show();
+                Field<TextBox>(f, "txtColor").Text = "Merle " + tag;
+                Press(f, "btnAddColor_Click");
+                cleanups.Add(() => new clsPetColor().Save_Update("Merle " + tag, 3));
+                Assert.NotNull(Row((DataTable)Field<DataGridView>(f, "dgvColor").DataSource, "ColorDesc", "Merle " + tag));
+
+                Field<ComboBox>(f, "cboPetType").SelectedValue = 1;
+                Field<TextBox>(f, "txtBreed").Text = "Pointer " + tag;
+                Press(f, "btnAddBreed_Click");
+                cleanups.Add(() => new clsPetBreed().Save_Update("Pointer " + tag, 1, 5));
+                Assert.NotNull(Row((DataTable)Field<ListBox>(f, "lstBreeds").DataSource, "Breed", "Pointer " + tag));
+            }
+        }
+
+        // A product of a class is priced at each level by the class's discount off its price.
+        [Fact]
+        public void InventoryScreenPricesLevelsByTheClass()
+        {
+            string tag = Tag();
+            clsRetailClasses classes = new clsRetailClasses();
+            classes.Save_Update(0, "Toys " + tag, 0, 0, 10, 20, 0, 0, 0, 0);
+            int classID = Convert.ToInt32(Row(classes.FillCombo(), "ClassName", "Toys " + tag)["ClassID"]);
+            cleanups.Add(() => new clsRetailClasses().GridDelete(classID));
+            using (frmSetUp_Retail_Inventory f = new frmSetUp_Retail_Inventory())
+            {
+                f.Show();
+                Field<TextBox>(f, "txtCode").Text = "T" + tag;
+                Field<TextBox>(f, "txtName").Text = "Rope toy " + tag;
+                Field<TextBox>(f, "txtPrice").Text = (20.0).ToString("0.00");
+                Field<TextBox>(f, "txtQuantity").Text = "6";
+                Field<ComboBox>(f, "cboClass").SelectedValue = classID;
+                Press(f, "btnSave_Click");
+            }
+            DataTable found = new clsSetup_Inventory().GetProductsByProductCode("T" + tag, 16);
+            Assert.Single(found.Rows);
+            int id = Convert.ToInt32(found.Rows[0]["ProductID"]);
+            cleanups.Add(() => new clsSetup_Inventory().DeleteGridRow1(id));
+            Assert.Equal("Toys " + tag, found.Rows[0]["Class"]);
+            Assert.Equal(6, Convert.ToInt32(found.Rows[0]["Quantity"]));
+            Assert.Equal(18.0, Convert.ToDouble(found.Rows[0]["Level1"]), 2);
+            Assert.Equal(16.0, Convert.ToDouble(found.Rows[0]["Level2"]), 2);
+            Assert.Equal(20.0, Convert.ToDouble(found.Rows[0]["Level3"]), 2);
+        }
+
+        [Fact]
+        public void DaycarePackageScreenMakesASellableItem()
+        {
+            string tag = Tag();
+            string code = (200000 + new Random().Next(700000)).ToString();
+            using (frmSetUp_Retail_Packages_DayCare f = new frmSetUp_Retail_Packages_DayCare())
+            {
+                f.Show();
+                Field<TextBox>(f, "txtCode").Text = code;
+                Field<TextBox>(f, "txtName").Text = "Five days " + tag;
+                Field<TextBox>(f, "txtRate").Text = (95.0).ToString("0.00");
+                Field<TextBox>(f, "txtUses").Text = "5";
+                Field<TextBox>(f, "txtExpires").Text = "60";
+                Press(f, "btnSave_Click");
+            }
+            DataTable item = new clsSetup_Inventory().GetProductsByProductCode(code, 16);
+            Assert.Single(item.Rows);
+            int id = Convert.ToInt32(item.Rows[0]["ProductID"]);
+            cleanups.Add(() => { new clsDayCarePackges().UpdatePackageStatus(id, true); new clsServicesPackages().DeleteProduct(id); });
+            Assert.Equal(5, Convert.ToInt32(item.Rows[0]["Uses"]));
+            Assert.Equal(95.0, Convert.ToDouble(item.Rows[0]["Price"]), 2);
+            DataRow package = Row(new clsDayCarePackges().FillGrid(), "PackageId", id);
+            Assert.Equal("Five days " + tag, package["Name"]);
+            Assert.Equal(60, Convert.ToInt32(package["Expires"]));
         }
     }
 }
