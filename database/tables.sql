@@ -917,3 +917,28 @@ CREATE TABLE IF NOT EXISTS SMSConfiguration (
     CreateDate DATETIME,
     CreatedBY  INT
 );
+-- Reward promotions (by number; PromotionID numbers them for the grid) and the points each client
+-- earned or redeemed; the program's points rates are in Features.
+CREATE TABLE IF NOT EXISTS RewardsProgram (
+    PromotionNumber VARCHAR(50) NOT NULL PRIMARY KEY,
+    Points          INT NOT NULL DEFAULT 0,
+    Type            VARCHAR(50),
+    Expires         DATETIME,
+    Active          TINYINT(1) NOT NULL DEFAULT 1
+);
+ALTER TABLE RewardsProgram
+    ADD COLUMN IF NOT EXISTS PromotionID   INT NOT NULL AUTO_INCREMENT UNIQUE,
+    ADD COLUMN IF NOT EXISTS PromotionName VARCHAR(100),
+    ADD COLUMN IF NOT EXISTS Description   VARCHAR(100),
+    ADD COLUMN IF NOT EXISTS EmployeeID    INT;
+CREATE TABLE IF NOT EXISTS RewardTrx (
+    RewardTrxID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    CustomerID  INT,
+    Points      INT NOT NULL DEFAULT 0,
+    PromotionID VARCHAR(50),
+    Type        VARCHAR(50),
+    Issued      DATETIME,
+    EmployeeID  INT,
+    LocationID  INT
+);
+ALTER TABLE Features ADD COLUMN IF NOT EXISTS RewardsPointsPerReferral DOUBLE NOT NULL DEFAULT 0;

@@ -419,7 +419,26 @@ namespace Dallenex.Tests
             Assert.True(currency.UpdateCurrency(1));
             Assert.Equal("$", currency.GetCurrentCurrency().CurremcySymbol);
         }
-            // The screens, driven through their own handlers (no message box opens on these paths).
+
+        // Data class no screen opens: reward promotions are kept by number and deleted by their grid number.
+        [Fact]
+        public void RewardPromotionIsKeptAndDeleted()
+        {
+            string number = "R" + Tag();
+            clsRewarsProgram rewards = new clsRewarsProgram();
+            rewards.Save_Update(0, number, "Spring bonus", "Double points", 50, "1", true, DateTime.Today.AddDays(30).ToString("yyyy-MM-dd"), 1);
+            Assert.Equal("", rewards.sErrorCode);
+            rewards.Save_Update(0, number, "Again", "", 5, "1", true, DateTime.Today.ToString("yyyy-MM-dd"), 1);
+            Assert.Contains("already exists", rewards.sErrorCode);
+            DataRow row = Row(rewards.FillGrid(), "PromotionNumber", number);
+            Assert.Equal(50, Convert.ToInt32(row["Points"]));
+            rewards.GridDelete(Convert.ToInt32(row["PromotionID"]));
+            Assert.Null(Row(rewards.FillGrid(), "PromotionNumber", number));
+            rewards.Save_Update(2, false, "1", "0");
+            Assert.Equal("", rewards.sErrorCode);
+        }
+
+        // The screens, driven through their own handlers (no message box opens on these paths).
         static T Field<T>(Form f, string name)
         {
             return (T)f.GetType().GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(f);
