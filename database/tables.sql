@@ -654,6 +654,229 @@ CREATE TABLE `Sheet1$` (
     ID INT NOT NULL AUTO_INCREMENT PRIMARY KEY
 );
 
+-- area 18 (reports and printing)
+-- The reports the reports screen lists (clsReport.FillCombo).
+CREATE TABLE Reports (
+    ReportID   INT NOT NULL PRIMARY KEY,
+    ReportName VARCHAR(100) NOT NULL
+);
+
+-- ---------------------------------------------------------------------------
+-- Basic services (issue 14): daycare groups and charges, grooming rates, services and
+-- mobile groups, training groups and classes, outside services, bundles, pickup and
+-- delivery, check-out requirements.
+-- ---------------------------------------------------------------------------
+
+-- A daycare group's charges: by the day, by the hour, by the half day; MainGroupID is the
+-- group it belongs under (0 = a main group itself).
+ALTER TABLE DaycareGroups
+    ADD COLUMN IF NOT EXISTS Rate        DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS perHour     DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS HalfDayRate DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS MainGroupID INT NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS `Limit`     INT NOT NULL DEFAULT 0;
+
+ALTER TABLE DaycareSetup
+    ADD COLUMN IF NOT EXISTS ReservationOverbook   INT NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS DaycareChkOutTime     DATETIME,
+    ADD COLUMN IF NOT EXISTS Section5InUse         TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS DefaultDaycareGroupID INT NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS DayboardGroupID       INT NOT NULL DEFAULT 0;
+
+-- Grooming settings, and the services required at check-in / check-out.
+ALTER TABLE KennelInfo
+    ADD COLUMN IF NOT EXISTS GroomingCharge                     DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS UseLastGroomPrice                  TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS GroomingBathDefaultForReservations TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS VirtualGroomingReceptionist        TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS ForceServicesCheckIn               TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS ForceServicesCheckOut              TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS ForceServicesEveryDay              TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS ExcludeCheckIn                     TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS ExcludeCheckOut                    TINYINT(1) NOT NULL DEFAULT 0;
+
+-- Grooming rates: a grooming type and its price multiplier.
+CREATE TABLE IF NOT EXISTS GroomingTypes (
+    GroomingTypeID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    GroomingType   VARCHAR(250),
+    AdjMult        DOUBLE NOT NULL DEFAULT 1,
+    ChangePrice    TINYINT(1) NOT NULL DEFAULT 0
+);
+
+-- Grooming services (Bath 1) and haircuts (Bath 0), priced by pet size 1 to 9.
+CREATE TABLE IF NOT EXISTS GroomingServices (
+    GroomingServiceID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    ServiceName       VARCHAR(250),
+    Bath              INT NOT NULL DEFAULT 0,
+    PetSize1Price     DOUBLE NOT NULL DEFAULT 0,
+    PetSize2Price     DOUBLE NOT NULL DEFAULT 0,
+    PetSize3Price     DOUBLE NOT NULL DEFAULT 0,
+    PetSize4Price     DOUBLE NOT NULL DEFAULT 0,
+    PetSize5Price     DOUBLE NOT NULL DEFAULT 0,
+    PetSize6Price     DOUBLE NOT NULL DEFAULT 0,
+    PetSize7Price     DOUBLE NOT NULL DEFAULT 0,
+    PetSize8Price     DOUBLE NOT NULL DEFAULT 0,
+    PetSize9Price     DOUBLE NOT NULL DEFAULT 0,
+    AggressiveAdjust  DOUBLE NOT NULL DEFAULT 0,
+    InUse             TINYINT(1) NOT NULL DEFAULT 1
+);
+
+CREATE TABLE IF NOT EXISTS MobileGroups (
+    MobileGroupID   INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    MobileGroupName VARCHAR(250),
+    Inactive        TINYINT(1) NOT NULL DEFAULT 0
+);
+
+-- Training groups (classes offered) and their options; scheduled classes are TrainingTrx rows.
+ALTER TABLE TrainingGroups
+    ADD COLUMN IF NOT EXISTS Name    VARCHAR(250),
+    ADD COLUMN IF NOT EXISTS Rate    DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS `Limit` INT NOT NULL DEFAULT 0;
+
+ALTER TABLE TrainFields
+    ADD COLUMN IF NOT EXISTS GroupID INT;
+
+ALTER TABLE TrainingTrx
+    ADD COLUMN IF NOT EXISTS Duration   VARCHAR(250),
+    ADD COLUMN IF NOT EXISTS `Limit`    INT NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS EmployeeID INT;
+
+-- Outside services: price, limits, and the daycare, pickup / delivery and bundle flags.
+ALTER TABLE Services
+    ADD COLUMN IF NOT EXISTS ServiceDesc       VARCHAR(255),
+    ADD COLUMN IF NOT EXISTS ServiceCost       DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Special           TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS ServiceLimit      INT NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Aggressive        DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS UseDaycarePackage TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS PickDrop          TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Bundle            TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS AddOns            INT NOT NULL DEFAULT 0;
+
+-- The services a bundle (Services.ServiceID) holds: ComboSID is the service held.
+CREATE TABLE IF NOT EXISTS BundleServices (
+    BundleServiceID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    ServiceID       INT NOT NULL,
+    ComboSID        INT NOT NULL,
+    ServiceName     VARCHAR(100),
+    ServicePrice    DOUBLE NOT NULL DEFAULT 0,
+    isAddOn         TINYINT(1) NOT NULL DEFAULT 0
+);
+
+-- area 12 (point of sale)
+-- Retail items: code, prices (Level3.. are the discount-level prices the price-level combo
+-- picks), stock, tax flag, average cost; Uses > 0 marks a daycare package sold as an item
+-- (its ProductID is the package's PackageId).
+ALTER TABLE Products
+    ADD COLUMN IF NOT EXISTS Code     VARCHAR(50),
+    ADD COLUMN IF NOT EXISTS Price    DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS MSRP     DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Average  DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Quantity INT NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Taxable  TINYINT(1) NOT NULL DEFAULT 1,
+    ADD COLUMN IF NOT EXISTS Uses     INT NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Level3   DOUBLE,
+    ADD COLUMN IF NOT EXISTS Level4   DOUBLE,
+    ADD COLUMN IF NOT EXISTS Level5   DOUBLE,
+    ADD COLUMN IF NOT EXISTS Level6   DOUBLE,
+    ADD COLUMN IF NOT EXISTS Level7   DOUBLE;
+-- A sale line as the point of sale writes it (clsPayment.InsertIntoSales).
+ALTER TABLE Sales
+    ADD COLUMN IF NOT EXISTS EmployeeID     INT,
+    ADD COLUMN IF NOT EXISTS GeneralTaxable TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS SaleLevel      INT,
+    ADD COLUMN IF NOT EXISTS Cost           DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Paid           TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Tax            DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS SoldBy         INT,
+    ADD COLUMN IF NOT EXISTS PromotionID    INT;
+-- A payment as clsPayment.CreatePaymentEntry writes it.
+ALTER TABLE FinancialHistory
+    ADD COLUMN IF NOT EXISTS PaymentID     INT,
+    ADD COLUMN IF NOT EXISTS TrxAmount     DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS PaymentReason INT NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS EmployeeID    INT,
+    ADD COLUMN IF NOT EXISTS TipEmployeeID INT,
+    ADD COLUMN IF NOT EXISTS FinancialType INT NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Terminal      VARCHAR(50),
+    ADD COLUMN IF NOT EXISTS transactionId VARCHAR(100);
+ALTER TABLE Credits
+    ADD COLUMN IF NOT EXISTS EmployeeID         INT,
+    ADD COLUMN IF NOT EXISTS CreditTypeWhenUsed INT;
+ALTER TABLE Taxes ADD COLUMN IF NOT EXISTS isDue TINYINT(1) NOT NULL DEFAULT 0;
+ALTER TABLE Customer ADD COLUMN IF NOT EXISTS TaxExempt TINYINT(1) NOT NULL DEFAULT 0;
+ALTER TABLE KennelHistory
+    ADD COLUMN IF NOT EXISTS TotalAmount    DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS VisitsTillDate INT NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS ReservationBy  INT,
+    ADD COLUMN IF NOT EXISTS CheckedInBy    INT,
+    ADD COLUMN IF NOT EXISTS Added          DATETIME,
+    ADD COLUMN IF NOT EXISTS LastModified   DATETIME,
+    ADD COLUMN IF NOT EXISTS LastModifiedBy INT;
+ALTER TABLE DaycarePackageTrx
+    ADD COLUMN IF NOT EXISTS Taken INT NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Sold  DATETIME;
+-- The payment types offered (PaymentType is the short code the code compares: CA, CK, GC, ...).
+CREATE TABLE IF NOT EXISTS PaymentTypes (
+    PaymentID   INT NOT NULL PRIMARY KEY,
+    PaymentType VARCHAR(10) NOT NULL,
+    Description VARCHAR(50)
+);
+-- Discount levels: LevelID n prices items at Products.Level(n+2).
+CREATE TABLE IF NOT EXISTS Levels (
+    LevelID   INT NOT NULL PRIMARY KEY,
+    LevelName VARCHAR(50) NOT NULL
+);
+-- Amounts a client owes (pending bills): one row per bill, tied to its KennelHistory TrxID.
+CREATE TABLE IF NOT EXISTS CustomerDue (
+    CustomerDueTrxID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    CustomerID       INT,
+    TrxID            INT,
+    AmountDue        DOUBLE NOT NULL DEFAULT 0,
+    Since            DATETIME,
+    EmployeeID       INT
+);
+-- Gift cards: the code printed on the card and its remaining balance.
+CREATE TABLE IF NOT EXISTS GiftCards (
+    GiftCardID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    Code       VARCHAR(100) NOT NULL,
+    Amount     DOUBLE NOT NULL DEFAULT 0,
+    Activated  DATETIME
+);
+-- Reward promotions (by number) and the points each client earned or redeemed.
+CREATE TABLE IF NOT EXISTS RewardsProgram (
+    PromotionNumber VARCHAR(50) NOT NULL PRIMARY KEY,
+    Points          INT NOT NULL DEFAULT 0,
+    Type            VARCHAR(50),
+    Expires         DATETIME,
+    Active          TINYINT(1) NOT NULL DEFAULT 1
+);
+CREATE TABLE IF NOT EXISTS RewardTrx (
+    RewardTrxID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    CustomerID  INT,
+    Points      INT NOT NULL DEFAULT 0,
+    PromotionID VARCHAR(50),
+    Type        VARCHAR(50),
+    Issued      DATETIME,
+    EmployeeID  INT,
+    LocationID  INT
+);
+-- Approved card charges (clsPayment.InsertCardTransaction).
+CREATE TABLE IF NOT EXISTS CardTransactions (
+    CardTransactionID       INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    TerminalName            VARCHAR(15),
+    Amount                  DOUBLE NOT NULL DEFAULT 0,
+    isDebit                 TINYINT(1) NOT NULL DEFAULT 0,
+    EmployeeID              INT,
+    CardTransactionDateTime DATETIME,
+    CustName                VARCHAR(100),
+    ccNumber                VARCHAR(4),
+    ccType                  VARCHAR(3),
+    ccAuth                  VARCHAR(50),
+    GatewayType             INT,
+    GatewayTrnxID           DECIMAL(38,0)
+);
+
 -- area 15 (staff, security, lookups, retail setup, packages)
 -- Groomers: contact details, weekly days and hours, daily limit.
 ALTER TABLE Groomer
@@ -763,23 +986,11 @@ CREATE TABLE IF NOT EXISTS StayReasons (
     StayReason   VARCHAR(100) NOT NULL
 );
 
--- Retail: the product columns the inventory set-up writes (the point of sale reads Code, Price,
--- MSRP, Average, Quantity, Taxable, Uses and the Level prices).
+-- Retail: the product columns the inventory set-up writes besides those the point of sale added
+-- (Code, Price, MSRP, Average, Quantity, Taxable, Uses, Level3..Level7).
 ALTER TABLE Products
-    ADD COLUMN IF NOT EXISTS Code     VARCHAR(50),
-    ADD COLUMN IF NOT EXISTS Price    DOUBLE NOT NULL DEFAULT 0,
-    ADD COLUMN IF NOT EXISTS MSRP     DOUBLE NOT NULL DEFAULT 0,
-    ADD COLUMN IF NOT EXISTS Average  DOUBLE NOT NULL DEFAULT 0,
-    ADD COLUMN IF NOT EXISTS Quantity INT NOT NULL DEFAULT 0,
-    ADD COLUMN IF NOT EXISTS Taxable  TINYINT(1) NOT NULL DEFAULT 1,
-    ADD COLUMN IF NOT EXISTS Uses     INT NOT NULL DEFAULT 0,
     ADD COLUMN IF NOT EXISTS Level1   DOUBLE,
     ADD COLUMN IF NOT EXISTS Level2   DOUBLE,
-    ADD COLUMN IF NOT EXISTS Level3   DOUBLE,
-    ADD COLUMN IF NOT EXISTS Level4   DOUBLE,
-    ADD COLUMN IF NOT EXISTS Level5   DOUBLE,
-    ADD COLUMN IF NOT EXISTS Level6   DOUBLE,
-    ADD COLUMN IF NOT EXISTS Level7   DOUBLE,
     ADD COLUMN IF NOT EXISTS ReorderAt INT NOT NULL DEFAULT 0,
     ADD COLUMN IF NOT EXISTS ReorderTo INT NOT NULL DEFAULT 0,
     ADD COLUMN IF NOT EXISTS Class    VARCHAR(100),
@@ -797,11 +1008,6 @@ ALTER TABLE Products
     ADD COLUMN IF NOT EXISTS LastModifiedBy INT,
     ADD COLUMN IF NOT EXISTS LabelLastPrinted DATETIME,
     ADD COLUMN IF NOT EXISTS LabelLastPrintedBy INT;
--- Discount levels: LevelID n prices items at Products.Level(n+2).
-CREATE TABLE IF NOT EXISTS Levels (
-    LevelID   INT NOT NULL PRIMARY KEY,
-    LevelName VARCHAR(50) NOT NULL
-);
 CREATE TABLE IF NOT EXISTS RetailClasses (
     ClassID   INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
     ClassName VARCHAR(100) NOT NULL,
@@ -917,28 +1123,11 @@ CREATE TABLE IF NOT EXISTS SMSConfiguration (
     CreateDate DATETIME,
     CreatedBY  INT
 );
--- Reward promotions (by number; PromotionID numbers them for the grid) and the points each client
--- earned or redeemed; the program's points rates are in Features.
-CREATE TABLE IF NOT EXISTS RewardsProgram (
-    PromotionNumber VARCHAR(50) NOT NULL PRIMARY KEY,
-    Points          INT NOT NULL DEFAULT 0,
-    Type            VARCHAR(50),
-    Expires         DATETIME,
-    Active          TINYINT(1) NOT NULL DEFAULT 1
-);
+-- Reward promotions (the point of sale's RewardsProgram): a number for the grid, a name, a
+-- description, who made them; the program's points rates are in Features.
 ALTER TABLE RewardsProgram
     ADD COLUMN IF NOT EXISTS PromotionID   INT NOT NULL AUTO_INCREMENT UNIQUE,
     ADD COLUMN IF NOT EXISTS PromotionName VARCHAR(100),
     ADD COLUMN IF NOT EXISTS Description   VARCHAR(100),
     ADD COLUMN IF NOT EXISTS EmployeeID    INT;
-CREATE TABLE IF NOT EXISTS RewardTrx (
-    RewardTrxID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
-    CustomerID  INT,
-    Points      INT NOT NULL DEFAULT 0,
-    PromotionID VARCHAR(50),
-    Type        VARCHAR(50),
-    Issued      DATETIME,
-    EmployeeID  INT,
-    LocationID  INT
-);
 ALTER TABLE Features ADD COLUMN IF NOT EXISTS RewardsPointsPerReferral DOUBLE NOT NULL DEFAULT 0;
