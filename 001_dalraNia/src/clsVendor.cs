@@ -90,7 +90,7 @@ namespace dalraNia
             sqlInsert.Parameters.Add(new SqlParameter("@State", SqlDbType.VarChar, 100, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Default, State));
             // The name has a trailing space; SqlClient keeps the name as given, so the procedure
             // must accept it as written.
-            sqlInsert.Parameters.Add(new SqlParameter("@Zip", SqlDbType.VarChar, 100, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Default, Zip));
+            sqlInsert.Parameters.Add(new SqlParameter("@Zip ", SqlDbType.VarChar, 100, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Default, Zip));
             sqlInsert.Parameters.Add(new SqlParameter("@AltPhone", SqlDbType.VarChar, 100, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Default, AltPhone));
             sqlInsert.Parameters.Add(new SqlParameter("@AltContact", SqlDbType.VarChar, 100, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Default, AltContact));
             sqlInsert.Parameters.Add(new SqlParameter("@OtherPhone", SqlDbType.VarChar, 100, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Default, OtherPhone));

@@ -375,7 +375,7 @@ sealed class Session
         catch (MySqlException e) { DbError(e, proc); Done(DONEPROC, DONE_ERROR | (more ? DONE_MORE : 0), CMD_EXEC, 0); return; }
 
         var byName = new Dictionary<string, RpcParam>(StringComparer.OrdinalIgnoreCase);
-        foreach (var p in sent) byName[p.Name.TrimStart('@')] = p;
+        foreach (var p in sent) byName[p.Name.TrimStart('@').Trim()] = p;
 
         using var cmd = Cmd("");
         var pre = new StringBuilder();
@@ -418,7 +418,7 @@ sealed class Session
         {
             var p = sent[i];
             if (!p.Output) continue;
-            bool known = pars.Any(x => x.Name.Equals(p.Name.TrimStart('@'), StringComparison.OrdinalIgnoreCase));
+            bool known = pars.Any(x => x.Name.Equals(p.Name.TrimStart('@').Trim(), StringComparison.OrdinalIgnoreCase));
             if (!known) continue;
             ReturnValue(i, p, outValues.TryGetValue(p, out var v) ? v : p.Value);
         }
