@@ -26,6 +26,7 @@ namespace Dallenex
         {
             InitializeComponent();
             // One button a master screen; each opens a new instance of it.
+            AddButton("Setup", () => new frmSetup_Setting_Master());
         }
 
         private void frmMenu_Load(object sender, EventArgs e)

@@ -1,0 +1,80 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using dalraNia;
+
+namespace Dallenex
+{
+    /// <summary>
+    /// The services the business offers and the general screen and payment options (clsFeatures,
+    /// clsUI). Saving reloads the shared basic info, which the other screens read them from.
+    /// </summary>
+    public partial class frmSetUp_Setting_General : Form
+    {
+        clsFeatures objFeatures = new clsFeatures();
+        clsUI objUI = new clsUI();
+        DataRow uiRow;
+
+        public frmSetUp_Setting_General()
+        {
+            InitializeComponent();
+        }
+
+        private void frmSetUp_Setting_General_Load(object sender, EventArgs e)
+        {
+            cmboLanguageBill.Items.AddRange(new object[] { "English", "Spanish" });
+            DataTable dt = objUI.FillGrid();
+            if (dt == null || dt.Rows.Count == 0) return;
+            uiRow = dt.Rows[0];
+            chkBoarding.Checked = SetupInput.IsTrue(uiRow["Boarding"]);
+            chkGrooming.Checked = SetupInput.IsTrue(uiRow["Grooming"]);
+            chkDaycare.Checked = SetupInput.IsTrue(uiRow["Daycare"]);
+            chkTraining.Checked = SetupInput.IsTrue(uiRow["Training"]);
+            chkDayboard.Checked = SetupInput.IsTrue(uiRow["Dayboard"]);
+            chkMobileGrooming.Checked = SetupInput.IsTrue(uiRow["MobileGrooming"]);
+            chkOutServices.Checked = SetupInput.IsTrue(uiRow["OutServices"]);
+            chkAllowTips.Checked = SetupInput.IsTrue(uiRow["AllowTips"]);
+            chkDisableCreditCard.Checked = SetupInput.IsTrue(uiRow["DisableCreditCard"]);
+            chkDisablePaymentProcess.Checked = SetupInput.IsTrue(uiRow["DisablePaymentProcess"]);
+            chkManualDiscounts.Checked = SetupInput.IsTrue(uiRow["ManualDiscounts"]);
+            chkChkOutDiscounts.Checked = SetupInput.IsTrue(uiRow["ChkOutDiscounts"]);
+            chkCustomerAddSurvey.Checked = SetupInput.IsTrue(uiRow["CustomerAddSurvey"]);
+            chkShowIncomeSurvey.Checked = SetupInput.IsTrue(uiRow["ShowIncomeSurvey"]);
+            chkpPetID.Checked = SetupInput.IsTrue(uiRow["pPetID"]);
+            int language = Convert.ToInt32(SetupInput.Number(uiRow["LanguageBill"]));
+            cmboLanguageBill.SelectedIndex = language >= 0 && language < cmboLanguageBill.Items.Count ? language : 0;
+        }
+
+        private void btnSave_Click(object sender, EventArgs e)
+        {
+            int mainSearch = uiRow == null ? 0 : Convert.ToInt32(SetupInput.Number(uiRow["MainSearch"]));
+            bool feature3 = uiRow != null && SetupInput.IsTrue(uiRow["Feature3"]);
+            objFeatures.updateUI(chkBoarding.Checked, chkGrooming.Checked, chkDaycare.Checked, chkMobileGrooming.Checked, chkDayboard.Checked,
+                chkTraining.Checked, chkAllowTips.Checked, chkOutServices.Checked, mainSearch, feature3);
+            objUI.UpdateUIForCreditCardModule(chkDisableCreditCard.Checked, chkDisablePaymentProcess.Checked);
+            // The options this screen does not show are sent back as they were read.
+            objUI.Save_Update(chkDisableCreditCard.Checked, Flag("ForceAddress"), (float)Value("PetAge"), Flag("cMembership"), Flag("cEmail"), Flag("cContracts"),
+                chkpPetID.Checked, Flag("StayReason"), chkCustomerAddSurvey.Checked, chkShowIncomeSurvey.Checked, Flag("CellTexts"), Flag("UseClock"),
+                Flag("POSgrltems"), Flag("POSpricelevels"), Flag("ChkOutEmail"), Flag("ShowSoldBy"), chkManualDiscounts.Checked, chkChkOutDiscounts.Checked,
+                cmboLanguageBill.SelectedIndex < 0 ? 0 : cmboLanguageBill.SelectedIndex, (int)Value("ZipCodeMax"), (int)Value("AreaCodeMax"), (int)Value("PhoneMax"),
+                (int)Value("CellAreaMax"), (int)Value("CellMax"), (int)Value("StateMax"), Flag("DateFormat"));
+            clsLoadBasicInfo.Get_Basic_Info();
+            this.Close();
+        }
+
+        bool Flag(string column)
+        {
+            return uiRow != null && uiRow.Table.Columns.Contains(column) && SetupInput.IsTrue(uiRow[column]);
+        }
+
+        double Value(string column)
+        {
+            return uiRow != null && uiRow.Table.Columns.Contains(column) ? SetupInput.Number(uiRow[column]) : 0;
+        }
+
+        private void btnClose_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+    }
+}
