@@ -653,3 +653,180 @@ CREATE TABLE VirtualDirectory (
 CREATE TABLE `Sheet1$` (
     ID INT NOT NULL AUTO_INCREMENT PRIMARY KEY
 );
+
+-- ---------------------------------------------------------------------------
+-- Settings (area 13): the columns and tables the setup settings screens keep
+-- ---------------------------------------------------------------------------
+
+-- The card gateway, the bill / contract text and the retail tax flags of the business row.
+ALTER TABLE KennelInfo
+    ADD COLUMN IF NOT EXISTS TransEnv         TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS HPTransactionKey VARCHAR(500),
+    ADD COLUMN IF NOT EXISTS EMV              TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS EMVUser          VARCHAR(500),
+    ADD COLUMN IF NOT EXISTS EMVPassword      VARCHAR(100),
+    ADD COLUMN IF NOT EXISTS ContractBill     VARCHAR(500),
+    ADD COLUMN IF NOT EXISTS ContractFile     VARCHAR(100),
+    ADD COLUMN IF NOT EXISTS NumRecords       INT,
+    ADD COLUMN IF NOT EXISTS TaxRetail        TINYINT(1) NOT NULL DEFAULT 1,
+    ADD COLUMN IF NOT EXISTS TaxRetailTax2    TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS RoundTotals      TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS RoundTotalsDime  TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS NewCustomer      VARCHAR(50);
+
+-- Run types: daily and half-day rate, how many pets a run takes, and the multiple-pet discount.
+ALTER TABLE Runs
+    ADD COLUMN IF NOT EXISTS Rate         DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS HalfDayRate  DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS `Limit`      INT NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS InUse        TINYINT(1) NOT NULL DEFAULT 1,
+    ADD COLUMN IF NOT EXISTS Override     TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS MultiPetInUse TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Disc1Pets    DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Disc2Pets    DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Disc3Pets    DOUBLE NOT NULL DEFAULT 0;
+
+-- Pet sizes by weight.
+ALTER TABLE PetSize
+    ADD COLUMN IF NOT EXISTS InUse         TINYINT(1) NOT NULL DEFAULT 1,
+    ADD COLUMN IF NOT EXISTS WeightFrom    DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS WeightTo      DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS RunID         INT,
+    ADD COLUMN IF NOT EXISTS HalfDayRate   DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS MultiPetInUse TINYINT(1) NOT NULL DEFAULT 0;
+
+-- The discounts check-out reads (stp_CheckInOut names these columns).
+ALTER TABLE Discounts
+    ADD COLUMN IF NOT EXISTS LongTerm         TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Type1            INT NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS LongTermAfter    INT NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS LongTerm_Amount  DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS LongTermAfter2   INT NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS LongTerm_Amount2 DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS `New`            TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Type5            INT NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS New_Amount       DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Priority1        TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Priority1_Name   VARCHAR(100),
+    ADD COLUMN IF NOT EXISTS Priority1_Visits INT NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Priority1_Amount DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Priority2        TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Priority2_Name   VARCHAR(100),
+    ADD COLUMN IF NOT EXISTS Priority2_Visits INT NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Priority2_Amount DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Priority3        TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Priority3_Name   VARCHAR(100),
+    ADD COLUMN IF NOT EXISTS Priority3_Visits INT NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Priority3_Amount DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Priority4        TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Priority4_Name   VARCHAR(100),
+    ADD COLUMN IF NOT EXISTS Priority4_Visits INT NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Priority4_Amount DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS TypeDay2         INT NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Daycare2Pets     DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS TypeDay3         INT NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Daycare3Pets     DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Grooming         TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Type4            INT NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Grooming_Amount  DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS SetName1         VARCHAR(100),
+    ADD COLUMN IF NOT EXISTS Senior           DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS SetName2         VARCHAR(100),
+    ADD COLUMN IF NOT EXISTS Military         DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Custom1          TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Custom1_Name     VARCHAR(100),
+    ADD COLUMN IF NOT EXISTS Custom1_Desc     VARCHAR(255),
+    ADD COLUMN IF NOT EXISTS Custom1_Amount   DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Custom1_Limit    INT NOT NULL DEFAULT 1,
+    ADD COLUMN IF NOT EXISTS Custom2          TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Custom2_Name     VARCHAR(100),
+    ADD COLUMN IF NOT EXISTS Custom2_Desc     VARCHAR(255),
+    ADD COLUMN IF NOT EXISTS Custom2_Amount   DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Custom2_Limit    INT NOT NULL DEFAULT 1;
+
+ALTER TABLE Seasons
+    ADD COLUMN IF NOT EXISTS SeasonUse TINYINT(1) NOT NULL DEFAULT 0;
+
+ALTER TABLE Groomer
+    ADD COLUMN IF NOT EXISTS Commission DOUBLE NOT NULL DEFAULT 0;
+
+ALTER TABLE Employee
+    ADD COLUMN IF NOT EXISTS TrainingCommission DOUBLE NOT NULL DEFAULT 0;
+
+ALTER TABLE Services
+    ADD COLUMN IF NOT EXISTS Commission DOUBLE NOT NULL DEFAULT 0;
+
+ALTER TABLE Products
+    ADD COLUMN IF NOT EXISTS Code       VARCHAR(50),
+    ADD COLUMN IF NOT EXISTS Commission DOUBLE NOT NULL DEFAULT 0;
+
+-- Client statuses (Customer.StatusID).
+CREATE TABLE IF NOT EXISTS CustomerStatus (
+    StatusID  INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    StatDesc  VARCHAR(100),
+    Color     VARCHAR(100),
+    Alert     TINYINT(1) NOT NULL DEFAULT 0,
+    BlackFont TINYINT(1) NOT NULL DEFAULT 0
+);
+
+CREATE TABLE IF NOT EXISTS Holidays (
+    HolidayID   INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    HolidayName VARCHAR(250),
+    HolidayDate DATETIME,
+    KennelOpen  TINYINT(1) NOT NULL DEFAULT 1
+);
+
+-- The dates that belong to a season.
+CREATE TABLE IF NOT EXISTS SeasonDates (
+    SeasonDate DATE NOT NULL PRIMARY KEY,
+    SeasonID   INT
+);
+
+-- The five section names of the kennel layout (one row).
+CREATE TABLE IF NOT EXISTS KennelSections (
+    ID         INT NOT NULL PRIMARY KEY,
+    Section1   VARCHAR(15),
+    Section2   VARCHAR(15),
+    Section3   VARCHAR(15),
+    Section4   VARCHAR(15),
+    Section5   VARCHAR(15),
+    DaycareFee TINYINT(1) NOT NULL DEFAULT 0
+);
+
+-- A run placed in a section of the layout (Records.KennelRunID).
+CREATE TABLE IF NOT EXISTS KennelRuns (
+    KennelRunID    INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    RunCode        VARCHAR(15),
+    RunID          INT,
+    SectionID      INT,
+    LayoutPosition INT,
+    Priority       INT NOT NULL DEFAULT 0
+);
+
+-- The payment types (the point of sale's table: PaymentType is the short code the code
+-- compares, Description the name shown), with whether each is offered and takes a tip.
+CREATE TABLE IF NOT EXISTS PaymentTypes (
+    PaymentID   INT NOT NULL PRIMARY KEY,
+    PaymentType VARCHAR(10) NOT NULL,
+    Description VARCHAR(50)
+);
+ALTER TABLE PaymentTypes
+    ADD COLUMN IF NOT EXISTS Inactive  TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS AllowTips TINYINT(1) NOT NULL DEFAULT 0;
+
+-- "How did you hear about us" answers.
+CREATE TABLE IF NOT EXISTS SurveySource (
+    SourceID   INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    SourceDesc VARCHAR(250),
+    Inactive   TINYINT(1) NOT NULL DEFAULT 0
+);
+
+-- The names of the five vaccines kept for every pet (one row, ID 1).
+CREATE TABLE IF NOT EXISTS Vaccines (
+    ID    INT NOT NULL PRIMARY KEY,
+    One   VARCHAR(100),
+    Two   VARCHAR(100),
+    Three VARCHAR(100),
+    Four  VARCHAR(100),
+    Five  VARCHAR(100)
+);

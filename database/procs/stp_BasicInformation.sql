@@ -1,7 +1,7 @@
 -- stp_BasicInformation: the business settings every form reads.
--- Callers: clsLoadBasicInfo.Get_Basic_Info (@Condition 4, into clsLoadBasicInfo.dsGlobalLoad).
--- The other parameters are those clsBasicInformation / clsClientPetPrivate.Save_Update send;
--- nothing in the code calls those methods, so no branch uses them yet.
+-- Callers: clsLoadBasicInfo.Get_Basic_Info (@Condition 4, into clsLoadBasicInfo.dsGlobalLoad);
+-- frmSetUp_Setting_BasicInformation through clsBasicInformation: FillGrid(1) reads the business
+-- row, Save_Update(..., 2) changes it (and the copy printed on bills, k9Guard).
 DROP PROCEDURE IF EXISTS stp_BasicInformation;
 DELIMITER //
 CREATE PROCEDURE stp_BasicInformation(
@@ -19,7 +19,18 @@ CREATE PROCEDURE stp_BasicInformation(
     IN k9kloudurl     VARCHAR(100)
 )
 BEGIN
-    IF `Condition` = 4 THEN
+    IF `Condition` = 1 THEN
+        SELECT k.* FROM KennelInfo k ORDER BY k.BusinessID LIMIT 1;
+    ELSEIF `Condition` = 2 THEN
+        UPDATE KennelInfo k
+           SET k.KennelName = KennelName, k.KennelAddress = KennelAddress, k.Phone1 = Phone1,
+               k.Phone2 = Phone2, k.Fax = Fax, k.KennelEmail = KennelEmail, k.KennelWebsite = KennelWebSite
+         WHERE k.BusinessID = COALESCE(NULLIF(BusinessID, 0), (SELECT MIN(b.BusinessID) FROM k9Guard b));
+        UPDATE k9Guard g
+           SET g.KennelName = KennelName, g.KennelAddress = KennelAddress, g.Phone1 = Phone1,
+               g.Phone2 = Phone2, g.Fax = Fax, g.KennelWebsite = KennelWebSite
+         WHERE g.BusinessID = COALESCE(NULLIF(BusinessID, 0), (SELECT MIN(b.BusinessID) FROM KennelInfo b));
+    ELSEIF `Condition` = 4 THEN
         -- Table 0: the business the settings belong to.
         SELECT k.BusinessID, k.KennelName FROM KennelInfo k ORDER BY k.BusinessID;
         -- Table 1: kennel info (taxes, check-out rules, grooming names, gateway keys, logo).
