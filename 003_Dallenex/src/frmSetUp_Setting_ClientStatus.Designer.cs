@@ -20,6 +20,7 @@ namespace Dallenex
         {
             this.lblStatus = new System.Windows.Forms.Label();
             this.dgvStatus = new System.Windows.Forms.DataGridView();
+            this.btnAddStatus = new System.Windows.Forms.Button();
             this.btnClose = new System.Windows.Forms.Button();
             this.btnDelete = new System.Windows.Forms.Button();
             this.btnSave = new System.Windows.Forms.Button();
@@ -28,8 +29,12 @@ namespace Dallenex
             this.lblStatus.Location = new System.Drawing.Point(12, 15);
             this.lblStatus.Name = "lblStatus";
             this.lblStatus.Text = "Client statuses (Alert and BlackFont: Y or N)";
-            this.dgvStatus.AllowUserToAddRows = true;
-            this.dgvStatus.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
+            this.btnAddStatus.Location = new System.Drawing.Point(485, 9);
+            this.btnAddStatus.Name = "btnAddStatus";
+            this.btnAddStatus.Size = new System.Drawing.Size(90, 24);
+            this.btnAddStatus.Text = "Add row";
+            this.btnAddStatus.Click += new System.EventHandler(this.btnAddStatus_Click);
+            this.dgvStatus.AllowUserToAddRows = false;
             this.dgvStatus.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvStatus.Location = new System.Drawing.Point(12, 37);
             this.dgvStatus.Name = "dgvStatus";
@@ -59,6 +64,7 @@ namespace Dallenex
             this.ClientSize = new System.Drawing.Size(600, 358);
             this.Controls.Add(this.lblStatus);
             this.Controls.Add(this.dgvStatus);
+            this.Controls.Add(this.btnAddStatus);
             this.Controls.Add(this.btnClose);
             this.Controls.Add(this.btnDelete);
             this.Controls.Add(this.btnSave);
@@ -77,6 +83,7 @@ namespace Dallenex
 
         private System.Windows.Forms.Label lblStatus;
         private System.Windows.Forms.DataGridView dgvStatus;
+        private System.Windows.Forms.Button btnAddStatus;
         private System.Windows.Forms.Button btnClose;
         private System.Windows.Forms.Button btnDelete;
         private System.Windows.Forms.Button btnSave;

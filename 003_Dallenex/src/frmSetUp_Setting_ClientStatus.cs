@@ -61,6 +61,12 @@ namespace Dallenex
             LoadGrid();
         }
 
+        private void btnAddStatus_Click(object sender, EventArgs e)
+        {
+            // The new row is filled in on the grid and stored by Save.
+            dtStatus.Rows.Add(dtStatus.NewRow());
+        }
+
         private void btnClose_Click(object sender, EventArgs e)
         {
             this.Close();

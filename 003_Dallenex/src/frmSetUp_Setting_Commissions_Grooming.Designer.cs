@@ -28,7 +28,6 @@ namespace Dallenex
             this.lblGroomers.Name = "lblGroomers";
             this.lblGroomers.Text = "Groomers (Commission %)";
             this.dgvGroomers.AllowUserToAddRows = false;
-            this.dgvGroomers.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
             this.dgvGroomers.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvGroomers.Location = new System.Drawing.Point(12, 37);
             this.dgvGroomers.Name = "dgvGroomers";

@@ -38,7 +38,6 @@ namespace Dallenex
             this.lblProducts.Name = "lblProducts";
             this.lblProducts.Text = "Products and their commission";
             this.dgvProducts.AllowUserToAddRows = false;
-            this.dgvProducts.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
             this.dgvProducts.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvProducts.Location = new System.Drawing.Point(12, 65);
             this.dgvProducts.Name = "dgvProducts";

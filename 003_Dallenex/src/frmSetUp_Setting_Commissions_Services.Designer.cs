@@ -27,7 +27,6 @@ namespace Dallenex
             this.lblServices.Name = "lblServices";
             this.lblServices.Text = "Services and their commission";
             this.dgvServices.AllowUserToAddRows = false;
-            this.dgvServices.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
             this.dgvServices.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvServices.Location = new System.Drawing.Point(12, 37);
             this.dgvServices.Name = "dgvServices";

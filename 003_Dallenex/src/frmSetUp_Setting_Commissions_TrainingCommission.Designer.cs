@@ -28,7 +28,6 @@ namespace Dallenex
             this.lblTrainers.Name = "lblTrainers";
             this.lblTrainers.Text = "Employees (training commission %)";
             this.dgvTrainers.AllowUserToAddRows = false;
-            this.dgvTrainers.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
             this.dgvTrainers.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvTrainers.Location = new System.Drawing.Point(12, 37);
             this.dgvTrainers.Name = "dgvTrainers";

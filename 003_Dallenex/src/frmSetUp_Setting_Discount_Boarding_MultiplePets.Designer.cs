@@ -42,7 +42,6 @@ namespace Dallenex
             this.lblRuns.Name = "lblRuns";
             this.lblRuns.Text = "Runs (InUse: Y or N; discount for 2, 3, 4+ pets)";
             this.dgvRuns.AllowUserToAddRows = false;
-            this.dgvRuns.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
             this.dgvRuns.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvRuns.Location = new System.Drawing.Point(12, 89);
             this.dgvRuns.Name = "dgvRuns";
@@ -54,7 +53,6 @@ namespace Dallenex
             this.lblPetSize.Name = "lblPetSize";
             this.lblPetSize.Text = "Pet sizes (InUse: Y or N)";
             this.dgvPetSize.AllowUserToAddRows = false;
-            this.dgvPetSize.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
             this.dgvPetSize.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvPetSize.Location = new System.Drawing.Point(12, 281);
             this.dgvPetSize.Name = "dgvPetSize";

@@ -20,6 +20,7 @@ namespace Dallenex
         {
             this.lblHolidays = new System.Windows.Forms.Label();
             this.dgvHolidays = new System.Windows.Forms.DataGridView();
+            this.btnAddHolidays = new System.Windows.Forms.Button();
             this.lblSeasons = new System.Windows.Forms.Label();
             this.dgvSeasons = new System.Windows.Forms.DataGridView();
             this.btnClose = new System.Windows.Forms.Button();
@@ -30,8 +31,12 @@ namespace Dallenex
             this.lblHolidays.Location = new System.Drawing.Point(12, 15);
             this.lblHolidays.Name = "lblHolidays";
             this.lblHolidays.Text = "Holidays (Status: Open or Closed)";
-            this.dgvHolidays.AllowUserToAddRows = true;
-            this.dgvHolidays.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
+            this.btnAddHolidays.Location = new System.Drawing.Point(585, 9);
+            this.btnAddHolidays.Name = "btnAddHolidays";
+            this.btnAddHolidays.Size = new System.Drawing.Size(90, 24);
+            this.btnAddHolidays.Text = "Add row";
+            this.btnAddHolidays.Click += new System.EventHandler(this.btnAddHolidays_Click);
+            this.dgvHolidays.AllowUserToAddRows = false;
             this.dgvHolidays.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvHolidays.Location = new System.Drawing.Point(12, 37);
             this.dgvHolidays.Name = "dgvHolidays";
@@ -43,7 +48,6 @@ namespace Dallenex
             this.lblSeasons.Name = "lblSeasons";
             this.lblSeasons.Text = "Seasons (ModType 0 = amount, 1 = percent; ModRate)";
             this.dgvSeasons.AllowUserToAddRows = false;
-            this.dgvSeasons.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
             this.dgvSeasons.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvSeasons.Location = new System.Drawing.Point(12, 249);
             this.dgvSeasons.Name = "dgvSeasons";
@@ -73,6 +77,7 @@ namespace Dallenex
             this.ClientSize = new System.Drawing.Size(700, 450);
             this.Controls.Add(this.lblHolidays);
             this.Controls.Add(this.dgvHolidays);
+            this.Controls.Add(this.btnAddHolidays);
             this.Controls.Add(this.lblSeasons);
             this.Controls.Add(this.dgvSeasons);
             this.Controls.Add(this.btnClose);
@@ -93,6 +98,7 @@ namespace Dallenex
 
         private System.Windows.Forms.Label lblHolidays;
         private System.Windows.Forms.DataGridView dgvHolidays;
+        private System.Windows.Forms.Button btnAddHolidays;
         private System.Windows.Forms.Label lblSeasons;
         private System.Windows.Forms.DataGridView dgvSeasons;
         private System.Windows.Forms.Button btnClose;

@@ -79,6 +79,12 @@ namespace Dallenex
             LoadGrids();
         }
 
+        private void btnAddHolidays_Click(object sender, EventArgs e)
+        {
+            // The new row is filled in on the grid and stored by Save.
+            dtHolidays.Rows.Add(dtHolidays.NewRow());
+        }
+
         private void btnClose_Click(object sender, EventArgs e)
         {
             this.Close();

@@ -30,6 +30,7 @@ namespace Dallenex
             this.txtSection5 = new System.Windows.Forms.TextBox();
             this.lblLayout = new System.Windows.Forms.Label();
             this.dgvLayout = new System.Windows.Forms.DataGridView();
+            this.btnAddLayout = new System.Windows.Forms.Button();
             this.btnClose = new System.Windows.Forms.Button();
             this.btnDelete = new System.Windows.Forms.Button();
             this.btnSave = new System.Windows.Forms.Button();
@@ -78,8 +79,12 @@ namespace Dallenex
             this.lblLayout.Location = new System.Drawing.Point(12, 99);
             this.lblLayout.Name = "lblLayout";
             this.lblLayout.Text = "Runs in the layout (RunCode, RunID, SectionID 1-5, LayoutPosition)";
-            this.dgvLayout.AllowUserToAddRows = true;
-            this.dgvLayout.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
+            this.btnAddLayout.Location = new System.Drawing.Point(525, 93);
+            this.btnAddLayout.Name = "btnAddLayout";
+            this.btnAddLayout.Size = new System.Drawing.Size(90, 24);
+            this.btnAddLayout.Text = "Add row";
+            this.btnAddLayout.Click += new System.EventHandler(this.btnAddLayout_Click);
+            this.dgvLayout.AllowUserToAddRows = false;
             this.dgvLayout.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvLayout.Location = new System.Drawing.Point(12, 121);
             this.dgvLayout.Name = "dgvLayout";
@@ -119,6 +124,7 @@ namespace Dallenex
             this.Controls.Add(this.txtSection5);
             this.Controls.Add(this.lblLayout);
             this.Controls.Add(this.dgvLayout);
+            this.Controls.Add(this.btnAddLayout);
             this.Controls.Add(this.btnClose);
             this.Controls.Add(this.btnDelete);
             this.Controls.Add(this.btnSave);
@@ -147,6 +153,7 @@ namespace Dallenex
         private System.Windows.Forms.TextBox txtSection5;
         private System.Windows.Forms.Label lblLayout;
         private System.Windows.Forms.DataGridView dgvLayout;
+        private System.Windows.Forms.Button btnAddLayout;
         private System.Windows.Forms.Button btnClose;
         private System.Windows.Forms.Button btnDelete;
         private System.Windows.Forms.Button btnSave;

@@ -73,6 +73,12 @@ namespace Dallenex
             LoadGrid();
         }
 
+        private void btnAddLayout_Click(object sender, EventArgs e)
+        {
+            // The new row is filled in on the grid and stored by Save.
+            dtLayout.Rows.Add(dtLayout.NewRow());
+        }
+
         private void btnClose_Click(object sender, EventArgs e)
         {
             this.Close();

@@ -20,8 +20,10 @@ namespace Dallenex
         {
             this.lblTypes = new System.Windows.Forms.Label();
             this.dgvTypes = new System.Windows.Forms.DataGridView();
+            this.btnAddTypes = new System.Windows.Forms.Button();
             this.lblDoses = new System.Windows.Forms.Label();
             this.dgvDoses = new System.Windows.Forms.DataGridView();
+            this.btnAddDoses = new System.Windows.Forms.Button();
             this.btnClose = new System.Windows.Forms.Button();
             this.btnDelete = new System.Windows.Forms.Button();
             this.btnSave = new System.Windows.Forms.Button();
@@ -30,8 +32,12 @@ namespace Dallenex
             this.lblTypes.Location = new System.Drawing.Point(12, 15);
             this.lblTypes.Name = "lblTypes";
             this.lblTypes.Text = "Types (Med: M for medication, D for diet)";
-            this.dgvTypes.AllowUserToAddRows = true;
-            this.dgvTypes.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
+            this.btnAddTypes.Location = new System.Drawing.Point(445, 9);
+            this.btnAddTypes.Name = "btnAddTypes";
+            this.btnAddTypes.Size = new System.Drawing.Size(90, 24);
+            this.btnAddTypes.Text = "Add row";
+            this.btnAddTypes.Click += new System.EventHandler(this.btnAddTypes_Click);
+            this.dgvTypes.AllowUserToAddRows = false;
             this.dgvTypes.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvTypes.Location = new System.Drawing.Point(12, 37);
             this.dgvTypes.Name = "dgvTypes";
@@ -42,8 +48,12 @@ namespace Dallenex
             this.lblDoses.Location = new System.Drawing.Point(12, 207);
             this.lblDoses.Name = "lblDoses";
             this.lblDoses.Text = "Doses (Med: M or D)";
-            this.dgvDoses.AllowUserToAddRows = true;
-            this.dgvDoses.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
+            this.btnAddDoses.Location = new System.Drawing.Point(445, 201);
+            this.btnAddDoses.Name = "btnAddDoses";
+            this.btnAddDoses.Size = new System.Drawing.Size(90, 24);
+            this.btnAddDoses.Text = "Add row";
+            this.btnAddDoses.Click += new System.EventHandler(this.btnAddDoses_Click);
+            this.dgvDoses.AllowUserToAddRows = false;
             this.dgvDoses.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvDoses.Location = new System.Drawing.Point(12, 229);
             this.dgvDoses.Name = "dgvDoses";
@@ -73,8 +83,10 @@ namespace Dallenex
             this.ClientSize = new System.Drawing.Size(560, 450);
             this.Controls.Add(this.lblTypes);
             this.Controls.Add(this.dgvTypes);
+            this.Controls.Add(this.btnAddTypes);
             this.Controls.Add(this.lblDoses);
             this.Controls.Add(this.dgvDoses);
+            this.Controls.Add(this.btnAddDoses);
             this.Controls.Add(this.btnClose);
             this.Controls.Add(this.btnDelete);
             this.Controls.Add(this.btnSave);
@@ -93,8 +105,10 @@ namespace Dallenex
 
         private System.Windows.Forms.Label lblTypes;
         private System.Windows.Forms.DataGridView dgvTypes;
+        private System.Windows.Forms.Button btnAddTypes;
         private System.Windows.Forms.Label lblDoses;
         private System.Windows.Forms.DataGridView dgvDoses;
+        private System.Windows.Forms.Button btnAddDoses;
         private System.Windows.Forms.Button btnClose;
         private System.Windows.Forms.Button btnDelete;
         private System.Windows.Forms.Button btnSave;

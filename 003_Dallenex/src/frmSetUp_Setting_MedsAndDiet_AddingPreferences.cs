@@ -78,6 +78,18 @@ namespace Dallenex
             LoadGrids();
         }
 
+        private void btnAddTypes_Click(object sender, EventArgs e)
+        {
+            // The new row is filled in on the grid and stored by Save.
+            dtTypes.Rows.Add(dtTypes.NewRow());
+        }
+
+        private void btnAddDoses_Click(object sender, EventArgs e)
+        {
+            // The new row is filled in on the grid and stored by Save.
+            dtDoses.Rows.Add(dtDoses.NewRow());
+        }
+
         private void btnClose_Click(object sender, EventArgs e)
         {
             this.Close();

@@ -20,6 +20,7 @@ namespace Dallenex
         {
             this.lblPaymentType = new System.Windows.Forms.Label();
             this.dgvPaymentType = new System.Windows.Forms.DataGridView();
+            this.btnAddPaymentType = new System.Windows.Forms.Button();
             this.btnClose = new System.Windows.Forms.Button();
             this.btnSave = new System.Windows.Forms.Button();
             this.SuspendLayout();
@@ -27,8 +28,12 @@ namespace Dallenex
             this.lblPaymentType.Location = new System.Drawing.Point(12, 15);
             this.lblPaymentType.Name = "lblPaymentType";
             this.lblPaymentType.Text = "Payment types (Inactive and AllowTips: Y or N)";
-            this.dgvPaymentType.AllowUserToAddRows = true;
-            this.dgvPaymentType.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
+            this.btnAddPaymentType.Location = new System.Drawing.Point(445, 9);
+            this.btnAddPaymentType.Name = "btnAddPaymentType";
+            this.btnAddPaymentType.Size = new System.Drawing.Size(90, 24);
+            this.btnAddPaymentType.Text = "Add row";
+            this.btnAddPaymentType.Click += new System.EventHandler(this.btnAddPaymentType_Click);
+            this.dgvPaymentType.AllowUserToAddRows = false;
             this.dgvPaymentType.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvPaymentType.Location = new System.Drawing.Point(12, 37);
             this.dgvPaymentType.Name = "dgvPaymentType";
@@ -52,6 +57,7 @@ namespace Dallenex
             this.ClientSize = new System.Drawing.Size(560, 358);
             this.Controls.Add(this.lblPaymentType);
             this.Controls.Add(this.dgvPaymentType);
+            this.Controls.Add(this.btnAddPaymentType);
             this.Controls.Add(this.btnClose);
             this.Controls.Add(this.btnSave);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
@@ -69,6 +75,7 @@ namespace Dallenex
 
         private System.Windows.Forms.Label lblPaymentType;
         private System.Windows.Forms.DataGridView dgvPaymentType;
+        private System.Windows.Forms.Button btnAddPaymentType;
         private System.Windows.Forms.Button btnClose;
         private System.Windows.Forms.Button btnSave;
     }

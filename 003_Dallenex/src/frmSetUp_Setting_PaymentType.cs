@@ -49,6 +49,12 @@ namespace Dallenex
             LoadGrid();
         }
 
+        private void btnAddPaymentType_Click(object sender, EventArgs e)
+        {
+            // The new row is filled in on the grid and stored by Save.
+            dtPaymentType.Rows.Add(dtPaymentType.NewRow());
+        }
+
         private void btnClose_Click(object sender, EventArgs e)
         {
             this.Close();

@@ -20,8 +20,10 @@ namespace Dallenex
         {
             this.lblRuns = new System.Windows.Forms.Label();
             this.dgvRuns = new System.Windows.Forms.DataGridView();
+            this.btnAddRuns = new System.Windows.Forms.Button();
             this.lblPetSize = new System.Windows.Forms.Label();
             this.dgvPetSize = new System.Windows.Forms.DataGridView();
+            this.btnAddPetSize = new System.Windows.Forms.Button();
             this.btnClose = new System.Windows.Forms.Button();
             this.btnSave = new System.Windows.Forms.Button();
             this.SuspendLayout();
@@ -29,8 +31,12 @@ namespace Dallenex
             this.lblRuns.Location = new System.Drawing.Point(12, 15);
             this.lblRuns.Name = "lblRuns";
             this.lblRuns.Text = "Runs (type, daily rate, half-day rate, limit)";
-            this.dgvRuns.AllowUserToAddRows = true;
-            this.dgvRuns.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
+            this.btnAddRuns.Location = new System.Drawing.Point(645, 9);
+            this.btnAddRuns.Name = "btnAddRuns";
+            this.btnAddRuns.Size = new System.Drawing.Size(90, 24);
+            this.btnAddRuns.Text = "Add row";
+            this.btnAddRuns.Click += new System.EventHandler(this.btnAddRuns_Click);
+            this.dgvRuns.AllowUserToAddRows = false;
             this.dgvRuns.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvRuns.Location = new System.Drawing.Point(12, 37);
             this.dgvRuns.Name = "dgvRuns";
@@ -41,8 +47,12 @@ namespace Dallenex
             this.lblPetSize.Location = new System.Drawing.Point(12, 227);
             this.lblPetSize.Name = "lblPetSize";
             this.lblPetSize.Text = "Pet sizes (weight from / to, rate)";
-            this.dgvPetSize.AllowUserToAddRows = true;
-            this.dgvPetSize.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
+            this.btnAddPetSize.Location = new System.Drawing.Point(645, 221);
+            this.btnAddPetSize.Name = "btnAddPetSize";
+            this.btnAddPetSize.Size = new System.Drawing.Size(90, 24);
+            this.btnAddPetSize.Text = "Add row";
+            this.btnAddPetSize.Click += new System.EventHandler(this.btnAddPetSize_Click);
+            this.dgvPetSize.AllowUserToAddRows = false;
             this.dgvPetSize.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvPetSize.Location = new System.Drawing.Point(12, 249);
             this.dgvPetSize.Name = "dgvPetSize";
@@ -66,8 +76,10 @@ namespace Dallenex
             this.ClientSize = new System.Drawing.Size(760, 490);
             this.Controls.Add(this.lblRuns);
             this.Controls.Add(this.dgvRuns);
+            this.Controls.Add(this.btnAddRuns);
             this.Controls.Add(this.lblPetSize);
             this.Controls.Add(this.dgvPetSize);
+            this.Controls.Add(this.btnAddPetSize);
             this.Controls.Add(this.btnClose);
             this.Controls.Add(this.btnSave);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
@@ -85,8 +97,10 @@ namespace Dallenex
 
         private System.Windows.Forms.Label lblRuns;
         private System.Windows.Forms.DataGridView dgvRuns;
+        private System.Windows.Forms.Button btnAddRuns;
         private System.Windows.Forms.Label lblPetSize;
         private System.Windows.Forms.DataGridView dgvPetSize;
+        private System.Windows.Forms.Button btnAddPetSize;
         private System.Windows.Forms.Button btnClose;
         private System.Windows.Forms.Button btnSave;
     }

@@ -64,6 +64,17 @@ namespace Dallenex
             LoadGrids();
         }
 
+        private void btnAddRuns_Click(object sender, EventArgs e)
+        {
+            // The new row is filled in on the grid and stored by Save.
+            dtRuns.Rows.Add(dtRuns.NewRow());
+        }
+
+        private void btnAddPetSize_Click(object sender, EventArgs e)
+        {
+            dtPetSize.Rows.Add(dtPetSize.NewRow());
+        }
+
         private void btnClose_Click(object sender, EventArgs e)
         {
             this.Close();

@@ -20,6 +20,7 @@ namespace Dallenex
         {
             this.lblSurvey = new System.Windows.Forms.Label();
             this.dgvSurvey = new System.Windows.Forms.DataGridView();
+            this.btnAddSurvey = new System.Windows.Forms.Button();
             this.btnClose = new System.Windows.Forms.Button();
             this.btnSave = new System.Windows.Forms.Button();
             this.SuspendLayout();
@@ -27,8 +28,12 @@ namespace Dallenex
             this.lblSurvey.Location = new System.Drawing.Point(12, 15);
             this.lblSurvey.Name = "lblSurvey";
             this.lblSurvey.Text = "How did you hear about us (Inactive: Y or N)";
-            this.dgvSurvey.AllowUserToAddRows = true;
-            this.dgvSurvey.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
+            this.btnAddSurvey.Location = new System.Drawing.Point(445, 9);
+            this.btnAddSurvey.Name = "btnAddSurvey";
+            this.btnAddSurvey.Size = new System.Drawing.Size(90, 24);
+            this.btnAddSurvey.Text = "Add row";
+            this.btnAddSurvey.Click += new System.EventHandler(this.btnAddSurvey_Click);
+            this.dgvSurvey.AllowUserToAddRows = false;
             this.dgvSurvey.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvSurvey.Location = new System.Drawing.Point(12, 37);
             this.dgvSurvey.Name = "dgvSurvey";
@@ -52,6 +57,7 @@ namespace Dallenex
             this.ClientSize = new System.Drawing.Size(560, 358);
             this.Controls.Add(this.lblSurvey);
             this.Controls.Add(this.dgvSurvey);
+            this.Controls.Add(this.btnAddSurvey);
             this.Controls.Add(this.btnClose);
             this.Controls.Add(this.btnSave);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
@@ -69,6 +75,7 @@ namespace Dallenex
 
         private System.Windows.Forms.Label lblSurvey;
         private System.Windows.Forms.DataGridView dgvSurvey;
+        private System.Windows.Forms.Button btnAddSurvey;
         private System.Windows.Forms.Button btnClose;
         private System.Windows.Forms.Button btnSave;
     }

@@ -48,6 +48,12 @@ namespace Dallenex
             LoadGrid();
         }
 
+        private void btnAddSurvey_Click(object sender, EventArgs e)
+        {
+            // The new row is filled in on the grid and stored by Save.
+            dtSurvey.Rows.Add(dtSurvey.NewRow());
+        }
+
         private void btnClose_Click(object sender, EventArgs e)
         {
             this.Close();
