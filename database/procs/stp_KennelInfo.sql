@@ -54,7 +54,7 @@ BEGIN
     ELSEIF `Condition` = 8 THEN
         UPDATE KennelInfo k SET k.HPTransactionKey = HPTransactionKey, k.TransEnv = COALESCE(TransEnv, 0);
     ELSEIF `Condition` = 9 THEN
-        SELECT k.ApiLogin, k.TransectionKey, k.TransEnv, k.HPTransactionKey, k.EMV, k.EMVUser, k.EMVPassword
+        SELECT k.BusinessID, k.ApiLogin, k.TransectionKey, k.TransEnv, k.HPTransactionKey, k.EMV, k.EMVUser, k.EMVPassword
           FROM KennelInfo k ORDER BY k.BusinessID LIMIT 1;
     ELSEIF `Condition` = 10 THEN
         UPDATE KennelInfo k SET k.EMVUser = EMVUser, k.EMVPassword = EMVPassword, k.EMV = COALESCE(EMV, 0);
