@@ -74,3 +74,10 @@ SELECT 1, n FROM codes;
 
 INSERT INTO Employee (EmployeeID, Name, FName, LName, Password, SecurityLevel, Inactive)
 VALUES (1, 'admin', 'Admin', 'User', 'admin', 1, 0);
+
+-- Settings (area 13): the seasons the holidays and seasons screen names and prices (it changes
+-- them, it does not add them); none is in use until the user says so.
+INSERT INTO Seasons (SeasonID, SeasonName, ModRate, ModType, SeasonUse) VALUES
+    (1, 'Season 1', 0, 0, 0),
+    (2, 'Season 2', 0, 0, 0),
+    (3, 'Season 3', 0, 0, 0);

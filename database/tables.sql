@@ -672,7 +672,7 @@ ALTER TABLE KennelInfo
     ADD COLUMN IF NOT EXISTS TaxRetailTax2    TINYINT(1) NOT NULL DEFAULT 0,
     ADD COLUMN IF NOT EXISTS RoundTotals      TINYINT(1) NOT NULL DEFAULT 0,
     ADD COLUMN IF NOT EXISTS RoundTotalsDime  TINYINT(1) NOT NULL DEFAULT 0,
-    ADD COLUMN IF NOT EXISTS NewCustomer      VARCHAR(50);
+    ADD COLUMN IF NOT EXISTS NewCustomer      VARCHAR(50) NOT NULL DEFAULT '0';
 
 -- Run types: daily and half-day rate, how many pets a run takes, and the multiple-pet discount.
 ALTER TABLE Runs

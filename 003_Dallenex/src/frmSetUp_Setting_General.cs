@@ -47,8 +47,10 @@ namespace Dallenex
 
         private void btnSave_Click(object sender, EventArgs e)
         {
-            int mainSearch = uiRow == null ? 0 : Convert.ToInt32(SetupInput.Number(uiRow["MainSearch"]));
-            bool feature3 = uiRow != null && SetupInput.IsTrue(uiRow["Feature3"]);
+            // Without the options row there is nothing to change.
+            if (uiRow == null) return;
+            int mainSearch = Convert.ToInt32(SetupInput.Number(uiRow["MainSearch"]));
+            bool feature3 = SetupInput.IsTrue(uiRow["Feature3"]);
             objFeatures.updateUI(chkBoarding.Checked, chkGrooming.Checked, chkDaycare.Checked, chkMobileGrooming.Checked, chkDayboard.Checked,
                 chkTraining.Checked, chkAllowTips.Checked, chkOutServices.Checked, mainSearch, feature3);
             objUI.UpdateUIForCreditCardModule(chkDisableCreditCard.Checked, chkDisablePaymentProcess.Checked);
@@ -64,12 +66,12 @@ namespace Dallenex
 
         bool Flag(string column)
         {
-            return uiRow != null && uiRow.Table.Columns.Contains(column) && SetupInput.IsTrue(uiRow[column]);
+            return uiRow.Table.Columns.Contains(column) && SetupInput.IsTrue(uiRow[column]);
         }
 
         double Value(string column)
         {
-            return uiRow != null && uiRow.Table.Columns.Contains(column) ? SetupInput.Number(uiRow[column]) : 0;
+            return uiRow.Table.Columns.Contains(column) ? SetupInput.Number(uiRow[column]) : 0;
         }
 
         private void btnClose_Click(object sender, EventArgs e)

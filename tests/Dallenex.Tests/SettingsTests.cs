@@ -61,6 +61,35 @@ namespace Dallenex.Tests
             return (DataTable)Ctl<DataGridView>(form, grid).DataSource;
         }
 
+        // What a single-record screen shows, to put back after a test has changed it.
+        static System.Collections.Generic.Dictionary<string, object> Snapshot<T>() where T : Form, new()
+        {
+            var values = new System.Collections.Generic.Dictionary<string, object>();
+            T form = Open<T>();
+            foreach (FieldInfo field in typeof(T).GetFields(Private))
+            {
+                object control = field.GetValue(form);
+                if (control is TextBox) values[field.Name] = ((TextBox)control).Text;
+                else if (control is CheckBox) values[field.Name] = ((CheckBox)control).Checked;
+                else if (control is ComboBox) values[field.Name] = ((ComboBox)control).SelectedIndex;
+            }
+            form.Close();
+            return values;
+        }
+
+        static void Restore<T>(System.Collections.Generic.Dictionary<string, object> values) where T : Form, new()
+        {
+            T form = Open<T>();
+            foreach (var value in values)
+            {
+                object control = typeof(T).GetField(value.Key, Private).GetValue(form);
+                if (control is TextBox) ((TextBox)control).Text = (string)value.Value;
+                else if (control is CheckBox) ((CheckBox)control).Checked = (bool)value.Value;
+                else if (control is ComboBox) ((ComboBox)control).SelectedIndex = (int)value.Value;
+            }
+            Click(form, "btnSave_Click");
+        }
+
         static string Unique(string name)
         {
             return name + " " + Guid.NewGuid().ToString("N").Substring(0, 6);
@@ -229,6 +258,31 @@ namespace Dallenex.Tests
             new clsHolidayAndSeason().GridDelete(Convert.ToInt32(row["HolidayID"]));
         }
 
+        // J62: a season's name, use and rate change are kept.
+        [Fact]
+        public void SeasonRateChangeIsKept()
+        {
+            Form form = Open<frmSetUp_Setting_HolidayAndSeasons>();
+            DataRow season = Grid(form, "dgvSeasons").Rows[0];
+            object[] before = season.ItemArray;
+            season["SeasonName"] = "Summer";
+            season["SeasonUse"] = true;
+            season["ModType"] = true;
+            season["ModRate"] = 15;
+            Click(form, "btnSave_Click");
+            form.Close();
+
+            form = Open<frmSetUp_Setting_HolidayAndSeasons>();
+            season = Grid(form, "dgvSeasons").Rows[0];
+            Assert.Equal("Summer", season["SeasonName"]);
+            Assert.True(Convert.ToBoolean(season["SeasonUse"]));
+            Assert.True(Convert.ToBoolean(season["ModType"]));
+            Assert.Equal(15.0, Convert.ToDouble(season["ModRate"]));
+            season.ItemArray = before;
+            Click(form, "btnSave_Click");
+            form.Close();
+        }
+
         // J63
         [Fact]
         public void LayoutKeepsSectionNamesAndPlacedRuns()
@@ -386,6 +440,7 @@ namespace Dallenex.Tests
         [Fact]
         public void VaccineNamesAreKept()
         {
+            var before = Snapshot<frmSetUp_Setting_Vaccines>();
             Form form = Open<frmSetUp_Setting_Vaccines>();
             Type(form, "txtShot1", "Rabies");
             Type(form, "txtShot2", "DHPP");
@@ -399,16 +454,19 @@ namespace Dallenex.Tests
             Assert.Equal("Bordetella", Ctl<TextBox>(form, "txtShot3").Text);
             Assert.Equal("Canine influenza", Ctl<TextBox>(form, "txtShot5").Text);
             form.Close();
+            Restore<frmSetUp_Setting_Vaccines>(before);
         }
 
         // J69
         [Fact]
         public void CommissionsAreKept()
         {
+            var boarding = Snapshot<frmSetUp_Setting_Commission_Boarding>();
             Form form = Open<frmSetUp_Setting_Commission_Boarding>();
             Type(form, "txtNewCustomer", "12.5");
             Click(form, "btnSave_Click");
             Assert.Equal("12.5", Text<frmSetUp_Setting_Commission_Boarding>("txtNewCustomer"));
+            Restore<frmSetUp_Setting_Commission_Boarding>(boarding);
 
             form = Open<frmSetUp_Setting_Commissions_TrainingCommission>();
             DataRow admin = Grid(form, "dgvTrainers").Select("Name = 'admin'").Single();
@@ -446,6 +504,7 @@ namespace Dallenex.Tests
 
             form = Open<frmSetUp_Setting_MedsAndDiet_ChargesAndRates>();
             string medBefore = Ctl<TextBox>(form, "txtMedicationCost").Text;
+            int perBefore = Ctl<ComboBox>(form, "cmboVal2").SelectedIndex;
             Type(form, "txtMedicationCost", "3.5");
             Ctl<ComboBox>(form, "cmboVal2").SelectedIndex = 1;
             Click(form, "btnSave_Click");
@@ -454,7 +513,7 @@ namespace Dallenex.Tests
             form = Open<frmSetUp_Setting_MedsAndDiet_ChargesAndRates>();
             Assert.Equal(1, Ctl<ComboBox>(form, "cmboVal2").SelectedIndex);
             Type(form, "txtMedicationCost", medBefore);
-            Ctl<ComboBox>(form, "cmboVal2").SelectedIndex = 0;
+            Ctl<ComboBox>(form, "cmboVal2").SelectedIndex = perBefore;
             Click(form, "btnSave_Click");
         }
 
@@ -462,6 +521,7 @@ namespace Dallenex.Tests
         [Fact]
         public void LongTermDiscountIsKeptAsCheckOutReadsIt()
         {
+            var before = Snapshot<frmSetUp_Setting_Discount_Boarding_LongTerm>();
             Form form = Open<frmSetUp_Setting_Discount_Boarding_LongTerm>();
             Ctl<CheckBox>(form, "chkLongTerm").Checked = true;
             Ctl<ComboBox>(form, "cmboType").SelectedIndex = 1;
@@ -483,12 +543,19 @@ namespace Dallenex.Tests
             Assert.Equal("1", saved.type);
             Assert.Equal("10", saved.longTerm1);
             Assert.Equal("14", saved.longtermAfter2);
+            Restore<frmSetUp_Setting_Discount_Boarding_LongTerm>(before);
         }
 
         // J71: each discount screen keeps what it is given.
         [Fact]
         public void OtherDiscountsAreKept()
         {
+            var newClient = Snapshot<frmSetUp_Setting_Discount_Boarding_NewClient>();
+            var grooming = Snapshot<frmSetUp_Setting_Discount_Grooming_FrequentGrooming>();
+            var totalBill = Snapshot<frmSetUp_Setting_Discount_TotalBill>();
+            var daycare = Snapshot<frmSetUp_Setting_Discount_Daycare_MultiplePets>();
+            var custom = Snapshot<frmSetUp_Setting_Discount_Customizable>();
+            var priority = Snapshot<frmSetUp_Setting_Discount_Boarding_PriortyClub>();
             Form form = Open<frmSetUp_Setting_Discount_Boarding_NewClient>();
             Ctl<CheckBox>(form, "chkIsNewClient").Checked = true;
             Type(form, "txtNewAmount", "5");
@@ -543,6 +610,13 @@ namespace Dallenex.Tests
             }
             Click(form, "btnSave_Click");
             Assert.Equal("Silver", Text<frmSetUp_Setting_Discount_Boarding_PriortyClub>("txtPriority1Name"));
+
+            Restore<frmSetUp_Setting_Discount_Boarding_NewClient>(newClient);
+            Restore<frmSetUp_Setting_Discount_Grooming_FrequentGrooming>(grooming);
+            Restore<frmSetUp_Setting_Discount_TotalBill>(totalBill);
+            Restore<frmSetUp_Setting_Discount_Daycare_MultiplePets>(daycare);
+            Restore<frmSetUp_Setting_Discount_Customizable>(custom);
+            Restore<frmSetUp_Setting_Discount_Boarding_PriortyClub>(priority);
         }
     }
 }
