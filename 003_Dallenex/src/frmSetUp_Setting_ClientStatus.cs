@@ -65,6 +65,7 @@ namespace Dallenex
         {
             // The new row is filled in on the grid and stored by Save.
             dtStatus.Rows.Add(dtStatus.NewRow());
+            dgvStatus.FirstDisplayedScrollingRowIndex = dgvStatus.Rows.Count - 1;
         }
 
         private void btnClose_Click(object sender, EventArgs e)

@@ -83,6 +83,7 @@ namespace Dallenex
         {
             // The new row is filled in on the grid and stored by Save.
             dtHolidays.Rows.Add(dtHolidays.NewRow());
+            dgvHolidays.FirstDisplayedScrollingRowIndex = dgvHolidays.Rows.Count - 1;
         }
 
         private void btnClose_Click(object sender, EventArgs e)

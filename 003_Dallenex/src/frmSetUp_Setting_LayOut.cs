@@ -77,6 +77,7 @@ namespace Dallenex
         {
             // The new row is filled in on the grid and stored by Save.
             dtLayout.Rows.Add(dtLayout.NewRow());
+            dgvLayout.FirstDisplayedScrollingRowIndex = dgvLayout.Rows.Count - 1;
         }
 
         private void btnClose_Click(object sender, EventArgs e)

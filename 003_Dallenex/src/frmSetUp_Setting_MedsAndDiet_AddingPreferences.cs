@@ -82,12 +82,14 @@ namespace Dallenex
         {
             // The new row is filled in on the grid and stored by Save.
             dtTypes.Rows.Add(dtTypes.NewRow());
+            dgvTypes.FirstDisplayedScrollingRowIndex = dgvTypes.Rows.Count - 1;
         }
 
         private void btnAddDoses_Click(object sender, EventArgs e)
         {
             // The new row is filled in on the grid and stored by Save.
             dtDoses.Rows.Add(dtDoses.NewRow());
+            dgvDoses.FirstDisplayedScrollingRowIndex = dgvDoses.Rows.Count - 1;
         }
 
         private void btnClose_Click(object sender, EventArgs e)

@@ -53,6 +53,7 @@ namespace Dallenex
         {
             // The new row is filled in on the grid and stored by Save.
             dtPaymentType.Rows.Add(dtPaymentType.NewRow());
+            dgvPaymentType.FirstDisplayedScrollingRowIndex = dgvPaymentType.Rows.Count - 1;
         }
 
         private void btnClose_Click(object sender, EventArgs e)

@@ -68,11 +68,13 @@ namespace Dallenex
         {
             // The new row is filled in on the grid and stored by Save.
             dtRuns.Rows.Add(dtRuns.NewRow());
+            dgvRuns.FirstDisplayedScrollingRowIndex = dgvRuns.Rows.Count - 1;
         }
 
         private void btnAddPetSize_Click(object sender, EventArgs e)
         {
             dtPetSize.Rows.Add(dtPetSize.NewRow());
+            dgvPetSize.FirstDisplayedScrollingRowIndex = dgvPetSize.Rows.Count - 1;
         }
 
         private void btnClose_Click(object sender, EventArgs e)

@@ -52,6 +52,7 @@ namespace Dallenex
         {
             // The new row is filled in on the grid and stored by Save.
             dtSurvey.Rows.Add(dtSurvey.NewRow());
+            dgvSurvey.FirstDisplayedScrollingRowIndex = dgvSurvey.Rows.Count - 1;
         }
 
         private void btnClose_Click(object sender, EventArgs e)
