@@ -288,6 +288,7 @@ namespace Dallenex.Tests
         public void LayoutKeepsSectionNamesAndPlacedRuns()
         {
             string code = "T" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            var sections = Snapshot<frmSetUp_Setting_LayOut>();
             Form form = Open<frmSetUp_Setting_LayOut>();
             Type(form, "txtSection1", "Main hall");
             Type(form, "txtSection2", "Cattery");
@@ -308,6 +309,7 @@ namespace Dallenex.Tests
             Assert.Equal(7, Convert.ToInt32(row["LayoutPosition"]));
             form.Close();
             new clsLayOut().DeleteLayout(Convert.ToInt32(row["KennelRunID"]));
+            Restore<frmSetUp_Setting_LayOut>(sections);
         }
 
         // J64
