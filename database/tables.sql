@@ -653,3 +653,70 @@ CREATE TABLE VirtualDirectory (
 CREATE TABLE `Sheet1$` (
     ID INT NOT NULL AUTO_INCREMENT PRIMARY KEY
 );
+
+-- area 17 (tools: record editing, time clock, transaction validator, gift cards, backup, messages)
+-- Payment columns as the point of sale writes them (area 12 adds the same; IF NOT EXISTS keeps
+-- both harmless).
+ALTER TABLE FinancialHistory
+    ADD COLUMN IF NOT EXISTS PaymentID     INT,
+    ADD COLUMN IF NOT EXISTS TrxAmount     DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS PaymentReason INT NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS EmployeeID    INT,
+    ADD COLUMN IF NOT EXISTS TipEmployeeID INT,
+    ADD COLUMN IF NOT EXISTS FinancialType INT NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Terminal      VARCHAR(50),
+    ADD COLUMN IF NOT EXISTS transactionId VARCHAR(100);
+CREATE TABLE IF NOT EXISTS PaymentTypes (
+    PaymentID   INT NOT NULL PRIMARY KEY,
+    PaymentType VARCHAR(10) NOT NULL,
+    Description VARCHAR(50)
+);
+CREATE TABLE IF NOT EXISTS CustomerDue (
+    CustomerDueTrxID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    CustomerID       INT,
+    TrxID            INT,
+    AmountDue        DOUBLE NOT NULL DEFAULT 0,
+    Since            DATETIME,
+    EmployeeID       INT
+);
+CREATE TABLE IF NOT EXISTS GiftCards (
+    GiftCardID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    Code       VARCHAR(100) NOT NULL,
+    Amount     DOUBLE NOT NULL DEFAULT 0,
+    Activated  DATETIME
+);
+-- Each daycare package use (stp_EditDayCarePackages 0 writes one; 3 reads them).
+CREATE TABLE IF NOT EXISTS DaycareUsesTrx (
+    DaycareUseID   INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    PackageTrxID   INT NOT NULL,
+    EmployeeID     INT,
+    DaycareUseDate DATETIME,
+    Uses           INT NOT NULL DEFAULT 0,
+    AutoUse        TINYINT(1) NOT NULL DEFAULT 0
+);
+-- Training packages a client bought (uses left), edited by stp_EditTrainingPackages.
+CREATE TABLE IF NOT EXISTS TrainingPackages (
+    PackageID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    Name      VARCHAR(100),
+    Rate      DOUBLE NOT NULL DEFAULT 0,
+    Uses      INT NOT NULL DEFAULT 0
+);
+CREATE TABLE IF NOT EXISTS TrainingPackagesTrx (
+    PackageTrxID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    CustomerID   INT,
+    PackageID    INT,
+    Uses         INT NOT NULL DEFAULT 0,
+    Expires      DATETIME
+);
+-- Staff messages (stp_MessageSystem).
+CREATE TABLE IF NOT EXISTS Messages (
+    MsgID        INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    ForEmployee  INT NOT NULL,
+    FromEmployee INT,
+    Msg          VARCHAR(250),
+    MessageColor VARCHAR(100),
+    MsgDate      DATETIME,
+    isRead       TINYINT(1) NOT NULL DEFAULT 0,
+    isreminder   TINYINT(1) NOT NULL DEFAULT 0,
+    remdate      DATETIME
+);
