@@ -6,6 +6,8 @@
 --      is not 0: PackageTrxID, CustomerID, Client, PackageID, Package, Uses, Expires
 --   3  the uses recorded for package @PackageTrxID on @DaycareUseDate's day:
 --      DaycareUseID, PackageTrxID, DaycareUseDate, Uses, EmployeeID, Employee, AutoUse
+--   4  one row per package @PackageId client @CustomerId bought (CountTotalPackages counts them):
+--      PackageTrxID, Uses, Expires
 DROP PROCEDURE IF EXISTS stp_EditDayCarePackages;
 DELIMITER //
 CREATE PROCEDURE stp_EditDayCarePackages(
@@ -43,6 +45,10 @@ BEGIN
          WHERE u.PackageTrxID = PackageTrxID
            AND DATE(u.DaycareUseDate) = DATE(DaycareUseDate)
          ORDER BY u.DaycareUseID;
+    ELSEIF `Condition` = 4 THEN
+        SELECT t.PackageTrxID, t.Uses, t.Expires
+          FROM DaycarePackageTrx t
+         WHERE t.CustomerID = CustomerId AND t.PackageID = PackageId;
     END IF;
 END //
 DELIMITER ;
