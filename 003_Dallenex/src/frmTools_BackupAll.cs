@@ -142,6 +142,13 @@ namespace Dallenex
                 return;
 
             }
+
+            Backup_Database();
+            if (CheckError == true)
+            {
+                CheckError = false;
+                return;
+            }
            
             // A folder box only acts while it is enabled. Checking "All Backup" disables and
             // checks all six, so each folder is copied once, by Backup_ALLFolder, not twice.
