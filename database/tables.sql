@@ -666,6 +666,8 @@ ALTER TABLE FinancialHistory
     ADD COLUMN IF NOT EXISTS FinancialType INT NOT NULL DEFAULT 0,
     ADD COLUMN IF NOT EXISTS Terminal      VARCHAR(50),
     ADD COLUMN IF NOT EXISTS transactionId VARCHAR(100);
+-- The transaction's total as the check-out and the point of sale record it (area 12 adds it too).
+ALTER TABLE KennelHistory ADD COLUMN IF NOT EXISTS TotalAmount DOUBLE NOT NULL DEFAULT 0;
 CREATE TABLE IF NOT EXISTS PaymentTypes (
     PaymentID   INT NOT NULL PRIMARY KEY,
     PaymentType VARCHAR(10) NOT NULL,

@@ -325,9 +325,10 @@ namespace Dallenex
             // This is method to copy folder form specified source to destination
             public void CopyDoumentToDirectory(string sourceDirectory, string DestinationPath)
             {
-                // sourceDirectory must exist, or Directory.GetDirectories throws. Subfolders are
-                // created before any file is copied so that every File.Copy target folder already
-                // exists.
+                // A source folder that does not exist has nothing to copy (Directory.GetDirectories
+                // would throw). Subfolders are created before any file is copied so that every
+                // File.Copy target folder already exists.
+                if (!Directory.Exists(sourceDirectory)) return;
                 foreach (string dirPath in Directory.GetDirectories(sourceDirectory, "*",
                     SearchOption.AllDirectories))
                     Directory.CreateDirectory(dirPath.Replace(sourceDirectory, DestinationPath));

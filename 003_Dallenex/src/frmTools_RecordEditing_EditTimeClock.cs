@@ -55,6 +55,10 @@ namespace Dallenex
             dgvTimeClock.DataSource = dt;
             if (dgvTimeClock.Columns.Contains("TimeClockTrx")) dgvTimeClock.Columns["TimeClockTrx"].Visible = false;
             if (dgvTimeClock.Columns.Contains("EmployeeID")) dgvTimeClock.Columns["EmployeeID"].Visible = false;
+            foreach (string day in new[] { "InDate", "OutDate" })
+                if (dgvTimeClock.Columns.Contains(day)) dgvTimeClock.Columns[day].DefaultCellStyle.Format = "d";
+            foreach (string time in new[] { "InTime", "OutTime" })
+                if (dgvTimeClock.Columns.Contains(time)) dgvTimeClock.Columns[time].DefaultCellStyle.Format = "t";
             dgvTimeClock.ClearSelection();
         }
 

@@ -34,7 +34,7 @@ namespace Dallenex.Tests
 
         int NewEmployee(string name)
         {
-            return Insert("INSERT INTO Employee (Name, Password, SecurityLevel, Inactive) VALUES (@Name, 'x', 1, 0)", "@Name", name + tag);
+            return Insert("INSERT INTO Employee (Name, Password, SecurityLevel, Inactive) VALUES (@Name, 'x', 1, 0)", "@Name", "zz-" + name + tag);
         }
 
         int NewCustomer(string lastName)
@@ -339,13 +339,15 @@ namespace Dallenex.Tests
         public void ValidatorListsOnlyTheTransactionThatDoesNotBalance()
         {
             int cust = NewCustomer("Valid");
-            // Transaction 1: billed 100, paid 60 + 40 owed: balances. Transaction 2: billed 100, paid 50.
-            int trx1 = Insert("INSERT INTO KennelHistory (CustomerID) VALUES (@C)", "@C", cust);
-            int trx2 = Insert("INSERT INTO KennelHistory (CustomerID) VALUES (@C)", "@C", cust);
-            Insert("INSERT INTO FinancialHistory (CustomerID, TrxID, Amount, TrxAmount) VALUES (@C, @T, 60, 100)", "@C", cust, "@T", trx1);
+            // Transaction 1: billed 100, paid 60 (and a 5 tip) + 40 owed: balances.
+            // Transaction 2: billed 100, paid 30 + 20. Transaction 3: nothing paid or owed yet.
+            int trx1 = Insert("INSERT INTO KennelHistory (CustomerID, TotalAmount) VALUES (@C, 100)", "@C", cust);
+            int trx2 = Insert("INSERT INTO KennelHistory (CustomerID, TotalAmount) VALUES (@C, 100)", "@C", cust);
+            Insert("INSERT INTO KennelHistory (CustomerID, TotalAmount) VALUES (@C, 80)", "@C", cust);
+            Insert("INSERT INTO FinancialHistory (CustomerID, TrxID, Amount, TipAmount) VALUES (@C, @T, 60, 5)", "@C", cust, "@T", trx1);
             Insert("INSERT INTO CustomerDue (CustomerID, TrxID, AmountDue) VALUES (@C, @T, 40)", "@C", cust, "@T", trx1);
-            Insert("INSERT INTO FinancialHistory (CustomerID, TrxID, Amount, TrxAmount) VALUES (@C, @T, 30, 100)", "@C", cust, "@T", trx2);
-            Insert("INSERT INTO FinancialHistory (CustomerID, TrxID, Amount, TrxAmount) VALUES (@C, @T, 20, 100)", "@C", cust, "@T", trx2);
+            Insert("INSERT INTO FinancialHistory (CustomerID, TrxID, Amount) VALUES (@C, @T, 30)", "@C", cust, "@T", trx2);
+            Insert("INSERT INTO FinancialHistory (CustomerID, TrxID, Amount) VALUES (@C, @T, 20)", "@C", cust, "@T", trx2);
 
             using (var form = Shown(new frmTools_TransactionValidator()))
             {
@@ -463,7 +465,7 @@ namespace Dallenex.Tests
             DataTable dt = new clsMessageSystem().GetRecordByEmpID(2, to);
             Assert.Single(dt.Rows);
             Assert.Equal("Call Mrs Lee about Rex", dt.Rows[0]["Msg"]);
-            Assert.Equal("from" + tag, dt.Rows[0]["FromName"]);
+            Assert.Equal("zz-from" + tag, dt.Rows[0]["FromName"]);
         }
 
         [Fact]
