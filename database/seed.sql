@@ -75,6 +75,161 @@ SELECT 1, n FROM codes;
 INSERT INTO Employee (EmployeeID, Name, FName, LName, Password, SecurityLevel, Inactive)
 VALUES (1, 'admin', 'Admin', 'User', 'admin', 1, 0);
 
+-- area 18 (reports and printing): the reports the reports screen lists. ReportID is the report's
+-- number in frmSetup_AllReports.loadReports (its chkReport box), ReportName its .rpt file name.
+INSERT INTO Reports (ReportID, ReportName) VALUES
+    (0, 'B Chk In'),
+    (2, 'B Chk Out Reservations'),
+    (3, 'D In Facility CORP'),
+    (4, 'Medication and Diet List'),
+    (5, 'Breed List'),
+    (6, 'All Clients'),
+    (7, 'D Packages'),
+    (8, 'D Chk In'),
+    (9, 'Employee list'),
+    (10, 'Clients by Area'),
+    (11, 'Clients Added'),
+    (12, 'Clients Added Statistics'),
+    (13, 'Clients Statistics'),
+    (14, 'Vet List'),
+    (15, 'Past In Facility'),
+    (16, 'Pets In Facility'),
+    (17, 'Run Transfers'),
+    (18, 'Training'),
+    (19, 'G Statistics'),
+    (20, 'G Chk In CORP'),
+    (21, 'Employee Schedule'),
+    (22, 'Time Clock'),
+    (23, 'D Statistics'),
+    (24, 'Med Diet'),
+    (26, 'Services'),
+    (27, 'Services List'),
+    (28, 'BD Expired Vaccines'),
+    (29, 'G Expired Vaccines'),
+    (30, 'T Expired Vaccines'),
+    (31, 'Sign Off'),
+    (32, 'Reorder'),
+    (33, 'BD Taken'),
+    (34, 'No Show'),
+    (35, 'Business Totals CORP'),
+    (36, 'Inventory'),
+    (37, 'Vendors'),
+    (38, 'Commissions Retail'),
+    (39, 'Referrals'),
+    (42, 'End of Day CORP'),
+    (43, 'Occupancy'),
+    (44, 'Survey'),
+    (45, 'Terminal Payments'),
+    (46, 'Pending Bills'),
+    (47, 'Sales Volume'),
+    (48, 'G Taken'),
+    (49, 'Income Analysis'),
+    (50, 'Tips'),
+    (51, 'Retail'),
+    (52, 'Groomer Totals'),
+    (53, 'Clients Purchased'),
+    (54, 'Employee Retail'),
+    (56, 'Behavior'),
+    (57, 'Deposits All Purpose'),
+    (58, 'Deposits Reservations'),
+    (59, 'Credits'),
+    (60, 'B Forecast'),
+    (61, 'D Forecast'),
+    (62, 'G Forecast'),
+    (63, 'S Forecast'),
+    (64, 'Confirmation Calls'),
+    (65, 'Visited'),
+    (66, 'D Paid CORP'),
+    (67, 'T Packages'),
+    (68, 'D Retail'),
+    (69, 'Cancellations'),
+    (70, 'Cost History'),
+    (71, 'B Chk In Past'),
+    (72, 'G Commissions'),
+    (73, 'T Commissions'),
+    (74, 'S Commissions'),
+    (75, 'G Waiting'),
+    (76, 'B Waiting'),
+    (77, 'In Facility Future'),
+    (78, 'Rank'),
+    (83, 'R Rank'),
+    (85, 'R Totals'),
+    (86, 'Stored Credit Cards'),
+    (87, 'G Complete'),
+    (88, 'D Attended'),
+    (89, 'R Top Sellers'),
+    (90, 'All Pets'),
+    (91, 'D Vaccines'),
+    (92, 'Financial History'),
+    (93, 'B Commissions'),
+    (94, 'Vendors and Prices'),
+    (95, 'Membership Clients'),
+    (96, 'S Expiring'),
+    (97, 'New Visited'),
+    (98, 'G Chk In Simple'),
+    (99, 'R Worst Sellers'),
+    (100, 'Services by Section'),
+    (101, 'Pet Records'),
+    (102, 'Training By Class'),
+    (103, 'Run Transfers Reservations'),
+    (104, 'Run Conflicts'),
+    (105, 'Run Transfers Missed'),
+    (106, 'S Schedule'),
+    (107, 'S Commissions New Clients'),
+    (108, 'G Out Calls'),
+    (109, 'G Totals and Tips'),
+    (110, 'G Totals By Type'),
+    (111, 'D Preferred'),
+    (112, 'G Mobile'),
+    (113, 'Pets Mail'),
+    (114, 'D Packages Remaining'),
+    (115, 'All Clients Status'),
+    (116, 'ASAP'),
+    (117, 'Inventory Inactive'),
+    (118, 'Vaccine Date Given'),
+    (119, 'Employee Log'),
+    (120, 'Sales Total'),
+    (121, 'Inventory active'),
+    (122, 'R Top Product'),
+    (123, 'R Worst Product'),
+    (124, 'Security Log');
+
+-- Basic services: the grooming services priced by size (there is no screen to add them).
+INSERT INTO GroomingServices (ServiceName, Bath, PetSize1Price, PetSize2Price, PetSize3Price, InUse)
+VALUES ('Bath', 1, 20, 25, 30, 1), ('Bath and brush', 1, 25, 30, 35, 1),
+       ('Full groom', 0, 40, 50, 60, 1), ('Puppy cut', 0, 35, 45, 55, 1);
+-- area 12 (point of sale): the payment types the point of sale offers, in the order its
+-- ReturnPaymentType names them (1 is cash, the only type that gives change).
+INSERT INTO PaymentTypes (PaymentID, PaymentType, Description) VALUES
+    (1, 'CA', 'Cash'), (2, 'CK', 'Check'), (3, 'VI', 'Visa'), (4, 'MC', 'MasterCard'),
+    (5, 'DC', 'Discover'), (6, 'AX', 'American Express'), (7, 'DE', 'Debit card'), (8, 'GC', 'Gift card');
+-- Add-ons (area 19): the natures the Pet Hunter offers for a behaviour.
+INSERT INTO PetHunterNature (NatureID, Nature) VALUES (1, 'Positive'), (2, 'Neutral'), (3, 'Negative');
+
+-- area 15: the access codes the screens check, by type, for the security screens; the pet types.
+INSERT IGNORE INTO SecurityTypes (SecurityTypeID, Name) VALUES
+    (1, 'Reservations'), (2, 'Clients'), (3, 'Tools'), (4, 'Set up'), (5, 'Record editing');
+INSERT IGNORE INTO SecurityCodes (SecurityLevelID, SecurityTypeID, Description) VALUES
+    (0, 1, 'Boarding waiting list'), (1, 1, 'Training reservations'), (2, 1, 'Boarding reservations'),
+    (100, 1, 'Grooming and bath reservations'), (200, 1, 'Daycare reservations'),
+    (9004, 1, 'Grooming waiting list'),
+    (28, 2, 'Private client and pet information'), (32, 2, 'Add clients, manager board'),
+    (40, 2, 'Client credits'), (9013, 2, 'Deposits'),
+    (18, 3, 'Point of sale'), (19, 3, 'Mailing system'), (20, 3, 'Message system'),
+    (41, 3, 'Cash drawer and gift cards'), (42, 3, 'Business summary'),
+    (26, 4, 'Settings and add-ons'), (27, 4, 'Passwords'), (280, 4, 'Staff and groomers'),
+    (171, 4, 'Medication and diet inventory'),
+    (101, 5, 'Edit training packages'), (201, 5, 'Edit daycare packages'), (9002, 5, 'Edit groomer'),
+    (9003, 5, 'Edit tips'), (9006, 5, 'Edit pet ownership'), (9007, 5, 'Edit services entries'),
+    (9008, 5, 'Edit services packages'), (9011, 5, 'Edit time clock');
+INSERT IGNORE INTO PetType (PetTypeID, PetType) VALUES (1, 'Dog'), (2, 'Cat');
+-- Settings (area 13): the seasons the holidays and seasons screen names and prices (it changes
+-- them, it does not add them); none is in use until the user says so.
+INSERT INTO Seasons (SeasonID, SeasonName, ModRate, ModType, SeasonUse) VALUES
+    (1, 'Season 1', 0, 0, 0),
+    (2, 'Season 2', 0, 0, 0),
+    (3, 'Season 3', 0, 0, 0);
+
 -- area 17: the payment types (the same rows as the point of sale's; IGNORE keeps both harmless)
 INSERT IGNORE INTO PaymentTypes (PaymentID, PaymentType, Description) VALUES
     (1, 'CA', 'Cash'), (2, 'CK', 'Check'), (3, 'VI', 'Visa'), (4, 'MC', 'MasterCard'),

@@ -654,6 +654,704 @@ CREATE TABLE `Sheet1$` (
     ID INT NOT NULL AUTO_INCREMENT PRIMARY KEY
 );
 
+-- area 18 (reports and printing)
+-- The reports the reports screen lists (clsReport.FillCombo).
+CREATE TABLE Reports (
+    ReportID   INT NOT NULL PRIMARY KEY,
+    ReportName VARCHAR(100) NOT NULL
+);
+
+-- ---------------------------------------------------------------------------
+-- Basic services (issue 14): daycare groups and charges, grooming rates, services and
+-- mobile groups, training groups and classes, outside services, bundles, pickup and
+-- delivery, check-out requirements.
+-- ---------------------------------------------------------------------------
+
+-- A daycare group's charges: by the day, by the hour, by the half day; MainGroupID is the
+-- group it belongs under (0 = a main group itself).
+ALTER TABLE DaycareGroups
+    ADD COLUMN IF NOT EXISTS Rate        DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS perHour     DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS HalfDayRate DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS MainGroupID INT NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS `Limit`     INT NOT NULL DEFAULT 0;
+
+ALTER TABLE DaycareSetup
+    ADD COLUMN IF NOT EXISTS ReservationOverbook   INT NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS DaycareChkOutTime     DATETIME,
+    ADD COLUMN IF NOT EXISTS Section5InUse         TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS DefaultDaycareGroupID INT NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS DayboardGroupID       INT NOT NULL DEFAULT 0;
+
+-- Grooming settings, and the services required at check-in / check-out.
+ALTER TABLE KennelInfo
+    ADD COLUMN IF NOT EXISTS GroomingCharge                     DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS UseLastGroomPrice                  TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS GroomingBathDefaultForReservations TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS VirtualGroomingReceptionist        TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS ForceServicesCheckIn               TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS ForceServicesCheckOut              TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS ForceServicesEveryDay              TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS ExcludeCheckIn                     TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS ExcludeCheckOut                    TINYINT(1) NOT NULL DEFAULT 0;
+
+-- Grooming rates: a grooming type and its price multiplier.
+CREATE TABLE IF NOT EXISTS GroomingTypes (
+    GroomingTypeID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    GroomingType   VARCHAR(250),
+    AdjMult        DOUBLE NOT NULL DEFAULT 1,
+    ChangePrice    TINYINT(1) NOT NULL DEFAULT 0
+);
+
+-- Grooming services (Bath 1) and haircuts (Bath 0), priced by pet size 1 to 9.
+CREATE TABLE IF NOT EXISTS GroomingServices (
+    GroomingServiceID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    ServiceName       VARCHAR(250),
+    Bath              INT NOT NULL DEFAULT 0,
+    PetSize1Price     DOUBLE NOT NULL DEFAULT 0,
+    PetSize2Price     DOUBLE NOT NULL DEFAULT 0,
+    PetSize3Price     DOUBLE NOT NULL DEFAULT 0,
+    PetSize4Price     DOUBLE NOT NULL DEFAULT 0,
+    PetSize5Price     DOUBLE NOT NULL DEFAULT 0,
+    PetSize6Price     DOUBLE NOT NULL DEFAULT 0,
+    PetSize7Price     DOUBLE NOT NULL DEFAULT 0,
+    PetSize8Price     DOUBLE NOT NULL DEFAULT 0,
+    PetSize9Price     DOUBLE NOT NULL DEFAULT 0,
+    AggressiveAdjust  DOUBLE NOT NULL DEFAULT 0,
+    InUse             TINYINT(1) NOT NULL DEFAULT 1
+);
+
+CREATE TABLE IF NOT EXISTS MobileGroups (
+    MobileGroupID   INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    MobileGroupName VARCHAR(250),
+    Inactive        TINYINT(1) NOT NULL DEFAULT 0
+);
+
+-- Training groups (classes offered) and their options; scheduled classes are TrainingTrx rows.
+ALTER TABLE TrainingGroups
+    ADD COLUMN IF NOT EXISTS Name    VARCHAR(250),
+    ADD COLUMN IF NOT EXISTS Rate    DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS `Limit` INT NOT NULL DEFAULT 0;
+
+ALTER TABLE TrainFields
+    ADD COLUMN IF NOT EXISTS GroupID INT;
+
+ALTER TABLE TrainingTrx
+    ADD COLUMN IF NOT EXISTS Duration   VARCHAR(250),
+    ADD COLUMN IF NOT EXISTS `Limit`    INT NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS EmployeeID INT;
+
+-- Outside services: price, limits, and the daycare, pickup / delivery and bundle flags.
+ALTER TABLE Services
+    ADD COLUMN IF NOT EXISTS ServiceDesc       VARCHAR(255),
+    ADD COLUMN IF NOT EXISTS ServiceCost       DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Special           TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS ServiceLimit      INT NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Aggressive        DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS UseDaycarePackage TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS PickDrop          TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Bundle            TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS AddOns            INT NOT NULL DEFAULT 0;
+
+-- The services a bundle (Services.ServiceID) holds: ComboSID is the service held.
+CREATE TABLE IF NOT EXISTS BundleServices (
+    BundleServiceID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    ServiceID       INT NOT NULL,
+    ComboSID        INT NOT NULL,
+    ServiceName     VARCHAR(100),
+    ServicePrice    DOUBLE NOT NULL DEFAULT 0,
+    isAddOn         TINYINT(1) NOT NULL DEFAULT 0
+);
+
+-- area 12 (point of sale)
+-- Retail items: code, prices (Level3.. are the discount-level prices the price-level combo
+-- picks), stock, tax flag, average cost; Uses > 0 marks a daycare package sold as an item
+-- (its ProductID is the package's PackageId).
+ALTER TABLE Products
+    ADD COLUMN IF NOT EXISTS Code     VARCHAR(50),
+    ADD COLUMN IF NOT EXISTS Price    DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS MSRP     DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Average  DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Quantity INT NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Taxable  TINYINT(1) NOT NULL DEFAULT 1,
+    ADD COLUMN IF NOT EXISTS Uses     INT NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Level3   DOUBLE,
+    ADD COLUMN IF NOT EXISTS Level4   DOUBLE,
+    ADD COLUMN IF NOT EXISTS Level5   DOUBLE,
+    ADD COLUMN IF NOT EXISTS Level6   DOUBLE,
+    ADD COLUMN IF NOT EXISTS Level7   DOUBLE;
+-- A sale line as the point of sale writes it (clsPayment.InsertIntoSales).
+ALTER TABLE Sales
+    ADD COLUMN IF NOT EXISTS EmployeeID     INT,
+    ADD COLUMN IF NOT EXISTS GeneralTaxable TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS SaleLevel      INT,
+    ADD COLUMN IF NOT EXISTS Cost           DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Paid           TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Tax            DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS SoldBy         INT,
+    ADD COLUMN IF NOT EXISTS PromotionID    INT;
+-- A payment as clsPayment.CreatePaymentEntry writes it.
+ALTER TABLE FinancialHistory
+    ADD COLUMN IF NOT EXISTS PaymentID     INT,
+    ADD COLUMN IF NOT EXISTS TrxAmount     DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS PaymentReason INT NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS EmployeeID    INT,
+    ADD COLUMN IF NOT EXISTS TipEmployeeID INT,
+    ADD COLUMN IF NOT EXISTS FinancialType INT NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Terminal      VARCHAR(50),
+    ADD COLUMN IF NOT EXISTS transactionId VARCHAR(100);
+ALTER TABLE Credits
+    ADD COLUMN IF NOT EXISTS EmployeeID         INT,
+    ADD COLUMN IF NOT EXISTS CreditTypeWhenUsed INT;
+ALTER TABLE Taxes ADD COLUMN IF NOT EXISTS isDue TINYINT(1) NOT NULL DEFAULT 0;
+ALTER TABLE Customer ADD COLUMN IF NOT EXISTS TaxExempt TINYINT(1) NOT NULL DEFAULT 0;
+ALTER TABLE KennelHistory
+    ADD COLUMN IF NOT EXISTS TotalAmount    DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS VisitsTillDate INT NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS ReservationBy  INT,
+    ADD COLUMN IF NOT EXISTS CheckedInBy    INT,
+    ADD COLUMN IF NOT EXISTS Added          DATETIME,
+    ADD COLUMN IF NOT EXISTS LastModified   DATETIME,
+    ADD COLUMN IF NOT EXISTS LastModifiedBy INT;
+ALTER TABLE DaycarePackageTrx
+    ADD COLUMN IF NOT EXISTS Taken INT NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Sold  DATETIME;
+-- The payment types offered (PaymentType is the short code the code compares: CA, CK, GC, ...).
+-- ---------------------------------------------------------------------------
+-- Settings (area 13): the columns and tables the setup settings screens keep
+-- ---------------------------------------------------------------------------
+
+-- The card gateway, the bill / contract text and the retail tax flags of the business row.
+ALTER TABLE KennelInfo
+    ADD COLUMN IF NOT EXISTS TransEnv         TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS HPTransactionKey VARCHAR(500),
+    ADD COLUMN IF NOT EXISTS EMV              TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS EMVUser          VARCHAR(500),
+    ADD COLUMN IF NOT EXISTS EMVPassword      VARCHAR(100),
+    ADD COLUMN IF NOT EXISTS ContractBill     VARCHAR(500),
+    ADD COLUMN IF NOT EXISTS ContractFile     VARCHAR(100),
+    ADD COLUMN IF NOT EXISTS NumRecords       INT,
+    ADD COLUMN IF NOT EXISTS TaxRetail        TINYINT(1) NOT NULL DEFAULT 1,
+    ADD COLUMN IF NOT EXISTS TaxRetailTax2    TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS RoundTotals      TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS RoundTotalsDime  TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS NewCustomer      VARCHAR(50) NOT NULL DEFAULT '0';
+
+-- Run types: daily and half-day rate, how many pets a run takes, and the multiple-pet discount.
+ALTER TABLE Runs
+    ADD COLUMN IF NOT EXISTS Rate         DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS HalfDayRate  DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS `Limit`      INT NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS InUse        TINYINT(1) NOT NULL DEFAULT 1,
+    ADD COLUMN IF NOT EXISTS Override     TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS MultiPetInUse TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Disc1Pets    DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Disc2Pets    DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Disc3Pets    DOUBLE NOT NULL DEFAULT 0;
+
+-- Pet sizes by weight.
+ALTER TABLE PetSize
+    ADD COLUMN IF NOT EXISTS InUse         TINYINT(1) NOT NULL DEFAULT 1,
+    ADD COLUMN IF NOT EXISTS WeightFrom    DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS WeightTo      DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS RunID         INT,
+    ADD COLUMN IF NOT EXISTS HalfDayRate   DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS MultiPetInUse TINYINT(1) NOT NULL DEFAULT 0;
+
+-- The discounts check-out reads (stp_CheckInOut names these columns).
+ALTER TABLE Discounts
+    ADD COLUMN IF NOT EXISTS LongTerm         TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Type1            INT NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS LongTermAfter    INT NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS LongTerm_Amount  DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS LongTermAfter2   INT NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS LongTerm_Amount2 DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS `New`            TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Type5            INT NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS New_Amount       DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Priority1        TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Priority1_Name   VARCHAR(100),
+    ADD COLUMN IF NOT EXISTS Priority1_Visits INT NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Priority1_Amount DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Priority2        TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Priority2_Name   VARCHAR(100),
+    ADD COLUMN IF NOT EXISTS Priority2_Visits INT NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Priority2_Amount DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Priority3        TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Priority3_Name   VARCHAR(100),
+    ADD COLUMN IF NOT EXISTS Priority3_Visits INT NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Priority3_Amount DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Priority4        TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Priority4_Name   VARCHAR(100),
+    ADD COLUMN IF NOT EXISTS Priority4_Visits INT NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Priority4_Amount DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS TypeDay2         INT NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Daycare2Pets     DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS TypeDay3         INT NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Daycare3Pets     DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Grooming         TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Type4            INT NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Grooming_Amount  DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS SetName1         VARCHAR(100),
+    ADD COLUMN IF NOT EXISTS Senior           DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS SetName2         VARCHAR(100),
+    ADD COLUMN IF NOT EXISTS Military         DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Custom1          TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Custom1_Name     VARCHAR(100),
+    ADD COLUMN IF NOT EXISTS Custom1_Desc     VARCHAR(255),
+    ADD COLUMN IF NOT EXISTS Custom1_Amount   DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Custom1_Limit    INT NOT NULL DEFAULT 1,
+    ADD COLUMN IF NOT EXISTS Custom2          TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Custom2_Name     VARCHAR(100),
+    ADD COLUMN IF NOT EXISTS Custom2_Desc     VARCHAR(255),
+    ADD COLUMN IF NOT EXISTS Custom2_Amount   DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Custom2_Limit    INT NOT NULL DEFAULT 1;
+
+ALTER TABLE Seasons
+    ADD COLUMN IF NOT EXISTS SeasonUse TINYINT(1) NOT NULL DEFAULT 0;
+
+ALTER TABLE Groomer
+    ADD COLUMN IF NOT EXISTS Commission DOUBLE NOT NULL DEFAULT 0;
+
+ALTER TABLE Employee
+    ADD COLUMN IF NOT EXISTS TrainingCommission DOUBLE NOT NULL DEFAULT 0;
+
+ALTER TABLE Services
+    ADD COLUMN IF NOT EXISTS Commission DOUBLE NOT NULL DEFAULT 0;
+
+ALTER TABLE Products
+    ADD COLUMN IF NOT EXISTS Code       VARCHAR(50),
+    ADD COLUMN IF NOT EXISTS Commission DOUBLE NOT NULL DEFAULT 0;
+
+-- Client statuses (Customer.StatusID).
+CREATE TABLE IF NOT EXISTS CustomerStatus (
+    StatusID  INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    StatDesc  VARCHAR(100),
+    Color     VARCHAR(100),
+    Alert     TINYINT(1) NOT NULL DEFAULT 0,
+    BlackFont TINYINT(1) NOT NULL DEFAULT 0
+);
+
+CREATE TABLE IF NOT EXISTS Holidays (
+    HolidayID   INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    HolidayName VARCHAR(250),
+    HolidayDate DATETIME,
+    KennelOpen  TINYINT(1) NOT NULL DEFAULT 1
+);
+
+-- The dates that belong to a season.
+CREATE TABLE IF NOT EXISTS SeasonDates (
+    SeasonDate DATE NOT NULL PRIMARY KEY,
+    SeasonID   INT
+);
+
+-- The five section names of the kennel layout (one row).
+CREATE TABLE IF NOT EXISTS KennelSections (
+    ID         INT NOT NULL PRIMARY KEY,
+    Section1   VARCHAR(15),
+    Section2   VARCHAR(15),
+    Section3   VARCHAR(15),
+    Section4   VARCHAR(15),
+    Section5   VARCHAR(15),
+    DaycareFee TINYINT(1) NOT NULL DEFAULT 0
+);
+
+-- A run placed in a section of the layout (Records.KennelRunID).
+CREATE TABLE IF NOT EXISTS KennelRuns (
+    KennelRunID    INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    RunCode        VARCHAR(15),
+    RunID          INT,
+    SectionID      INT,
+    LayoutPosition INT,
+    Priority       INT NOT NULL DEFAULT 0
+);
+
+-- The payment types (the point of sale's table: PaymentType is the short code the code
+-- compares, Description the name shown), with whether each is offered and takes a tip.
+CREATE TABLE IF NOT EXISTS PaymentTypes (
+    PaymentID   INT NOT NULL PRIMARY KEY,
+    PaymentType VARCHAR(10) NOT NULL,
+    Description VARCHAR(50)
+);
+-- Discount levels: LevelID n prices items at Products.Level(n+2).
+CREATE TABLE IF NOT EXISTS Levels (
+    LevelID   INT NOT NULL PRIMARY KEY,
+    LevelName VARCHAR(50) NOT NULL
+);
+-- Amounts a client owes (pending bills): one row per bill, tied to its KennelHistory TrxID.
+CREATE TABLE IF NOT EXISTS CustomerDue (
+    CustomerDueTrxID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    CustomerID       INT,
+    TrxID            INT,
+    AmountDue        DOUBLE NOT NULL DEFAULT 0,
+    Since            DATETIME,
+    EmployeeID       INT
+);
+-- Gift cards: the code printed on the card and its remaining balance.
+CREATE TABLE IF NOT EXISTS GiftCards (
+    GiftCardID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    Code       VARCHAR(100) NOT NULL,
+    Amount     DOUBLE NOT NULL DEFAULT 0,
+    Activated  DATETIME
+);
+-- Reward promotions (by number) and the points each client earned or redeemed.
+CREATE TABLE IF NOT EXISTS RewardsProgram (
+    PromotionNumber VARCHAR(50) NOT NULL PRIMARY KEY,
+    Points          INT NOT NULL DEFAULT 0,
+    Type            VARCHAR(50),
+    Expires         DATETIME,
+    Active          TINYINT(1) NOT NULL DEFAULT 1
+);
+CREATE TABLE IF NOT EXISTS RewardTrx (
+    RewardTrxID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    CustomerID  INT,
+    Points      INT NOT NULL DEFAULT 0,
+    PromotionID VARCHAR(50),
+    Type        VARCHAR(50),
+    Issued      DATETIME,
+    EmployeeID  INT,
+    LocationID  INT
+);
+-- Approved card charges (clsPayment.InsertCardTransaction).
+CREATE TABLE IF NOT EXISTS CardTransactions (
+    CardTransactionID       INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    TerminalName            VARCHAR(15),
+    Amount                  DOUBLE NOT NULL DEFAULT 0,
+    isDebit                 TINYINT(1) NOT NULL DEFAULT 0,
+    EmployeeID              INT,
+    CardTransactionDateTime DATETIME,
+    CustName                VARCHAR(100),
+    ccNumber                VARCHAR(4),
+    ccType                  VARCHAR(3),
+    ccAuth                  VARCHAR(50),
+    GatewayType             INT,
+    GatewayTrnxID           DECIMAL(38,0)
+);
+
+-- ---------------------------------------------------------------------------
+-- Add-ons (area 19)
+-- ---------------------------------------------------------------------------
+
+-- The merchant account (frmSetUpAccount, stp_KennelInfo 7 to 10) kept with the business row:
+-- test/live environment, Heartland key and the EMV terminal login.
+ALTER TABLE KennelInfo
+    ADD COLUMN IF NOT EXISTS TransEnv         TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS HPTransactionKey VARCHAR(500),
+    ADD COLUMN IF NOT EXISTS EMVUser          VARCHAR(500),
+    ADD COLUMN IF NOT EXISTS EMVPassword      VARCHAR(100),
+    ADD COLUMN IF NOT EXISTS EMV              TINYINT(1) NOT NULL DEFAULT 0;
+
+-- Pet Tracker: the two messages printed on every tracker collar (one row).
+CREATE TABLE CollarMessages (
+    ID       INT NOT NULL PRIMARY KEY,
+    Message1 VARCHAR(50),
+    Message2 VARCHAR(50)
+);
+
+-- Pet Tracker: the collar printer (and Word template) of each group.
+CREATE TABLE CollarPrinters (
+    DaycareGroupCollar INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    GroupID            INT,
+    GroupName          VARCHAR(50),
+    StatusID           INT,
+    StatusName         VARCHAR(50),
+    PrinterPath        VARCHAR(255),
+    Template           VARCHAR(255)
+);
+
+-- Pet Hunter: the natures a behaviour can have, the behaviours and the adjectives.
+CREATE TABLE PetHunterNature (
+    NatureID INT NOT NULL PRIMARY KEY,
+    Nature   VARCHAR(50)
+);
+
+CREATE TABLE PetHunterBehavior (
+    BehaviorID   INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    Behavior     VARCHAR(100) NOT NULL,
+    NatureID     INT,
+    PrivacyID    INT NOT NULL DEFAULT 0,
+    CommentColor VARCHAR(100)
+);
+
+CREATE TABLE PetHunterAdjective (
+    AdjectiveID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    Adjective   VARCHAR(100) NOT NULL
+);
+-- area 15 (staff, security, lookups, retail setup, packages)
+-- Groomers: contact details, weekly days and hours, daily limit.
+ALTER TABLE Groomer
+    ADD COLUMN IF NOT EXISTS HPhoneArea VARCHAR(10),
+    ADD COLUMN IF NOT EXISTS HPhone     VARCHAR(20),
+    ADD COLUMN IF NOT EXISTS CPhoneArea VARCHAR(10),
+    ADD COLUMN IF NOT EXISTS CPhone     VARCHAR(20),
+    ADD COLUMN IF NOT EXISTS Street     VARCHAR(100),
+    ADD COLUMN IF NOT EXISTS City       VARCHAR(100),
+    ADD COLUMN IF NOT EXISTS State      VARCHAR(50),
+    ADD COLUMN IF NOT EXISTS Zip        VARCHAR(20),
+    ADD COLUMN IF NOT EXISTS extZip     VARCHAR(20),
+    ADD COLUMN IF NOT EXISTS Email      VARCHAR(100),
+    ADD COLUMN IF NOT EXISTS `Limit`    INT NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Mon TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Tue TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Wed TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Thu TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Fri TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Sat TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Sun TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS MonIn DATETIME, ADD COLUMN IF NOT EXISTS MonOut DATETIME,
+    ADD COLUMN IF NOT EXISTS TueIn DATETIME, ADD COLUMN IF NOT EXISTS TueOut DATETIME,
+    ADD COLUMN IF NOT EXISTS WedIn DATETIME, ADD COLUMN IF NOT EXISTS WedOut DATETIME,
+    ADD COLUMN IF NOT EXISTS ThuIn DATETIME, ADD COLUMN IF NOT EXISTS ThuOut DATETIME,
+    ADD COLUMN IF NOT EXISTS FriIn DATETIME, ADD COLUMN IF NOT EXISTS FriOut DATETIME,
+    ADD COLUMN IF NOT EXISTS SatIn DATETIME, ADD COLUMN IF NOT EXISTS SatOut DATETIME,
+    ADD COLUMN IF NOT EXISTS SunIn DATETIME, ADD COLUMN IF NOT EXISTS SunOut DATETIME,
+    ADD COLUMN IF NOT EXISTS Inactive TINYINT(1) NOT NULL DEFAULT 0;
+
+-- Staff work schedule (one shift an employee a day) and time off.
+CREATE TABLE IF NOT EXISTS WorkSchedule (
+    WorkScheduleID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    EmployeeID     INT NOT NULL,
+    DateStart      DATETIME,
+    TimeIn         DATETIME,
+    TimeOut        DATETIME,
+    ScheduledOn    DATETIME,
+    ScheduledBy    INT
+);
+CREATE TABLE IF NOT EXISTS TimeOff (
+    TimeOffID    INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    EmployeeID   INT NOT NULL,
+    EmployeeName VARCHAR(100),
+    DateStart    DATETIME,
+    DateEnd      DATETIME,
+    Taken        DATETIME,
+    TakenBy      VARCHAR(100),
+    `Limit`      VARCHAR(100),
+    TimeIn       DATETIME,
+    TimeOut      DATETIME
+);
+
+-- Access codes (SecurityAccess.SecurityLevelID) grouped by type for the security screens.
+CREATE TABLE IF NOT EXISTS SecurityTypes (
+    SecurityTypeID INT NOT NULL PRIMARY KEY,
+    Name           VARCHAR(100) NOT NULL
+);
+CREATE TABLE IF NOT EXISTS SecurityCodes (
+    SecurityLevelID INT NOT NULL PRIMARY KEY,
+    SecurityTypeID  INT NOT NULL,
+    Description     VARCHAR(100) NOT NULL
+);
+-- Log-in behaviour kept by clsSecurityManagement.Save_KennelInfo.
+ALTER TABLE KennelInfo
+    ADD COLUMN IF NOT EXISTS ForceLogin TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS ExitOnLogOut TINYINT(1) NOT NULL DEFAULT 0;
+
+ALTER TABLE Vet
+    ADD COLUMN IF NOT EXISTS FaxArea     VARCHAR(10),
+    ADD COLUMN IF NOT EXISTS Fax         VARCHAR(20),
+    ADD COLUMN IF NOT EXISTS Street      VARCHAR(100),
+    ADD COLUMN IF NOT EXISTS City        VARCHAR(100),
+    ADD COLUMN IF NOT EXISTS State       VARCHAR(50),
+    ADD COLUMN IF NOT EXISTS ZipCode     VARCHAR(20),
+    ADD COLUMN IF NOT EXISTS extZip      VARCHAR(20),
+    ADD COLUMN IF NOT EXISTS PhoneArea2  VARCHAR(10),
+    ADD COLUMN IF NOT EXISTS Phone2      VARCHAR(20),
+    ADD COLUMN IF NOT EXISTS ContactName VARCHAR(100),
+    ADD COLUMN IF NOT EXISTS Email       VARCHAR(100),
+    ADD COLUMN IF NOT EXISTS Notes       VARCHAR(255);
+
+-- Pet lookup lists.
+CREATE TABLE IF NOT EXISTS PetColor (
+    ColorID   INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    ColorDesc VARCHAR(100) NOT NULL
+);
+CREATE TABLE IF NOT EXISTS PetType (
+    PetTypeID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    PetType   VARCHAR(100) NOT NULL
+);
+ALTER TABLE BreedLookUp ADD COLUMN IF NOT EXISTS PetTypeID INT;
+ALTER TABLE PetStatus
+    ADD COLUMN IF NOT EXISTS Alert     TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Color     VARCHAR(50),
+    ADD COLUMN IF NOT EXISTS BlackFont TINYINT(1) NOT NULL DEFAULT 0;
+-- The four custom labels of a pet's records (one row).
+CREATE TABLE IF NOT EXISTS PetRecordLabels (
+    ID     INT NOT NULL PRIMARY KEY,
+    Label1 VARCHAR(100),
+    Label2 VARCHAR(100),
+    Label3 VARCHAR(100),
+    Label4 VARCHAR(100)
+);
+CREATE TABLE IF NOT EXISTS StayReasons (
+    StayReasonID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    StayReason   VARCHAR(100) NOT NULL
+);
+
+-- Retail: the product columns the inventory set-up writes besides those the point of sale added
+-- (Code, Price, MSRP, Average, Quantity, Taxable, Uses, Level3..Level7).
+ALTER TABLE Products
+    ADD COLUMN IF NOT EXISTS Level1   DOUBLE,
+    ADD COLUMN IF NOT EXISTS Level2   DOUBLE,
+    ADD COLUMN IF NOT EXISTS ReorderAt INT NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS ReorderTo INT NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Class    VARCHAR(100),
+    ADD COLUMN IF NOT EXISTS Level1Discount DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Level2Discount DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Level3Discount DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Level4Discount DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Level5Discount DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Inactive TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS isNotInventory TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Commission DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Added DATETIME,
+    ADD COLUMN IF NOT EXISTS AddedBy INT,
+    ADD COLUMN IF NOT EXISTS LastModified DATETIME,
+    ADD COLUMN IF NOT EXISTS LastModifiedBy INT,
+    ADD COLUMN IF NOT EXISTS LabelLastPrinted DATETIME,
+    ADD COLUMN IF NOT EXISTS LabelLastPrintedBy INT;
+CREATE TABLE IF NOT EXISTS RetailClasses (
+    ClassID   INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    ClassName VARCHAR(100) NOT NULL,
+    Margin    DOUBLE NOT NULL DEFAULT 0,
+    Markup    DOUBLE NOT NULL DEFAULT 0,
+    Level1    DOUBLE NOT NULL DEFAULT 0,
+    Level2    DOUBLE NOT NULL DEFAULT 0,
+    Level3    DOUBLE NOT NULL DEFAULT 0,
+    Level4    DOUBLE NOT NULL DEFAULT 0,
+    Level5    DOUBLE NOT NULL DEFAULT 0
+);
+CREATE TABLE IF NOT EXISTS Vendors (
+    VendorID   INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    VendorName VARCHAR(100) NOT NULL,
+    Address    VARCHAR(100),
+    City       VARCHAR(100),
+    State      VARCHAR(50),
+    Zip        VARCHAR(20),
+    Phone      VARCHAR(50),
+    Fax        VARCHAR(50),
+    URL        VARCHAR(100),
+    contact    VARCHAR(100),
+    email      VARCHAR(100),
+    account    VARCHAR(100),
+    AltPhone   VARCHAR(50),
+    AltContact VARCHAR(100),
+    OtherPhone VARCHAR(50),
+    Notes      VARCHAR(255),
+    Terms      VARCHAR(100),
+    Inactive   TINYINT(1) NOT NULL DEFAULT 0
+);
+-- A vendor's price and reorder number for a product.
+CREATE TABLE IF NOT EXISTS VendorProducts (
+    VendorProductID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    VendorID        INT NOT NULL,
+    ProductID       INT NOT NULL,
+    VendorName      VARCHAR(100),
+    ProductName     VARCHAR(100),
+    ReorderNumber   VARCHAR(100),
+    Price           DOUBLE NOT NULL DEFAULT 0
+);
+-- Cost history of a product (purchase order receipts and cost edits).
+CREATE TABLE IF NOT EXISTS InventoryCost (
+    InventoryCostID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    ProductID INT NOT NULL,
+    EmpID     INT,
+    Cost      DOUBLE NOT NULL DEFAULT 0,
+    Qty       DOUBLE NOT NULL DEFAULT 0,
+    PrevCost  DOUBLE NOT NULL DEFAULT 0,
+    PrevQty   DOUBLE NOT NULL DEFAULT 0,
+    VendorID  INT,
+    POTrxID   INT,
+    CostDate  DATETIME
+);
+-- Purchase orders (Status: 0 open, 1 ordered, 2 received) and their product lines.
+CREATE TABLE IF NOT EXISTS PO (
+    POID       INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    POnumber   VARCHAR(50) NOT NULL,
+    Issued     DATETIME,
+    EmployeeID INT,
+    Status     INT NOT NULL DEFAULT 0
+);
+CREATE TABLE IF NOT EXISTS POTrx (
+    POTrxID    INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    POID       INT NOT NULL,
+    VendorID   INT,
+    ProductID  INT,
+    Qty        INT NOT NULL DEFAULT 0,
+    RecQty     INT NOT NULL DEFAULT 0,
+    Cost       DOUBLE NOT NULL DEFAULT 0,
+    Status     INT NOT NULL DEFAULT 0,
+    EmployeeID INT
+);
+CREATE TABLE IF NOT EXISTS InventoryPromotions (
+    PromotionID      INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    PromotionName    VARCHAR(100) NOT NULL,
+    ProductID        INT,
+    ProductCode      VARCHAR(50),
+    Taken            DATETIME,
+    TakenBy          INT,
+    Expires          DATETIME,
+    Inactive         TINYINT(1) NOT NULL DEFAULT 0,
+    ReqQty           INT NOT NULL DEFAULT 0,
+    Amount           DOUBLE NOT NULL DEFAULT 0,
+    isPercentage     TINYINT(1) NOT NULL DEFAULT 0,
+    AllowedSaleLevel INT,
+    AutomaticallyUse TINYINT(1) NOT NULL DEFAULT 0
+);
+
+-- Prepaid packages: price, product code, expiry.
+ALTER TABLE DaycarePackages
+    ADD COLUMN IF NOT EXISTS Rate     DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS isHourly TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS GroupID  INT,
+    ADD COLUMN IF NOT EXISTS InActive TINYINT(1) NOT NULL DEFAULT 0;
+ALTER TABLE servicePackages
+    ADD COLUMN IF NOT EXISTS Rate      DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Expires   INT NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS ServiceID INT;
+CREATE TABLE IF NOT EXISTS TrainingPackages (
+    PackageId INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    Name      VARCHAR(100) NOT NULL,
+    rate      DOUBLE NOT NULL DEFAULT 0,
+    Uses      INT NOT NULL DEFAULT 0
+);
+
+-- Text messaging gateway settings (newest row is in force).
+CREATE TABLE IF NOT EXISTS SMSConfiguration (
+    ID         INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    AccountSID VARCHAR(500),
+    AuthToken  VARCHAR(500),
+    TwilioPH   VARCHAR(500),
+    CreateDate DATETIME,
+    CreatedBY  INT
+);
+-- Reward promotions (the point of sale's RewardsProgram): a number for the grid, a name, a
+-- description, who made them; the program's points rates are in Features.
+ALTER TABLE RewardsProgram
+    ADD COLUMN IF NOT EXISTS PromotionID   INT NOT NULL AUTO_INCREMENT UNIQUE,
+    ADD COLUMN IF NOT EXISTS PromotionName VARCHAR(100),
+    ADD COLUMN IF NOT EXISTS Description   VARCHAR(100),
+    ADD COLUMN IF NOT EXISTS EmployeeID    INT;
+ALTER TABLE Features ADD COLUMN IF NOT EXISTS RewardsPointsPerReferral DOUBLE NOT NULL DEFAULT 0;
+ALTER TABLE PaymentTypes
+    ADD COLUMN IF NOT EXISTS Inactive  TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS AllowTips TINYINT(1) NOT NULL DEFAULT 0;
+
+-- "How did you hear about us" answers.
+CREATE TABLE IF NOT EXISTS SurveySource (
+    SourceID   INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    SourceDesc VARCHAR(250),
+    Inactive   TINYINT(1) NOT NULL DEFAULT 0
+);
+
+-- The names of the five vaccines kept for every pet (one row, ID 1).
+CREATE TABLE IF NOT EXISTS Vaccines (
+    ID    INT NOT NULL PRIMARY KEY,
+    One   VARCHAR(100),
+    Two   VARCHAR(100),
+    Three VARCHAR(100),
+    Four  VARCHAR(100),
+    Five  VARCHAR(100)
+);
+
 -- area 17 (tools: record editing, time clock, transaction validator, gift cards, backup, messages)
 -- Payment columns as the point of sale writes them (area 12 adds the same; IF NOT EXISTS keeps
 -- both harmless).
