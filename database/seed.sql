@@ -229,3 +229,8 @@ INSERT INTO Seasons (SeasonID, SeasonName, ModRate, ModType, SeasonUse) VALUES
     (1, 'Season 1', 0, 0, 0),
     (2, 'Season 2', 0, 0, 0),
     (3, 'Season 3', 0, 0, 0);
+
+-- area 17: the payment types (the same rows as the point of sale's; IGNORE keeps both harmless)
+INSERT IGNORE INTO PaymentTypes (PaymentID, PaymentType, Description) VALUES
+    (1, 'CA', 'Cash'), (2, 'CK', 'Check'), (3, 'VI', 'Visa'), (4, 'MC', 'MasterCard'),
+    (5, 'DC', 'Discover'), (6, 'AX', 'American Express'), (7, 'DE', 'Debit card'), (8, 'GC', 'Gift card');
