@@ -1180,3 +1180,11 @@ ALTER TABLE RewardsProgram
     ADD COLUMN IF NOT EXISTS Description   VARCHAR(100),
     ADD COLUMN IF NOT EXISTS EmployeeID    INT;
 ALTER TABLE Features ADD COLUMN IF NOT EXISTS RewardsPointsPerReferral DOUBLE NOT NULL DEFAULT 0;
+
+-- area 11 payments: a refund's stay row keeps its service and training amounts and who made it.
+ALTER TABLE KennelHistory
+    ADD COLUMN IF NOT EXISTS ServiceAmount  DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS TrainingAmount DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS EmployeeID     INT;
+-- area 11 payments: a pending bill can be set aside as deleted (and brought back).
+ALTER TABLE CustomerDue ADD COLUMN IF NOT EXISTS Deleted TINYINT(1) NOT NULL DEFAULT 0;

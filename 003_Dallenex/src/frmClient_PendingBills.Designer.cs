@@ -443,14 +443,14 @@ namespace Dallenex
             // 
             // dtEnd
             // 
-            this.dtEnd.CalendarMonthBackground = System.Drawing.Color.Transparent;
+            this.dtEnd.CalendarMonthBackground = System.Drawing.SystemColors.Window;
             this.dtEnd.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             resources.ApplyResources(this.dtEnd, "dtEnd");
             this.dtEnd.Name = "dtEnd";
             // 
             // dtStrt
             // 
-            this.dtStrt.CalendarMonthBackground = System.Drawing.Color.Transparent;
+            this.dtStrt.CalendarMonthBackground = System.Drawing.SystemColors.Window;
             this.dtStrt.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             resources.ApplyResources(this.dtStrt, "dtStrt");
             this.dtStrt.Name = "dtStrt";

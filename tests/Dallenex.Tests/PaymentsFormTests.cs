@@ -1,0 +1,156 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Reflection;
+using System.Windows.Forms;
+using calraVan;
+using Dallenex;
+using Xunit;
+
+namespace Dallenex.Tests
+{
+    // Area 11's first-commit screens driven through their own handlers under Xvfb (they join the
+    // build with frmClientProfile and clsRefundTransaction's card refund). Message boxes are
+    // answered (Yes, else OK) and their texts kept.
+    public class PaymentsFormTests : IDisposable
+    {
+        readonly List<string> messages = new List<string>();
+        readonly Timer answerer = new Timer { Interval = 50 };
+        readonly string tag = Guid.NewGuid().ToString("N").Substring(0, 8);
+
+        public PaymentsFormTests()
+        {
+            Assert.True(Program.LoadSettings(out string error), error);
+            Login.employee_ID = 1;
+            Login.Security_ID = 1;
+            answerer.Tick += AnswerMessageBoxes;
+            answerer.Start();
+        }
+
+        public void Dispose()
+        {
+            answerer.Stop();
+        }
+
+        void AnswerMessageBoxes(object sender, EventArgs e)
+        {
+            foreach (Form f in Application.OpenForms)
+            {
+                if (f.GetType().Name != "MessageBoxForm" || !f.Visible) continue;
+                FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                FieldInfo buttons = f.GetType().GetField("msgbox_buttons", BindingFlags.NonPublic | BindingFlags.Instance);
+                messages.Add(text == null ? f.Text : Convert.ToString(text.GetValue(f)));
+                MessageBoxButtons b = buttons == null ? MessageBoxButtons.OK : (MessageBoxButtons)buttons.GetValue(f);
+                f.DialogResult = (b == MessageBoxButtons.YesNo || b == MessageBoxButtons.YesNoCancel) ? DialogResult.Yes : DialogResult.OK;
+                return;
+            }
+        }
+
+        static DataTable Query(string sql)
+        {
+            DataBase db = new DataBase();
+            DataTable dt = db.Get_DT_Qry(sql);
+            Assert.Equal("", db.sErrorCode);
+            return dt;
+        }
+
+        static T Field<T>(Form form, string name) where T : class
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        static void Call(Form form, string method, params object[] args)
+        {
+            form.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, args.Length == 0 ? new object[] { form, EventArgs.Empty } : args);
+        }
+
+        int NewClientWithPet(out int pet)
+        {
+            new DataBase().Exec_Qry("INSERT INTO Customer (FName, LName, Email) VALUES ('Form', '" + tag + "', '')");
+            int client = Convert.ToInt32(Query("SELECT CustomerID FROM Customer WHERE LName = '" + tag + "'").Rows[0][0]);
+            new DataBase().Exec_Qry("INSERT INTO Pet (CustomerID, Name) VALUES (" + client + ", 'Max" + tag + "')");
+            pet = Convert.ToInt32(Query("SELECT PetID FROM Pet WHERE Name = 'Max" + tag + "'").Rows[0][0]);
+            frmMenu.customer_ID = client.ToString();
+            frmMenu.customer_FUllName = tag + " Form";
+            return client;
+        }
+
+        int NewBill(int client, int pet, double due)
+        {
+            new DataBase().Exec_Qry("INSERT INTO KennelHistory (CustomerID, PetID, chkInDate, chkOutDate) VALUES (" + client + ", " + pet + ", NOW(), NOW())");
+            int trx = Convert.ToInt32(Query("SELECT MAX(TrxID) FROM KennelHistory WHERE PetID = " + pet).Rows[0][0]);
+            new DataBase().Exec_Qry("INSERT INTO CustomerDue (CustomerID, TrxID, AmountDue, Since) VALUES (" + client + ", " + trx + ", " + due + ", NOW())");
+            return trx;
+        }
+
+        // J38: two pending bills ticked and paid in cash: both leave the client's bills and the
+        // payments are written.
+        [Fact]
+        public void TwoPendingBillsPaidInCashLeaveNothingOwed()
+        {
+            int client = NewClientWithPet(out int pet);
+            NewBill(client, pet, 40.00);
+            NewBill(client, pet, 15.50);
+            using (var bills = new frmClient_PendingBills(client))
+            {
+                bills.Show();
+                Application.DoEvents();
+                DataGridView grid = Field<DataGridView>(bills, "dgv_pendingBill");
+                Assert.Equal(2, grid.Rows.Count);
+                foreach (DataGridViewRow row in grid.Rows)
+                    row.Cells[0].Value = true;
+                grid.Rows[0].Selected = true;
+                Call(bills, "CheckCount", true);
+                Assert.Equal("55.50", Field<Label>(bills, "lblDue").Text);
+
+                Call(bills, "btnPayment_Click");
+                Application.DoEvents();
+            }
+            Assert.Empty(Query("SELECT * FROM CustomerDue WHERE CustomerID = " + client).Rows);
+            Assert.Equal(55.50, Convert.ToDouble(Query("SELECT SUM(Amount) FROM FinancialHistory WHERE CustomerID = " + client).Rows[0][0]), 2);
+        }
+
+        // J42: a 20.00 grooming credit needs a reason, then is saved for the client.
+        [Fact]
+        public void CreditNeedsAReasonThenIsSaved()
+        {
+            int client = NewClientWithPet(out int pet);
+            using (var credits = new frmClientPetCreditRefunds(client, pet))
+            {
+                credits.Show();
+                Application.DoEvents();
+                Field<TextBox>(credits, "txtDiscounts2").Text = "20";
+                Call(credits, "cmdPayment_Click");
+                Assert.Contains("Reason is needed", messages);
+                Assert.Empty(Query("SELECT * FROM Credits WHERE CustomerID = " + client).Rows);
+
+                Field<TextBox>(credits, "txtDesc").Text = "Late pick-up";
+                Call(credits, "cmdPayment_Click");
+            }
+            DataRow credit = Query("SELECT CreditAmount, CreditType, Used FROM Credits WHERE CustomerID = " + client).Rows[0];
+            Assert.Equal(20.0, Convert.ToDouble(credit["CreditAmount"]));
+            Assert.Equal(3, Convert.ToInt32(credit["CreditType"]));
+        }
+
+        // J43: a cash refund of 20.00 grooming pays back the amount with the kennel's tax rates.
+        [Fact]
+        public void CashRefundPaysBackTheAmountWithTax()
+        {
+            int client = NewClientWithPet(out int pet);
+            DataRow k = Query("SELECT Tax, Tax2 FROM KennelInfo ORDER BY BusinessID").Rows[0];
+            double total = 20 + Math.Round(20 * (Convert.ToDouble(k["Tax"]) + Convert.ToDouble(k["Tax2"])) / 100, 2);
+            using (var refunds = new frmClientPetCreditRefunds(client, pet))
+            {
+                refunds.Show();
+                Application.DoEvents();
+                Field<ComboBox>(refunds, "cboOption").SelectedItem = "Refund";
+                Field<TextBox>(refunds, "txtDiscounts2").Text = "20";
+                Assert.Equal(total.ToString("0.00"), Field<Label>(refunds, "lblTax2").Text);
+                Call(refunds, "cmdPayment_Click");
+            }
+            Assert.Contains("20 was refunded to grooming", messages);
+            Assert.Equal(total, Convert.ToDouble(Query("SELECT Amount FROM FinancialHistory WHERE TrxID = -2 AND CustomerID = " + client).Rows[0][0]), 2);
+            Assert.Equal(20.0, Convert.ToDouble(Query("SELECT GroomingAmount FROM KennelHistory WHERE PetID = " + pet + " ORDER BY TrxID DESC LIMIT 1").Rows[0][0]));
+        }
+    }
+}
