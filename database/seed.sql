@@ -229,3 +229,9 @@ INSERT INTO Seasons (SeasonID, SeasonName, ModRate, ModType, SeasonUse) VALUES
     (1, 'Season 1', 0, 0, 0),
     (2, 'Season 2', 0, 0, 0),
     (3, 'Season 3', 0, 0, 0);
+
+-- area 14 (setup wizard)
+-- One progress row per wizard area (row N+1 is area N; areas 0 to 17): NULL = not started.
+INSERT INTO VirtualDirectory (ID, Description) VALUES
+    (1, NULL), (2, NULL), (3, NULL), (4, NULL), (5, NULL), (6, NULL), (7, NULL), (8, NULL), (9, NULL),
+    (10, NULL), (11, NULL), (12, NULL), (13, NULL), (14, NULL), (15, NULL), (16, NULL), (17, NULL), (18, NULL);

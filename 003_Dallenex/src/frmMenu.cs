@@ -30,7 +30,11 @@ namespace Dallenex
             AddButton("Basic services", () => new frmSetup_BasicService_Master());
             AddButton("Add-ons", () => new frmAddons_Master());
             AddButton("Setup", () => new frmSetup_Setting_Master());
+            AddSetupWizardButton();
         }
+
+        // The setup wizard's button (frmMenu.SetUpWizard.cs): no call while the wizard is left out.
+        partial void AddSetupWizardButton();
 
         private void frmMenu_Load(object sender, EventArgs e)
         {

@@ -260,7 +260,7 @@ namespace Dallenex
                 {
                     if (dt_VirtualDirectory.Rows[Index]["Description"] == DBNull.Value)
                     {
-                        string str = "update VirtualDirectory set Description = '" + -1 + "' where ID = '" + setupFile + (1).ToString() + "'";
+                        string str = "update VirtualDirectory set Description = '" + -1 + "' where ID = '" + (Index + 1).ToString() + "'";
                         obj_clsManager.GetRecordByQuery(str);
                         lastOptionSaved = -1;
                         // numOptions is the last 0-based index, so the count is one more. Area 0
@@ -703,7 +703,7 @@ namespace Dallenex
             _PictureBox.Image = System.Drawing.Image.FromStream(memoryStream);
         }
 
-        private void displayDetails(string displayType, int MaxLength, string DataLabel, string notes, bool boolValue, string filPattern, string checkBoxLabel1 = null, string checkBoxLabel2 = null)
+        private void displayDetails(string displayType, int MaxLength, string DataLabel, string notes, bool boolValue, string filPattern = null, string checkBoxLabel1 = null, string checkBoxLabel2 = null)
         {
             frDetailsTextBox.Visible = true;
             lblData.Text = DataLabel;
