@@ -234,3 +234,8 @@ INSERT INTO Seasons (SeasonID, SeasonName, ModRate, ModType, SeasonUse) VALUES
 INSERT IGNORE INTO PaymentTypes (PaymentID, PaymentType, Description) VALUES
     (1, 'CA', 'Cash'), (2, 'CK', 'Check'), (3, 'VI', 'Visa'), (4, 'MC', 'MasterCard'),
     (5, 'DC', 'Discover'), (6, 'AX', 'American Express'), (7, 'DE', 'Debit card'), (8, 'GC', 'Gift card');
+-- area 14 (setup wizard)
+-- One progress row per wizard area (row N+1 is area N; areas 0 to 17): NULL = not started.
+INSERT INTO VirtualDirectory (ID, Description) VALUES
+    (1, NULL), (2, NULL), (3, NULL), (4, NULL), (5, NULL), (6, NULL), (7, NULL), (8, NULL), (9, NULL),
+    (10, NULL), (11, NULL), (12, NULL), (13, NULL), (14, NULL), (15, NULL), (16, NULL), (17, NULL), (18, NULL);
