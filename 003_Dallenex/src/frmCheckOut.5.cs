@@ -754,7 +754,7 @@ namespace Dallenex
         /// <summary>
         /// This function returns the Hours value from the Total minutes  Ex. 60 Minutes = 1 Hours
         /// </summary>   
-        private string showHours(double TimeInMinutes, double? forceMinutes)
+        private string showHours(double TimeInMinutes, double? forceMinutes = null)
         {
             // When minutes are not whole hours, only the minutes part is shown, so 90 gives "30
             // min". Whole hours show as the formatted hour count, so 120 gives "2". forceMinutes

@@ -3,11 +3,10 @@ using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using static Dallenex.frmMenuForm;
+using static Dallenex.frmMenu;
 using dalraNia;
 using System.Media;
 using System.Data.SqlClient;
-using static Dallenex.frmMakePayment;
 using Microsoft.VisualBasic;
 using calraVan;
 
