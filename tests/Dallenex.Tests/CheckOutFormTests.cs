@@ -1,0 +1,141 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Reflection;
+using System.Windows.Forms;
+using calraVan;
+using dalraNia;
+using Dallenex;
+using Xunit;
+
+namespace Dallenex.Tests
+{
+    // The check-out screen driven through its own handlers under Xvfb, for a boarding stay this
+    // test checks in itself (a client, a pet, a KennelHistory row and a grooming on the stay).
+    // Message boxes the code shows are answered (Yes, else OK) and their texts kept.
+    public class CheckOutFormTests : IDisposable
+    {
+        readonly List<string> messages = new List<string>();
+        readonly Timer answerer = new Timer { Interval = 50 };
+        readonly string tag = Guid.NewGuid().ToString("N").Substring(0, 8);
+        frmCheckOut form;
+
+        public CheckOutFormTests()
+        {
+            Assert.True(Program.LoadSettings(out string error), error);
+            Login.employee_ID = 1;
+            Login.Security_ID = 1;
+            answerer.Tick += AnswerMessageBoxes;
+            answerer.Start();
+        }
+
+        public void Dispose()
+        {
+            answerer.Stop();
+            if (form != null) form.Dispose();
+        }
+
+        void AnswerMessageBoxes(object sender, EventArgs e)
+        {
+            foreach (Form f in Application.OpenForms)
+            {
+                if (f.GetType().Name != "MessageBoxForm" || !f.Visible) continue;
+                FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                FieldInfo buttons = f.GetType().GetField("msgbox_buttons", BindingFlags.NonPublic | BindingFlags.Instance);
+                messages.Add(text == null ? f.Text : Convert.ToString(text.GetValue(f)));
+                MessageBoxButtons b = buttons == null ? MessageBoxButtons.OK : (MessageBoxButtons)buttons.GetValue(f);
+                f.DialogResult = (b == MessageBoxButtons.YesNo || b == MessageBoxButtons.YesNoCancel) ? DialogResult.Yes : DialogResult.OK;
+                return;
+            }
+        }
+
+        static DataTable Query(string sql)
+        {
+            DataBase db = new DataBase();
+            DataTable dt = db.Get_DT_Qry(sql);
+            Assert.Equal("", db.sErrorCode);
+            return dt;
+        }
+
+        static int Insert(string sql, string select)
+        {
+            DataBase db = new DataBase();
+            db.Exec_Qry(sql);
+            Assert.Equal("", db.sErrorCode);
+            return Convert.ToInt32(Query(select).Rows[0][0]);
+        }
+
+        static string D(DateTime d) { return d.ToString("yyyy-MM-dd HH:mm:ss"); }
+
+        T Control<T>(string name) where T : class
+        {
+            return (T)typeof(frmCheckOut).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        void Call(string handler)
+        {
+            typeof(frmCheckOut).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public)
+                .Invoke(form, new object[] { form, EventArgs.Empty });
+        }
+
+        string Text(string label) { return Control<Label>(label).Text; }
+
+        class Stay { public int Client, Pet, TrxID; public string PetName; }
+
+        // A client and a pet boarded @nights nights at @rate a night, checked in at 10:00.
+        Stay CheckIn(int nights, double rate, double grooming = 0)
+        {
+            Stay s = new Stay { PetName = "Rex" + tag };
+            s.Client = Insert("INSERT INTO Customer (FName, LName, Email) VALUES ('Chk', '" + tag + "', '')",
+                "SELECT CustomerID FROM Customer WHERE LName = '" + tag + "'");
+            s.Pet = Insert("INSERT INTO Pet (CustomerID, Name, PetSizeID, aggressive) VALUES (" + s.Client + ", '" + s.PetName + "', 1, 0)",
+                "SELECT PetID FROM Pet WHERE Name = '" + s.PetName + "'");
+            DateTime chkIn = DateTime.Today.AddDays(-nights).AddHours(10);
+            s.TrxID = Insert("INSERT INTO KennelHistory (CustomerID, PetID, RunID, chkInStatus, chkInDate, chkInTime, chkOutDate, BoardingRate) VALUES ("
+                + s.Client + ", " + s.Pet + ", 1, 1, '" + D(chkIn.Date) + "', '" + D(chkIn) + "', '" + D(DateTime.Today) + "', " + rate + ")",
+                "SELECT TrxID FROM KennelHistory WHERE PetID = " + s.Pet);
+            if (grooming > 0)
+            {
+                Insert("INSERT INTO GroomingHistory (PetID, TrxID, GroomerID, GroomingDate, groomingType, GroomingPrice, BasePrice, Done) VALUES ("
+                    + s.Pet + ", " + s.TrxID + ", 1, '" + D(DateTime.Today.AddDays(-1)) + "', 'Full groom', " + grooming + ", " + grooming + ", 1)",
+                    "SELECT COUNT(*) FROM GroomingHistory WHERE PetID = " + s.Pet);
+            }
+            return s;
+        }
+
+        void Open(Stay s)
+        {
+            frmMenu.customer_ID = s.Client.ToString();
+            frmMenu.customer_FUllName = tag + " Chk";
+            DataTable dt = new DataTable();
+            dt.Columns.Add("PetID", typeof(int)); dt.Columns.Add("CustomerId", typeof(int));
+            dt.Columns.Add("PetName", typeof(string)); dt.Columns.Add("Run", typeof(string));
+            dt.Columns.Add("CheckIn", typeof(string)); dt.Columns.Add("TimeIn", typeof(string));
+            dt.Columns.Add("useDayPakType", typeof(string)); dt.Columns.Add("IsFromK9Manager", typeof(bool));
+            dt.Rows.Add(s.Pet, s.Client, s.PetName, "1", DateTime.Today.ToShortDateString(), "10:00", "0", true);
+            form = new frmCheckOut(dt);
+            form.Show();
+            Application.DoEvents();
+            Call("button2_Click");
+            Application.DoEvents();
+        }
+
+        static double Rate(string column)
+        {
+            DataRow k = Query("SELECT Tax, Tax2, Tax2InUse FROM KennelInfo ORDER BY BusinessID").Rows[0];
+            if (column == "Tax2" && !Convert.ToBoolean(k["Tax2InUse"])) return 0;
+            return Convert.ToDouble(k[column]);
+        }
+
+        [Fact]
+        public void ThreeNightsWithAGroomingAreBilledWithTheSetupsTax()
+        {
+            Stay s = CheckIn(3, 30.00, 40.00);
+            Open(s);
+            Assert.Equal(new string[0], messages.ToArray());
+            Assert.Equal("90.00", Text("lblBoarding"));
+            Assert.Equal("40.00", Text("lblGrooming"));
+            Assert.Equal("", Text("lblTotal") + "|" + Text("lblTax1") + "|" + Text("lblBalance"));
+        }
+    }
+}
