@@ -307,12 +307,14 @@ namespace Dallenex
                 bool createDue = true;
                 if (balance > 0.0)
                 {
-                    remaining = balance;
-                    if (Convert.ToInt32(this.payments[0].amount) > 0)
+                    // The bill before payments and deposits (lblBalance already has them off),
+                    // since both are taken off below.
+                    remaining = Convert.ToDouble(this.lblSubtotal.Text) + Convert.ToDouble(this.lblTax.Text) + Convert.ToDouble(this.lblTax2.Text);
+                    if (this.payments.Count > 0 && Convert.ToDouble(this.payments[0].amount) > 0)
                     {
                         double openAmount = 0.0;
                         inner = 0;
-                        while (((double)inner) < Convert.ToDouble(this.payments[0].amount))
+                        while (inner < this.payments.Count)
                         {
                             openAmount = Convert.ToDouble(this.payments[inner].amount) - this.payments[inner].Used;
                             if (openAmount > 0.0)

@@ -139,6 +139,7 @@ namespace Dallenex
             {
                 MessageBox.Show(er.Message, "Error Message", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
+            UpdateTaxableItems();
             BindGrid(petCheckOutData);
             LoadcboCreditType();
             cboPayment_Load();

@@ -7,7 +7,7 @@
 --   4  a daycare package's settings (Expires: days it stays valid)
 --   5  a daycare package sold to a client (DaycarePackageTrx), 6 a service package (ServicePackagesTrx)
 --   8  an approved card charge (CardTransactions)
---  10  the payments made on a stay (@TrxID) by the client
+--  10  the card payments already processed on a stay (@TrxID) by the client (no row when none)
 --  11  the newest daycare package sale (PackageTrxId)
 --  12  the sale lines of a stay (@TrxID), as the point of sale lists them in check-in mode
 -- (7, a training package, is not here: the point of sale never sets a training package.)
@@ -96,8 +96,9 @@ BEGIN
         VALUES (TerminalName, IFNULL(Amount, 0), IFNULL(isDebit, 0), EmployeeID, IFNULL(chkOutTime, CardTransactionDateTime),
                 CustName, ccNumber, ccType, ccAuth, GatewayType, GatewayTrnxID);
     ELSEIF `Condition` = 10 THEN
-        SELECT IFNULL(SUM(f.Amount), 0) AS Amount FROM FinancialHistory f
-         WHERE f.TrxID = TrxID AND f.CustomerID = CustomerID;
+        SELECT SUM(f.Amount) AS Amount FROM FinancialHistory f
+         WHERE f.TrxID = TrxID AND f.CustomerID = CustomerID AND IFNULL(f.transactionId, '') <> ''
+        HAVING COUNT(*) > 0;
     ELSEIF `Condition` = 11 THEN
         SELECT IFNULL(MAX(t.PackageTrxID), 0) AS PackageTrxId FROM DaycarePackageTrx t;
     ELSEIF `Condition` = 12 THEN

@@ -103,7 +103,9 @@ namespace Dallenex.Tests
             return s;
         }
 
-        void Open(Stay s)
+        // Opens the check-out for the stay and loads the bill as the screen's load button does,
+        // with the check-out made at @time (the screen shows the time it was opened).
+        void Open(Stay s, string time = "10:00 AM")
         {
             frmMenu.customer_ID = s.Client.ToString();
             frmMenu.customer_FUllName = tag + " Chk";
@@ -116,6 +118,7 @@ namespace Dallenex.Tests
             form = new frmCheckOut(dt);
             form.Show();
             Application.DoEvents();
+            Control<Label>("lblChkOutTime").Text = time;
             Call("button2_Click");
             Application.DoEvents();
         }
@@ -127,15 +130,113 @@ namespace Dallenex.Tests
             return Convert.ToDouble(k[column]);
         }
 
+        static double Tax(double amount)
+        {
+            return Math.Round(amount * Rate("Tax") / 100, 3);
+        }
+
+        void Pay(string type, string amount)
+        {
+            ComboBox payment = Control<ComboBox>("cmboPayment");
+            foreach (DataRowView row in payment.Items)
+            {
+                if (row["PaymentType"].ToString() == type) { payment.SelectedItem = row; break; }
+            }
+            Control<MaskedTextBox>("txtPaymentAmount").Text = amount;
+            Call("cmdPayment_Click");
+        }
+
+        DataRow Row(string sql)
+        {
+            DataTable dt = Query(sql);
+            Assert.True(dt.Rows.Count == 1, sql + " gave " + dt.Rows.Count + " rows; messages: " + string.Join(" / ", messages));
+            return dt.Rows[0];
+        }
+
         [Fact]
-        public void ThreeNightsWithAGroomingAreBilledWithTheSetupsTax()
+        public void ThreeNightsAndAGroomingAreBilledWithTheSetupsTaxPaidPartlyInCashAndTheRestLeftPending()
         {
             Stay s = CheckIn(3, 30.00, 40.00);
             Open(s);
-            Assert.Equal(new string[0], messages.ToArray());
-            Assert.Equal("90.00", Text("lblBoarding"));
+
+            double tax = Math.Round(Tax(90) + Tax(40), 2);
+            double total = Math.Round(130 + tax, 2);
+            Assert.Equal(90, Convert.ToDouble(Text("lblBoarding")));
             Assert.Equal("40.00", Text("lblGrooming"));
-            Assert.Equal("", Text("lblTotal") + "|" + Text("lblTax1") + "|" + Text("lblBalance"));
+            Assert.Equal("130.00", Text("lblSubtotal"));
+            Assert.Equal(tax.ToString("0.00"), Text("lblTax"));
+            Assert.Equal(total.ToString("0.00"), Text("lblTotal"));
+
+            Pay("CA", "50");
+            Assert.Equal((total - 50).ToString("0.00"), Text("lblBalance"));
+
+            messages.Clear();
+            Call("cmdChkOut_Click");
+            Assert.Contains(messages, m => m.StartsWith("There is a balance still due"));
+
+            DataRow stay = Row("SELECT chkInStatus, TotalAmount, BoardingAmount, GroomingAmount FROM KennelHistory WHERE TrxID = " + s.TrxID);
+            Assert.False(Convert.ToBoolean(stay["chkInStatus"]));
+            Assert.Equal(130, Convert.ToDouble(stay["TotalAmount"]));
+            Assert.Equal(90, Convert.ToDouble(stay["BoardingAmount"]));
+            Assert.Equal(40, Convert.ToDouble(stay["GroomingAmount"]));
+            Assert.Equal(50, Convert.ToDouble(Row("SELECT SUM(Amount) FROM FinancialHistory WHERE PaymentReason = 2 AND TrxID = " + s.TrxID)[0]));
+            DataRow due = Row("SELECT CustomerDueTrxID, AmountDue FROM CustomerDue WHERE TrxID = " + s.TrxID);
+            Assert.Equal(Math.Round(total - 50, 2), Math.Round(Convert.ToDouble(due["AmountDue"]), 2));
+            DataRow taxes = Row("SELECT Tax1, isDue, CustomerDueTrxID FROM Taxes WHERE TrxID = " + s.TrxID);
+            Assert.Equal(tax, Math.Round(Convert.ToDouble(taxes["Tax1"]), 2));
+            Assert.True(Convert.ToBoolean(taxes["isDue"]));
+            Assert.Equal(due["CustomerDueTrxID"].ToString(), taxes["CustomerDueTrxID"].ToString());
+        }
+
+        [Fact]
+        public void ACheckOutAfterTheKennelsCheckOutTimeBillsAnotherDay()
+        {
+            Stay s = CheckIn(3, 30.00);
+            Open(s, "2:00 PM");
+            Assert.Equal(120, Convert.ToDouble(Text("lblBoarding")));
+        }
+
+        [Fact]
+        public void AnEmptyAmountOrACheckPaymentAboveTheBillIsRefused()
+        {
+            Stay s = CheckIn(1, 30.00);
+            Open(s);
+            Pay("CA", "");
+            Assert.Contains("Can't process a payment of $0.00", messages);
+            Pay("CK", "500");
+            Assert.Contains("Payment is exceeding amount due for a non-cash transaction", messages);
+            Assert.Equal(0, Convert.ToInt32(Row("SELECT COUNT(*) FROM FinancialHistory WHERE TrxID = " + s.TrxID)[0]));
+        }
+
+        [Fact]
+        public void AManualPercentDiscountOnBoardingLowersTheSubtotalAndItsTax()
+        {
+            Stay s = CheckIn(3, 30.00, 40.00);
+            Open(s);
+            Call("cmdManualDisc_Click");
+            Control<MaskedTextBox>("txtDiscounts0").Text = "10";
+            Control<ComboBox>("cboModType0").SelectedIndex = 1;
+            Call("cmdApply_Click");
+
+            // The tax is taken on the discounted boarding (81) and the grooming (40); the label
+            // shows the sum to the cent, the total adds it rounded.
+            double tax = Tax(81) + Tax(40);
+            Assert.Equal("121.00", Text("lblSubtotal"));
+            Assert.Equal(tax.ToString("0.00"), Text("lblTax"));
+            Assert.Equal((121 + Math.Round(tax, 2)).ToString("0.00"), Text("lblTotal"));
+        }
+
+        [Fact]
+        public void ADollarDiscountAboveTheBoardingIsRefused()
+        {
+            Stay s = CheckIn(1, 30.00);
+            Open(s);
+            Call("cmdManualDisc_Click");
+            Control<MaskedTextBox>("txtDiscounts0").Text = "45";
+            Control<ComboBox>("cboModType0").SelectedIndex = 0;
+            Call("cmdApply_Click");
+            Assert.Contains(messages, m => m.StartsWith("Not able to add this discount, Boarding Total= 30"));
+            Assert.Equal("30.00", Text("lblSubtotal"));
         }
     }
 }
