@@ -139,6 +139,8 @@ namespace Dallenex
             {
                 MessageBox.Show(er.Message, "Error Message", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
+            // The bill's language from the settings (Languagebill).
+            cboLanguage.SelectedIndex = languageBill;
             UpdateTaxableItems();
             BindGrid(petCheckOutData);
             LoadcboCreditType();

@@ -19,6 +19,7 @@ namespace Dallenex.Tests
         readonly Timer answerer = new Timer { Interval = 50 };
         readonly string tag = Guid.NewGuid().ToString("N").Substring(0, 8);
         frmCheckOut form;
+        string tipPercent;
 
         public CheckOutFormTests()
         {
@@ -39,12 +40,19 @@ namespace Dallenex.Tests
         {
             foreach (Form f in Application.OpenForms)
             {
+                if (f is frmPercentageCalculator && f.Visible && tipPercent != null)
+                {
+                    ((TextBox)f.GetType().GetField("txtPercent", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f)).Text = tipPercent;
+                    f.GetType().GetMethod("btnOK_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { f, EventArgs.Empty });
+                    return;
+                }
                 if (f.GetType().Name != "MessageBoxForm" || !f.Visible) continue;
                 FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                 FieldInfo buttons = f.GetType().GetField("msgbox_buttons", BindingFlags.NonPublic | BindingFlags.Instance);
                 messages.Add(text == null ? f.Text : Convert.ToString(text.GetValue(f)));
                 MessageBoxButtons b = buttons == null ? MessageBoxButtons.OK : (MessageBoxButtons)buttons.GetValue(f);
-                f.DialogResult = (b == MessageBoxButtons.YesNo || b == MessageBoxButtons.YesNoCancel) ? DialogResult.Yes : DialogResult.OK;
+                bool no = messages[messages.Count - 1].StartsWith("Are you sure you want to Send Email");
+                f.DialogResult = (b == MessageBoxButtons.YesNo || b == MessageBoxButtons.YesNoCancel) ? (no ? DialogResult.No : DialogResult.Yes) : DialogResult.OK;
                 return;
             }
         }
@@ -237,6 +245,82 @@ namespace Dallenex.Tests
             Call("cmdApply_Click");
             Assert.Contains(messages, m => m.StartsWith("Not able to add this discount, Boarding Total= 30"));
             Assert.Equal("30.00", Text("lblSubtotal"));
+        }
+    
+        [Fact]
+        public void ATipFromTheCalculatorGoesToTheChosenEmployeeWithThePayment()
+        {
+            Stay s = CheckIn(2, 50.00);
+            Open(s);
+            Call("lblTipEmployee_Click");
+            ComboBox employees = Control<ComboBox>("cboTipEmployee");
+            employees.SelectedValue = 1;
+            Call("cmdSave_Click");
+            tipPercent = "10";
+            Call("button4_Click");
+
+            // 10% of the bill before tax: 100.00 of boarding gives 10.00.
+            Assert.Equal("10.00", Text("lblTipAmount"));
+            double total = Math.Round(100 + Math.Round(Tax(100), 2), 2);
+            Assert.Equal((total + 10).ToString("0.00"), Text("lblBalance"));
+
+            Pay("CA", (total + 10).ToString("0.00"));
+            DataRow paid = Row("SELECT Amount, TipAmount, TipEmployeeID FROM FinancialHistory WHERE TrxID = " + s.TrxID);
+            Assert.Equal(total + 10, Math.Round(Convert.ToDouble(paid["Amount"]), 2));
+            Assert.Equal(10, Convert.ToDouble(paid["TipAmount"]));
+            Assert.Equal(1, Convert.ToInt32(paid["TipEmployeeID"]));
+            Assert.Equal("0.00", Text("lblBalance"));
+        }
+
+        [Fact]
+        public void AClientsBoardingCreditIsTakenOffTheBillAndMarkedUsedAtCheckOut()
+        {
+            Stay s = CheckIn(2, 50.00);
+            int credit = Insert("INSERT INTO Credits (CustomerID, CreditAmount, CreditDesc, CreditTimeStamp, CreditType, Used, EmployeeID) VALUES ("
+                + s.Client + ", -20, 'Refund " + tag + "', '" + D(DateTime.Today.AddDays(-10)) + "', 1, 0, 1)",
+                "SELECT CreditTrxID FROM Credits WHERE CreditDesc = 'Refund " + tag + "'");
+            Open(s);
+
+            // A credit in the client's favour is kept as a negative amount; it comes off the
+            // boarding before the tax is taken.
+            Assert.Equal("-20.00", Text("lblCredits"));
+            Assert.Equal("80.00", Text("lblSubtotal"));
+            double total = Math.Round(80 + Math.Round(Tax(80), 2), 2);
+            Assert.Equal(total.ToString("0.00"), Text("lblTotal"));
+
+            Pay("CA", total.ToString("0.00"));
+            Call("cmdChkOut_Click");
+            DataRow used = Row("SELECT Used, TrxID, UsedAmount FROM Credits WHERE CreditTrxID = " + credit);
+            Assert.True(Convert.ToBoolean(used["Used"]));
+            Assert.Equal(s.TrxID, Convert.ToInt32(used["TrxID"]));
+            Assert.Equal(-20, Convert.ToDouble(used["UsedAmount"]));
+            Assert.Equal(0, Convert.ToInt32(Row("SELECT COUNT(*) FROM CustomerDue WHERE TrxID = " + s.TrxID)[0]));
+        }
+
+        [Fact]
+        public void TheReceiptIsWrittenAsAPdfWithTheStayAndItsTotal()
+        {
+            PdfFontResolver.Install();
+            Stay s = CheckIn(3, 30.00, 40.00);
+            Open(s);
+            Pay("CA", "50");
+            Call("cmdChkOut_Click");
+            string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "receipt-" + tag + ".pdf");
+            form.print_pdfcomplex(path);
+            Assert.True(System.IO.File.Exists(path), string.Join(" / ", messages));
+            string text = PdfText(path);
+            System.IO.File.Copy(path, System.IO.Path.Combine(System.IO.Path.GetTempPath(), "receipt-last.pdf"), true);
+            Assert.Contains(s.PetName, text);
+            Assert.Contains(Text("lblTotal"), text);
+        }
+
+        static string PdfText(string path)
+        {
+            var p = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("pdftotext", "-layout \"" + path + "\" -")
+            { RedirectStandardOutput = true, UseShellExecute = false });
+            string text = p.StandardOutput.ReadToEnd();
+            p.WaitForExit();
+            return text;
         }
     }
 }
