@@ -307,9 +307,9 @@ namespace Dallenex
                 bool createDue = true;
                 if (balance > 0.0)
                 {
-                    // The bill before payments and deposits (lblBalance already has them off),
-                    // since both are taken off below.
-                    remaining = Convert.ToDouble(this.lblSubtotal.Text) + Convert.ToDouble(this.lblTax.Text) + Convert.ToDouble(this.lblTax2.Text);
+                    // The bill before payments and deposits (lblBalance already has them off,
+                    // lblTotal the deposits), since both are taken off below.
+                    remaining = Convert.ToDouble(this.lblTotal.Text) + Math.Abs(Convert.ToDouble(depositsText));
                     if (this.payments.Count > 0 && Convert.ToDouble(this.payments[0].amount) > 0)
                     {
                         double openAmount = 0.0;

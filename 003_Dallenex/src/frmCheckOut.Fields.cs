@@ -112,6 +112,16 @@ namespace Dallenex
         {
             InitializeComponent();
             petCheckOutData = dt;
+
+            // As the point of sale does: payments are taken here unless the settings turn payment
+            // processing off, which leaves the "Terminal not approved" notice over the payment
+            // panel. The card, stop and gateway panels open only when the code shows them.
+            clsUI objUI = new clsUI();
+            DataTable dtPayment = objUI.GetStatusOfCreditCardModule();
+            panel_DisablePayment.Visible = dtPayment.Rows.Count > 0 && Convert.ToBoolean(dtPayment.Rows[0]["DisablePaymentProcess"]);
+            pnlCC.Visible = false;
+            frStop.Visible = false;
+            pnlPaymentGateway.Visible = false;
             if (dt.Rows.Count > 0 && dt.Columns.Contains("useDayPakType") && dt.Rows[0]["useDayPakType"] != DBNull.Value)
             {
                 useDayPakType = Convert.ToInt32(dt.Rows[0]["useDayPakType"]);
@@ -134,6 +144,7 @@ namespace Dallenex
                 UsingDayboard = Convert.ToBoolean(dt_UI.Rows[0]["Dayboard"]);
                 int version = Convert.ToInt32(dt_K9Guard.Rows[0]["Version"]);
                 isGroomerVersion = (version == 3 || version == 4 || version == 5);
+                disableCreditCard = Convert.ToBoolean(dt_UI.Rows[0]["DisableCreditCard"]);
             }
             catch (Exception er)
             {
@@ -144,6 +155,9 @@ namespace Dallenex
             UpdateTaxableItems();
             BindGrid(petCheckOutData);
             LoadcboCreditType();
+            // The bill is worked out as the screen opens (the designer keeps "Calculate Bill" hidden
+            // and the amounts panel shown).
+            button2_Click(this, EventArgs.Empty);
             cboPayment_Load();
         }
     }

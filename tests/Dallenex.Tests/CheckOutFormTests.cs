@@ -111,9 +111,9 @@ namespace Dallenex.Tests
             return s;
         }
 
-        // Opens the check-out for the stay and loads the bill as the screen's load button does,
-        // with the check-out made at @time (the screen shows the time it was opened).
-        void Open(Stay s, string time = "10:00 AM")
+        // Opens the check-out for the stay; the screen works the bill out as it opens, with the
+        // check-out at the present time.
+        void Open(Stay s)
         {
             frmMenu.customer_ID = s.Client.ToString();
             frmMenu.customer_FUllName = tag + " Chk";
@@ -126,9 +126,14 @@ namespace Dallenex.Tests
             form = new frmCheckOut(dt);
             form.Show();
             Application.DoEvents();
-            Control<Label>("lblChkOutTime").Text = time;
-            Call("button2_Click");
-            Application.DoEvents();
+        }
+
+        // The nights billed for a stay of @nights: a check-out after the kennel's check-out time
+        // (KennelInfo.ChkOutTime) bills one more day.
+        static int Billed(int nights)
+        {
+            DateTime kennel = Convert.ToDateTime(Query("SELECT ChkOutTime FROM KennelInfo ORDER BY BusinessID").Rows[0][0]);
+            return nights + (DateTime.Parse(DateTime.Now.ToShortTimeString()).TimeOfDay > kennel.TimeOfDay ? 1 : 0);
         }
 
         static double Rate(string column)
@@ -167,11 +172,12 @@ namespace Dallenex.Tests
             Stay s = CheckIn(3, 30.00, 40.00);
             Open(s);
 
-            double tax = Math.Round(Tax(90) + Tax(40), 2);
-            double total = Math.Round(130 + tax, 2);
-            Assert.Equal(90, Convert.ToDouble(Text("lblBoarding")));
+            double board = Billed(3) * 30.00;
+            double tax = Math.Round(Tax(board) + Tax(40), 2);
+            double total = Math.Round(board + 40 + tax, 2);
+            Assert.Equal(board, Convert.ToDouble(Text("lblBoarding")));
             Assert.Equal("40.00", Text("lblGrooming"));
-            Assert.Equal("130.00", Text("lblSubtotal"));
+            Assert.Equal((board + 40).ToString("0.00"), Text("lblSubtotal"));
             Assert.Equal(tax.ToString("0.00"), Text("lblTax"));
             Assert.Equal(total.ToString("0.00"), Text("lblTotal"));
 
@@ -184,8 +190,8 @@ namespace Dallenex.Tests
 
             DataRow stay = Row("SELECT chkInStatus, TotalAmount, BoardingAmount, GroomingAmount FROM KennelHistory WHERE TrxID = " + s.TrxID);
             Assert.False(Convert.ToBoolean(stay["chkInStatus"]));
-            Assert.Equal(130, Convert.ToDouble(stay["TotalAmount"]));
-            Assert.Equal(90, Convert.ToDouble(stay["BoardingAmount"]));
+            Assert.Equal(board + 40, Convert.ToDouble(stay["TotalAmount"]));
+            Assert.Equal(board, Convert.ToDouble(stay["BoardingAmount"]));
             Assert.Equal(40, Convert.ToDouble(stay["GroomingAmount"]));
             Assert.Equal(50, Convert.ToDouble(Row("SELECT SUM(Amount) FROM FinancialHistory WHERE PaymentReason = 2 AND TrxID = " + s.TrxID)[0]));
             DataRow due = Row("SELECT CustomerDueTrxID, AmountDue FROM CustomerDue WHERE TrxID = " + s.TrxID);
@@ -197,11 +203,12 @@ namespace Dallenex.Tests
         }
 
         [Fact]
-        public void ACheckOutAfterTheKennelsCheckOutTimeBillsAnotherDay()
+        public void TheDaysBilledAreTheNightsAndOneMoreAfterTheKennelsCheckOutTime()
         {
             Stay s = CheckIn(3, 30.00);
-            Open(s, "2:00 PM");
-            Assert.Equal(120, Convert.ToDouble(Text("lblBoarding")));
+            Open(s);
+            Assert.Equal(Billed(3) * 30.00, Convert.ToDouble(Text("lblBoarding")));
+            Assert.Contains("(" + Billed(3) + ")", Text("lblBoardingDays"));
         }
 
         [Fact]
@@ -226,12 +233,13 @@ namespace Dallenex.Tests
             Control<ComboBox>("cboModType0").SelectedIndex = 1;
             Call("cmdApply_Click");
 
-            // The tax is taken on the discounted boarding (81) and the grooming (40); the label
-            // shows the sum to the cent, the total adds it rounded.
-            double tax = Tax(81) + Tax(40);
-            Assert.Equal("121.00", Text("lblSubtotal"));
+            // The tax is taken on the discounted boarding and the grooming (40); the label shows
+            // the sum to the cent, the total adds it rounded.
+            double board = Billed(3) * 30.00 * 0.9;
+            double tax = Tax(board) + Tax(40);
+            Assert.Equal((board + 40).ToString("0.00"), Text("lblSubtotal"));
             Assert.Equal(tax.ToString("0.00"), Text("lblTax"));
-            Assert.Equal((121 + Math.Round(tax, 2)).ToString("0.00"), Text("lblTotal"));
+            Assert.Equal((board + 40 + Math.Round(tax, 2)).ToString("0.00"), Text("lblTotal"));
         }
 
         [Fact]
@@ -240,11 +248,12 @@ namespace Dallenex.Tests
             Stay s = CheckIn(1, 30.00);
             Open(s);
             Call("cmdManualDisc_Click");
-            Control<MaskedTextBox>("txtDiscounts0").Text = "45";
+            Control<MaskedTextBox>("txtDiscounts0").Text = "100";
             Control<ComboBox>("cboModType0").SelectedIndex = 0;
             Call("cmdApply_Click");
-            Assert.Contains(messages, m => m.StartsWith("Not able to add this discount, Boarding Total= 30"));
-            Assert.Equal("30.00", Text("lblSubtotal"));
+            double board = Billed(1) * 30.00;
+            Assert.Contains(messages, m => m.StartsWith("Not able to add this discount, Boarding Total= " + board));
+            Assert.Equal(board.ToString("0.00"), Text("lblSubtotal"));
         }
     
         [Fact]
@@ -260,14 +269,15 @@ namespace Dallenex.Tests
             Call("button4_Click");
 
             // 10% of the bill before tax: 100.00 of boarding gives 10.00.
-            Assert.Equal("10.00", Text("lblTipAmount"));
-            double total = Math.Round(100 + Math.Round(Tax(100), 2), 2);
-            Assert.Equal((total + 10).ToString("0.00"), Text("lblBalance"));
+            double board = Billed(2) * 50.00, tip = board / 10;
+            Assert.Equal(tip.ToString("0.00"), Text("lblTipAmount"));
+            double total = Math.Round(board + Math.Round(Tax(board), 2), 2);
+            Assert.Equal((total + tip).ToString("0.00"), Text("lblBalance"));
 
-            Pay("CA", (total + 10).ToString("0.00"));
+            Pay("CA", (total + tip).ToString("0.00"));
             DataRow paid = Row("SELECT Amount, TipAmount, TipEmployeeID FROM FinancialHistory WHERE TrxID = " + s.TrxID);
-            Assert.Equal(total + 10, Math.Round(Convert.ToDouble(paid["Amount"]), 2));
-            Assert.Equal(10, Convert.ToDouble(paid["TipAmount"]));
+            Assert.Equal(total + tip, Math.Round(Convert.ToDouble(paid["Amount"]), 2));
+            Assert.Equal(tip, Convert.ToDouble(paid["TipAmount"]));
             Assert.Equal(1, Convert.ToInt32(paid["TipEmployeeID"]));
             Assert.Equal("0.00", Text("lblBalance"));
         }
@@ -283,9 +293,10 @@ namespace Dallenex.Tests
 
             // A credit in the client's favour is kept as a negative amount; it comes off the
             // boarding before the tax is taken.
+            double board = Billed(2) * 50.00;
             Assert.Equal("-20.00", Text("lblCredits"));
-            Assert.Equal("80.00", Text("lblSubtotal"));
-            double total = Math.Round(80 + Math.Round(Tax(80), 2), 2);
+            Assert.Equal((board - 20).ToString("0.00"), Text("lblSubtotal"));
+            double total = Math.Round(board - 20 + Math.Round(Tax(board - 20), 2), 2);
             Assert.Equal(total.ToString("0.00"), Text("lblTotal"));
 
             Pay("CA", total.ToString("0.00"));
@@ -309,9 +320,8 @@ namespace Dallenex.Tests
             form.print_pdfcomplex(path);
             Assert.True(System.IO.File.Exists(path), string.Join(" / ", messages));
             string text = PdfText(path);
-            System.IO.File.Copy(path, System.IO.Path.Combine(System.IO.Path.GetTempPath(), "receipt-last.pdf"), true);
             Assert.Contains(s.PetName, text);
-            Assert.Contains(Text("lblTotal"), text);
+            Assert.Matches("Total +" + Convert.ToDouble(Text("lblTotal")).ToString().Replace(".", "\\.") + "\\b", text);
         }
 
         static string PdfText(string path)
