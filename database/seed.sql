@@ -229,3 +229,6 @@ INSERT INTO Seasons (SeasonID, SeasonName, ModRate, ModType, SeasonUse) VALUES
     (1, 'Season 1', 0, 0, 0),
     (2, 'Season 2', 0, 0, 0),
     (3, 'Season 3', 0, 0, 0);
+-- area 10 check-out: the access code that lets an employee add a preset discount at check-out.
+INSERT IGNORE INTO SecurityCodes (SecurityLevelID, SecurityTypeID, Description) VALUES
+    (9014, 2, 'Discounts at check-out');
