@@ -324,6 +324,29 @@ namespace Dallenex.Tests
             Assert.Matches("Total +" + Convert.ToDouble(Text("lblTotal")).ToString().Replace(".", "\\.") + "\\b", text);
         }
 
+        // J36: the groomings and baths done on the stay are billed with it (a bath is a grooming
+        // type starting with the setup's BaseGr1); one from before the stay is not.
+        [Fact]
+        public void GroomingsAndBathsDoneDuringTheStayAreBilledButNotOneFromBefore()
+        {
+            Stay s = CheckIn(3, 30.00, 40.00);
+            string bath = Query("SELECT BaseGr1 FROM KennelInfo ORDER BY BusinessID").Rows[0][0] + " and brush";
+            Insert("INSERT INTO GroomingHistory (PetID, TrxID, GroomerID, GroomingDate, groomingType, GroomingPrice, BasePrice, Done) VALUES ("
+                + s.Pet + ", " + s.TrxID + ", 1, '" + D(DateTime.Today.AddDays(-2)) + "', '" + bath + "', 20, 20, 1)",
+                "SELECT COUNT(*) FROM GroomingHistory WHERE PetID = " + s.Pet);
+            Insert("INSERT INTO GroomingHistory (PetID, GroomerID, GroomingDate, groomingType, GroomingPrice, BasePrice, Done) VALUES ("
+                + s.Pet + ", 1, '" + D(DateTime.Today.AddDays(-20)) + "', 'Full groom', 55, 55, 1)",
+                "SELECT COUNT(*) FROM GroomingHistory WHERE PetID = " + s.Pet);
+            Open(s);
+
+            Assert.Equal("60.00", Text("lblGrooming"));
+            double board = Billed(3) * 30.00;
+            Assert.Equal((board + 60).ToString("0.00"), Text("lblSubtotal"));
+            Call("cmdChkOut_Click");
+            Assert.Equal(40, Convert.ToDouble(Row("SELECT GroomingPrice FROM GroomingHistory WHERE groomingType = 'Full groom' AND TrxID = " + s.TrxID)[0]));
+            Assert.Equal(60, Convert.ToDouble(Row("SELECT GroomingAmount FROM KennelHistory WHERE TrxID = " + s.TrxID)[0]));
+        }
+
         static string PdfText(string path)
         {
             var p = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("pdftotext", "-layout \"" + path + "\" -")
