@@ -13,7 +13,8 @@
 --  59  a run's half-day rate                  60  a pet size's half-day rate
 --  61  the run transfers of stay @ID          62, 63  a run's rate (63 with its type)
 --  67  the client's pending bills other than stay @TrxID (GetRecordByTwoID: @ID the client)
---  31  the payments made on stay @TrxID by client @ID that are not yet used (deposits)
+--  31  the deposits of client @ID not yet used: paid on stay @TrxID, or not tied to a stay (TrxID
+--      -4 / -5, as stp_Customer keeps them)
 --  32  payment @ID if it was already used
 --  44, 45, 135, 136  the client's daycare packages with uses left beyond @Uses, unexpired on @Date,
 --      half-day ones or not (@HalfDays): 44 and 135 any group, 136 group @GroupID or main group
@@ -205,10 +206,10 @@ BEGIN
         SELECT IFNULL(SUM(d.AmountDue), 0) AS AmountDueTotal, COUNT(*) AS AmountDueCount
           FROM CustomerDue d WHERE d.CustomerID = ID AND d.AmountDue > 0 AND IFNULL(d.TrxID, 0) <> IFNULL(TrxID, 0);
     ELSEIF `Condition` = 31 THEN
-        SELECT f.FinancialHistoryTrx, f.TrxID, f.Amount AS amount, f.TipAmount AS tipAmount, f.`Date`, f.`Time`,
-               f.PaymentID, IFNULL(f.EmployeeID, 0) AS EmployeeID
+        SELECT f.FinancialHistoryTrx, f.TrxID, f.Amount AS amount, f.TipAmount AS tipAmount, f.`Date`,
+               IFNULL(f.`Time`, f.`Date`) AS `Time`, IFNULL(f.PaymentID, 0) AS PaymentID, IFNULL(f.EmployeeID, 0) AS EmployeeID
           FROM FinancialHistory f
-         WHERE f.CustomerID = ID AND f.TrxID = TrxID AND f.Amount > 0 AND f.Date2 IS NULL
+         WHERE f.CustomerID = ID AND (f.TrxID = TrxID OR f.TrxID IN (-4, -5)) AND f.Amount > 0 AND f.Date2 IS NULL
          ORDER BY f.FinancialHistoryTrx;
     ELSEIF `Condition` = 32 THEN
         SELECT f.FinancialHistoryTrx FROM FinancialHistory f WHERE f.FinancialHistoryTrx = ID AND f.Date2 IS NOT NULL;
