@@ -239,3 +239,6 @@ INSERT IGNORE INTO PaymentTypes (PaymentID, PaymentType, Description) VALUES
 INSERT INTO VirtualDirectory (ID, Description) VALUES
     (1, NULL), (2, NULL), (3, NULL), (4, NULL), (5, NULL), (6, NULL), (7, NULL), (8, NULL), (9, NULL),
     (10, NULL), (11, NULL), (12, NULL), (13, NULL), (14, NULL), (15, NULL), (16, NULL), (17, NULL), (18, NULL);
+-- area 10 check-out: the access code that lets an employee add a preset discount at check-out.
+INSERT IGNORE INTO SecurityCodes (SecurityLevelID, SecurityTypeID, Description) VALUES
+    (9014, 2, 'Discounts at check-out');
