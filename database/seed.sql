@@ -223,3 +223,8 @@ INSERT IGNORE INTO SecurityCodes (SecurityLevelID, SecurityTypeID, Description) 
     (9003, 5, 'Edit tips'), (9006, 5, 'Edit pet ownership'), (9007, 5, 'Edit services entries'),
     (9008, 5, 'Edit services packages'), (9011, 5, 'Edit time clock');
 INSERT IGNORE INTO PetType (PetTypeID, PetType) VALUES (1, 'Dog'), (2, 'Cat');
+-- area 6 clients: the survey's sources and income levels
+INSERT IGNORE INTO SurveySources (SourceID, SourceDesc) VALUES
+    (1, 'Friend Referral'), (2, 'Vet'), (3, 'Internet'), (4, 'Drive By'), (5, 'Advertisement');
+INSERT IGNORE INTO SurveyIncome (IncomeID, IncomeLevel) VALUES
+    (1, 'Under 50,000'), (2, '50,000 - 100,000'), (3, 'Over 100,000');

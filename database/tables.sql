@@ -1180,3 +1180,41 @@ ALTER TABLE RewardsProgram
     ADD COLUMN IF NOT EXISTS Description   VARCHAR(100),
     ADD COLUMN IF NOT EXISTS EmployeeID    INT;
 ALTER TABLE Features ADD COLUMN IF NOT EXISTS RewardsPointsPerReferral DOUBLE NOT NULL DEFAULT 0;
+
+-- area 6 clients
+-- The new-client form's columns (clsCustomer.Save_Update), the date a client was added (the
+-- profile's "File Created on"), his survey entry and the date he signed the contract.
+ALTER TABLE Customer
+    ADD COLUMN IF NOT EXISTS extZip        VARCHAR(20),
+    ADD COLUMN IF NOT EXISTS IncomeID      INT,
+    ADD COLUMN IF NOT EXISTS Inactive      TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS ServerID      VARCHAR(100),
+    ADD COLUMN IF NOT EXISTS Added         DATETIME,
+    ADD COLUMN IF NOT EXISTS SurveyEntryID INT,
+    ADD COLUMN IF NOT EXISTS SignedDate    DATETIME;
+-- "How did you hear about us": the sources, the income levels, one entry a survey answered,
+-- and the referrals (a client or, with isVet, a vet who sent a new client).
+CREATE TABLE IF NOT EXISTS SurveySources (
+    SourceID   INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    SourceDesc VARCHAR(250),
+    Inactive   TINYINT(1) NOT NULL DEFAULT 0
+);
+CREATE TABLE IF NOT EXISTS SurveyIncome (
+    IncomeID    INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    IncomeLevel VARCHAR(100)
+);
+CREATE TABLE IF NOT EXISTS SurveyEntries (
+    SurveyEntryID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    SourceID      INT,
+    AddedBy       INT,
+    CustomerID    INT,
+    Added         DATETIME
+);
+CREATE TABLE IF NOT EXISTS Referrals (
+    ReferralID    INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    RefCustomerID INT,
+    NewCustomerID INT,
+    EmployeeID    INT,
+    isVet         TINYINT(1) NOT NULL DEFAULT 0,
+    Added         DATETIME
+);

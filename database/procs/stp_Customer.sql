@@ -9,6 +9,10 @@
 --  14  the client's unused credits, oldest first
 --  15, 17  a credit used: @UsedAmount of it on @UsedOn against @TrxID (17: the rest was re-issued)
 --  16  a new credit for the client
+--   1  a new client (frmClient_AddNew through Save_Update): returns his CustomerID
+--  21  a referral: @RefCustomerID (a client, or a vet with @isVet) sent @NewCustomerID
+--  22  the city and state of a zip code (GetStateCity)
+--  24  a survey entry belongs to the client (UPdateSurvey)
 DROP PROCEDURE IF EXISTS stp_Customer;
 DELIMITER //
 CREATE PROCEDURE stp_Customer(
@@ -39,10 +43,53 @@ CREATE PROCEDURE stp_Customer(
     IN CreditTrxID          INT,
     IN CreditTimeStamp      DATETIME,
     IN CreditDesc           VARCHAR(255),
-    IN CreditType           INT
+    IN CreditType           INT,
+    IN Title                VARCHAR(100),
+    IN FName                VARCHAR(100),
+    IN LName                VARCHAR(100),
+    IN HPhoneArea           VARCHAR(100),
+    IN HPhone               VARCHAR(100),
+    IN WPhoneArea           VARCHAR(100),
+    IN WPhone               VARCHAR(100),
+    IN CPhoneArea           VARCHAR(100),
+    IN CPhone               VARCHAR(100),
+    IN EName                VARCHAR(100),
+    IN prefPhone            VARCHAR(100),
+    IN Email                VARCHAR(100),
+    IN EPhoneArea           VARCHAR(100),
+    IN EPhone               VARCHAR(100),
+    IN State                VARCHAR(100),
+    IN Street               VARCHAR(100),
+    IN Zip                  VARCHAR(100),
+    IN extZip               VARCHAR(100),
+    IN City                 VARCHAR(100),
+    IN ServerID             VARCHAR(100),
+    IN Inactive             TINYINT(1),
+    IN IncomeID             INT,
+    IN ZipCode              VARCHAR(20),
+    IN RefCustomerID        INT,
+    IN NewCustomerID        INT,
+    IN isVet                TINYINT(1),
+    IN SurveyEntryID        INT
 )
 BEGIN
-    IF `Condition` = 5 THEN
+    IF `Condition` = 1 THEN
+        INSERT INTO Customer (Title, FName, LName, HPhoneArea, HPhone, WPhoneArea, WPhone, CPhoneArea, CPhone,
+                              EName, prefPhone, Email, EPhoneArea, EPhone, State, Street, Zip, extZip, City,
+                              ServerID, Inactive, IncomeID, Added, LastModified)
+        VALUES (Title, FName, LName, HPhoneArea, HPhone, WPhoneArea, WPhone, CPhoneArea, CPhone,
+                EName, prefPhone, Email, EPhoneArea, EPhone, State, Street, Zip, extZip, City,
+                ServerID, IFNULL(Inactive, 0), NULLIF(IncomeID, 0), NOW(), NOW());
+        SELECT LAST_INSERT_ID() AS CustomerID;
+    ELSEIF `Condition` = 21 THEN
+        INSERT INTO Referrals (RefCustomerID, NewCustomerID, EmployeeID, isVet, Added)
+        VALUES (RefCustomerID, NewCustomerID, EmployeeID, IFNULL(isVet, 0), NOW());
+    ELSEIF `Condition` = 22 THEN
+        SELECT z.City, z.State FROM ZipCodes z WHERE z.ZipCode = ZipCode;
+    ELSEIF `Condition` = 24 THEN
+        UPDATE Customer c SET c.SurveyEntryID = SurveyEntryID WHERE c.CustomerID = CustomerID;
+        UPDATE SurveyEntries s SET s.CustomerID = CustomerID WHERE s.SurveyEntryID = SurveyEntryID;
+    ELSEIF `Condition` = 5 THEN
         INSERT INTO RewardTrx (CustomerID, Points, PromotionID, Type, Issued, EmployeeID, LocationID)
         VALUES (CustomerID, IFNULL(Points, 0), PromotionID, `Type`, Issued, EmployeeID, LocationID);
     ELSEIF `Condition` = 6 THEN
