@@ -1183,7 +1183,7 @@ ALTER TABLE Features ADD COLUMN IF NOT EXISTS RewardsPointsPerReferral DOUBLE NO
 
 -- area 6 clients
 -- The new-client form's columns (clsCustomer.Save_Update), the date a client was added (the
--- profile's "File Created on"), his survey entry and the date he signed the contract.
+-- profile's "File Created on"), his survey entry, the date he signed the contract and his picture.
 ALTER TABLE Customer
     ADD COLUMN IF NOT EXISTS extZip        VARCHAR(20),
     ADD COLUMN IF NOT EXISTS IncomeID      INT,
@@ -1191,7 +1191,8 @@ ALTER TABLE Customer
     ADD COLUMN IF NOT EXISTS ServerID      VARCHAR(100),
     ADD COLUMN IF NOT EXISTS Added         DATETIME,
     ADD COLUMN IF NOT EXISTS SurveyEntryID INT,
-    ADD COLUMN IF NOT EXISTS SignedDate    DATETIME;
+    ADD COLUMN IF NOT EXISTS SignedDate    DATETIME,
+    ADD COLUMN IF NOT EXISTS Cpic          LONGBLOB;
 -- "How did you hear about us": the sources, the income levels, one entry a survey answered,
 -- and the referrals (a client or, with isVet, a vet who sent a new client).
 CREATE TABLE IF NOT EXISTS SurveySources (
@@ -1218,3 +1219,50 @@ CREATE TABLE IF NOT EXISTS Referrals (
     isVet         TINYINT(1) NOT NULL DEFAULT 0,
     Added         DATETIME
 );
+-- area 6 clients: the client profile. A client's status (with an alert colour), sticky notes
+-- (Type 0 a client's, 1 a pet's), the shots a pet type uses, and the pet columns the profile reads
+-- (its type, when it was added, deceased, the notepad alarm, its daycare group, shot dates).
+CREATE TABLE IF NOT EXISTS ClientStatus (
+    StatusID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    StatDesc VARCHAR(100),
+    Alert    TINYINT(1) NOT NULL DEFAULT 0,
+    Color    VARCHAR(50)
+);
+CREATE TABLE IF NOT EXISTS StickyNotes (
+    StickyNoteID  INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    ID            INT,
+    `Type`        INT NOT NULL DEFAULT 0,
+    Line1         VARCHAR(1000),
+    Line2         VARCHAR(1000),
+    Line3         VARCHAR(1000),
+    ByEmployee    INT,
+    StickyUpdated DATETIME,
+    PosX          INT NOT NULL DEFAULT 0,
+    PosY          INT NOT NULL DEFAULT 0
+);
+CREATE TABLE IF NOT EXISTS PetShots (
+    PetShotID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    PetTypeID INT,
+    Shot1     VARCHAR(50),
+    Shot2     VARCHAR(50),
+    Shot3     VARCHAR(50),
+    Shot4     VARCHAR(50),
+    Shot5     VARCHAR(50)
+);
+ALTER TABLE Pet
+    ADD COLUMN IF NOT EXISTS PetTypeID      INT,
+    ADD COLUMN IF NOT EXISTS Added          DATETIME,
+    ADD COLUMN IF NOT EXISTS isDecased      TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS DeadSince      DATETIME,
+    ADD COLUMN IF NOT EXISTS AlarmNotepad   TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS DaycareGroupID INT,
+    ADD COLUMN IF NOT EXISTS ServerId       INT NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS LastBoard      DATETIME,
+    ADD COLUMN IF NOT EXISTS LastGroom      DATETIME,
+    ADD COLUMN IF NOT EXISTS LastDaycare    DATETIME,
+    ADD COLUMN IF NOT EXISTS Shot1 DATETIME, ADD COLUMN IF NOT EXISTS Shot2 DATETIME,
+    ADD COLUMN IF NOT EXISTS Shot3 DATETIME, ADD COLUMN IF NOT EXISTS Shot4 DATETIME,
+    ADD COLUMN IF NOT EXISTS Shot5 DATETIME,
+    ADD COLUMN IF NOT EXISTS SHOT1GIVEN DATETIME, ADD COLUMN IF NOT EXISTS SHOT2GIVEN DATETIME,
+    ADD COLUMN IF NOT EXISTS SHOT3GIVEN DATETIME, ADD COLUMN IF NOT EXISTS SHOT4GIVEN DATETIME,
+    ADD COLUMN IF NOT EXISTS SHOT5GIVEN DATETIME;

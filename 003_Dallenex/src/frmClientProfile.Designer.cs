@@ -642,7 +642,7 @@ namespace Dallenex
 			btnChkOut.Text = "Check Out";
 			btnChkOut.UseVisualStyleBackColor = false;
 			btnChkOut.Click += new System.EventHandler(btnChkOut_Click);
-			txtDOB.CalendarMonthBackground = System.Drawing.Color.Transparent;
+			txtDOB.CalendarMonthBackground = System.Drawing.SystemColors.Window; // Mono refuses a transparent month calendar
 			txtDOB.Format = DateTimePickerFormat.Short;
 			txtDOB.Location = new System.Drawing.Point(442, 179);
 			txtDOB.Name = "txtDOB";

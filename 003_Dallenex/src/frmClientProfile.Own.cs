@@ -50,8 +50,37 @@ namespace Dallenex
         DataTable dt_Deceased = new DataTable();
         DataTable dt_Customer_StickyNotes = new DataTable();
         DataTable dt_Pet_StickyNotes = new DataTable();
-        ErrorProvider errorProvider = new ErrorProvider();
-        ErrorProvider errorProvider1 = new ErrorProvider();
+        FieldErrors errorProvider = new FieldErrors();
+        FieldErrors errorProvider1 = new FieldErrors();
+
+        /// <summary>
+        /// The error marks of the client and pet fields. Mono's ErrorProvider.GetError adds an icon
+        /// window to the parent of every control it is asked about, so IsCustomerValid's loop over
+        /// this.Controls would never end; this keeps the errors set and has the provider only show them.
+        /// </summary>
+        class FieldErrors
+        {
+            readonly ErrorProvider shown = new ErrorProvider();
+            readonly System.Collections.Generic.Dictionary<Control, string> errors = new System.Collections.Generic.Dictionary<Control, string>();
+
+            public void SetError(Control control, string text)
+            {
+                errors[control] = text ?? "";
+                shown.SetError(control, text);
+            }
+
+            public void Clear()
+            {
+                errors.Clear();
+                shown.Clear();
+            }
+
+            public string GetError(Control control)
+            {
+                string text;
+                return errors.TryGetValue(control, out text) ? text : "";
+            }
+        }
 
         public frmClientProfile()
         {
