@@ -110,15 +110,16 @@ namespace Dallenex
             this.Cursor = Cursors.WaitCursor;
             IsPageLoad = false;
             frmMenu.customer_ID = P_CustomerID;
-            LoadAllCombo(Convert.ToInt32(P_CustomerID), PetID);
-            if (PetID == 0 && cmbPetName.Items.Count > 0)
+            // With no pet chosen the profile shows the client's first pet.
+            if (PetID == 0)
             {
-                PetID = Convert.ToInt32(cmbPetName.SelectedValue);
-                if (PetID > 0)
+                DataTable pets = obj_clsClientProfile.FillCombo(P_CustomerID);
+                if (pets.Rows.Count > 0)
                 {
-                    LoadAllCombo(Convert.ToInt32(P_CustomerID), PetID);
+                    PetID = Convert.ToInt32(pets.Rows[0]["PetID"]);
                 }
             }
+            LoadAllCombo(Convert.ToInt32(P_CustomerID), PetID);
             frmMenu.pet_ID = PetID;
             frmMenu.customer_FUllName = lblClientProfile.Text;
             frmMenu.CustomerEmail = txtEmail.Text;
