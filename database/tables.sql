@@ -1266,3 +1266,26 @@ ALTER TABLE Pet
     ADD COLUMN IF NOT EXISTS SHOT1GIVEN DATETIME, ADD COLUMN IF NOT EXISTS SHOT2GIVEN DATETIME,
     ADD COLUMN IF NOT EXISTS SHOT3GIVEN DATETIME, ADD COLUMN IF NOT EXISTS SHOT4GIVEN DATETIME,
     ADD COLUMN IF NOT EXISTS SHOT5GIVEN DATETIME;
+-- area 6 clients: a client's private account data (frmClientPetPrivate) and the card kept on file
+-- for him (the number encrypted, its last four digits in the clear).
+ALTER TABLE Customer
+    ADD COLUMN IF NOT EXISTS RetailLevel INT NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS License     VARCHAR(500),
+    ADD COLUMN IF NOT EXISTS Senior      TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Military    TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS TaxExempt   TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS MailExclude TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS DOB         DATETIME;
+CREATE TABLE IF NOT EXISTS StoreInfo (
+    StoreInfoID   INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    CustomerID    INT,
+    EmployeeID    INT,
+    StoreInfoDate DATETIME,
+    StoreInfoType INT,
+    ccNumber      TEXT,
+    cLastFour     VARCHAR(50),
+    ccExp         VARCHAR(50),
+    ccStreet      VARCHAR(50),
+    cZip          VARCHAR(50),
+    cName         VARCHAR(50)
+);

@@ -145,5 +145,62 @@ namespace Dallenex.Tests
             Assert.Empty(Search(last + "*"));
             Assert.Empty(Search("O'" + last));
         }
+
+        // J17: a client's private data and card on file are kept; the number is stored encrypted
+        // and only the check-out's decrypting gives it back.
+        [Fact]
+        public void PrivateDataAndCardOnFileAreKept()
+        {
+            int id = AddClient("Pia", Unique("Private"), "555", "808-0000");
+            frmClientPetPrivate.Ecrditstorage = false;
+            using (frmClientPetPrivate form = new frmClientPetPrivate(id.ToString(), 0))
+            {
+                form.GetType().GetMethod("frmClientPetPrivate_Load", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { form, EventArgs.Empty });
+                Field<NumericUpDown>(form, "numRetailLevel").Value = 2;
+                Field<TextBox>(form, "txtLicense").Text = "D1234567";
+                Field<CheckBox>(form, "chkSenior").Checked = true;
+                Field<CheckBox>(form, "chkTaxExempt").Checked = true;
+                Assert.True(form.SavePrivate());
+
+                Assert.Equal("Please provide the card number", form.SaveCard());
+                Field<TextBox>(form, "txtCardName").Text = "Pia Private";
+                Field<TextBox>(form, "txtCardNumber").Text = "4111 1111 1111 1234";
+                Field<TextBox>(form, "txtCardExp").Text = "12/29";
+                Assert.Equal("", form.SaveCard());
+                Assert.Equal("Card on file: ************1234", Field<Label>(form, "lblCardOnFile").Text);
+            }
+
+            DataBase db = new DataBase();
+            DataRow c = db.Get_DT_Qry("SELECT RetailLevel, License, Senior, Military, TaxExempt FROM Customer WHERE CustomerID = " + id).Rows[0];
+            Assert.Equal(2, Convert.ToInt32(c["RetailLevel"]));
+            Assert.Equal("D1234567", c["License"]);
+            Assert.True(Convert.ToBoolean(c["Senior"]));
+            Assert.False(Convert.ToBoolean(c["Military"]));
+            DataRow card = db.Get_DT_Qry("SELECT ccNumber, cLastFour, cName FROM StoreInfo WHERE CustomerID = " + id).Rows[0];
+            Assert.Equal("1234", card["cLastFour"]);
+            Assert.DoesNotContain("4111", card["ccNumber"].ToString());
+            Assert.Equal("4111111111111234", new frmClientPetPrivate().Decrypt(card["ccNumber"].ToString(), id.ToString()));
+        }
+
+        // J17: with card storage turned off in the settings the card part of the screen is closed.
+        [Fact]
+        public void CardStorageOffClosesTheCardPart()
+        {
+            int id = AddClient("Olga", Unique("Nocard"), "555", "909-0000");
+            frmClientPetPrivate.Ecrditstorage = true;
+            try
+            {
+                using (frmClientPetPrivate form = new frmClientPetPrivate(id.ToString(), 0))
+                {
+                    form.GetType().GetMethod("frmClientPetPrivate_Load", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { form, EventArgs.Empty });
+                    Assert.False(Field<GroupBox>(form, "grpCard").Enabled);
+                    Assert.True(Field<GroupBox>(form, "grpPrivate").Enabled);
+                }
+            }
+            finally
+            {
+                frmClientPetPrivate.Ecrditstorage = false;
+            }
+        }
     }
 }
