@@ -1224,9 +1224,10 @@ CREATE TABLE IF NOT EXISTS Referrals (
 -- (its type, when it was added, deceased, the notepad alarm, its daycare group, shot dates).
 CREATE TABLE IF NOT EXISTS ClientStatus (
     StatusID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
-    StatDesc VARCHAR(100),
-    Alert    TINYINT(1) NOT NULL DEFAULT 0,
-    Color    VARCHAR(50)
+    StatDesc  VARCHAR(100),
+    Alert     TINYINT(1) NOT NULL DEFAULT 0,
+    Color     VARCHAR(50),
+    BlackFont TINYINT(1) NOT NULL DEFAULT 0
 );
 CREATE TABLE IF NOT EXISTS StickyNotes (
     StickyNoteID  INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
