@@ -1335,12 +1335,6 @@ ALTER TABLE PaymentTypes
     ADD COLUMN IF NOT EXISTS Inactive  TINYINT(1) NOT NULL DEFAULT 0,
     ADD COLUMN IF NOT EXISTS AllowTips TINYINT(1) NOT NULL DEFAULT 0;
 
--- "How did you hear about us" answers.
-CREATE TABLE IF NOT EXISTS SurveySource (
-    SourceID   INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
-    SourceDesc VARCHAR(250),
-    Inactive   TINYINT(1) NOT NULL DEFAULT 0
-);
 
 -- The names of the five vaccines kept for every pet (one row, ID 1).
 CREATE TABLE IF NOT EXISTS Vaccines (
@@ -1495,4 +1489,113 @@ CREATE TABLE IF NOT EXISTS DaycareUsesTrx (
     DaycareUseDate DATETIME,
     Uses           INT NOT NULL DEFAULT 0,
     AutoUse        TINYINT(1) NOT NULL DEFAULT 0
+);
+-- area 6 clients
+-- The new-client form's columns (clsCustomer.Save_Update), the date a client was added (the
+-- profile's "File Created on"), his survey entry, the date he signed the contract and his picture.
+ALTER TABLE Customer
+    ADD COLUMN IF NOT EXISTS extZip        VARCHAR(20),
+    ADD COLUMN IF NOT EXISTS IncomeID      INT,
+    ADD COLUMN IF NOT EXISTS Inactive      TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS ServerID      VARCHAR(100),
+    ADD COLUMN IF NOT EXISTS Added         DATETIME,
+    ADD COLUMN IF NOT EXISTS SurveyEntryID INT,
+    ADD COLUMN IF NOT EXISTS SignedDate    DATETIME,
+    ADD COLUMN IF NOT EXISTS Cpic          LONGBLOB;
+-- "How did you hear about us": the sources, the income levels, one entry a survey answered,
+-- and the referrals (a client or, with isVet, a vet who sent a new client).
+CREATE TABLE IF NOT EXISTS SurveySources (
+    SourceID   INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    SourceDesc VARCHAR(250),
+    Inactive   TINYINT(1) NOT NULL DEFAULT 0
+);
+CREATE TABLE IF NOT EXISTS SurveyIncome (
+    IncomeID    INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    IncomeLevel VARCHAR(100)
+);
+CREATE TABLE IF NOT EXISTS SurveyEntries (
+    SurveyEntryID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    SourceID      INT,
+    AddedBy       INT,
+    CustomerID    INT,
+    Added         DATETIME
+);
+CREATE TABLE IF NOT EXISTS Referrals (
+    ReferralID    INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    RefCustomerID INT,
+    NewCustomerID INT,
+    EmployeeID    INT,
+    isVet         TINYINT(1) NOT NULL DEFAULT 0,
+    Added         DATETIME
+);
+-- area 6 clients: the client profile. A client's status (with an alert colour), sticky notes
+-- (Type 0 a client's, 1 a pet's), the shots a pet type uses, and the pet columns the profile reads
+-- (its type, when it was added, deceased, the notepad alarm, its daycare group, shot dates).
+CREATE TABLE IF NOT EXISTS ClientStatus (
+    StatusID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    StatDesc  VARCHAR(100),
+    Alert     TINYINT(1) NOT NULL DEFAULT 0,
+    Color     VARCHAR(50),
+    BlackFont TINYINT(1) NOT NULL DEFAULT 0
+);
+CREATE TABLE IF NOT EXISTS StickyNotes (
+    StickyNoteID  INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    ID            INT,
+    `Type`        INT NOT NULL DEFAULT 0,
+    Line1         VARCHAR(1000),
+    Line2         VARCHAR(1000),
+    Line3         VARCHAR(1000),
+    ByEmployee    INT,
+    StickyUpdated DATETIME,
+    PosX          INT NOT NULL DEFAULT 0,
+    PosY          INT NOT NULL DEFAULT 0
+);
+CREATE TABLE IF NOT EXISTS PetShots (
+    PetShotID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    PetTypeID INT,
+    Shot1     VARCHAR(50),
+    Shot2     VARCHAR(50),
+    Shot3     VARCHAR(50),
+    Shot4     VARCHAR(50),
+    Shot5     VARCHAR(50)
+);
+ALTER TABLE Pet
+    ADD COLUMN IF NOT EXISTS PetTypeID      INT,
+    ADD COLUMN IF NOT EXISTS Added          DATETIME,
+    ADD COLUMN IF NOT EXISTS isDecased      TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS DeadSince      DATETIME,
+    ADD COLUMN IF NOT EXISTS AlarmNotepad   TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS DaycareGroupID INT,
+    ADD COLUMN IF NOT EXISTS ServerId       INT NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS LastBoard      DATETIME,
+    ADD COLUMN IF NOT EXISTS LastGroom      DATETIME,
+    ADD COLUMN IF NOT EXISTS LastDaycare    DATETIME,
+    ADD COLUMN IF NOT EXISTS Shot1 DATETIME, ADD COLUMN IF NOT EXISTS Shot2 DATETIME,
+    ADD COLUMN IF NOT EXISTS Shot3 DATETIME, ADD COLUMN IF NOT EXISTS Shot4 DATETIME,
+    ADD COLUMN IF NOT EXISTS Shot5 DATETIME,
+    ADD COLUMN IF NOT EXISTS SHOT1GIVEN DATETIME, ADD COLUMN IF NOT EXISTS SHOT2GIVEN DATETIME,
+    ADD COLUMN IF NOT EXISTS SHOT3GIVEN DATETIME, ADD COLUMN IF NOT EXISTS SHOT4GIVEN DATETIME,
+    ADD COLUMN IF NOT EXISTS SHOT5GIVEN DATETIME;
+-- area 6 clients: a client's private account data (frmClientPetPrivate) and the card kept on file
+-- for him (the number encrypted, its last four digits in the clear).
+ALTER TABLE Customer
+    ADD COLUMN IF NOT EXISTS RetailLevel INT NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS License     VARCHAR(500),
+    ADD COLUMN IF NOT EXISTS Senior      TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Military    TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS TaxExempt   TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS MailExclude TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS DOB         DATETIME;
+CREATE TABLE IF NOT EXISTS StoreInfo (
+    StoreInfoID   INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    CustomerID    INT,
+    EmployeeID    INT,
+    StoreInfoDate DATETIME,
+    StoreInfoType INT,
+    ccNumber      TEXT,
+    cLastFour     VARCHAR(50),
+    ccExp         VARCHAR(50),
+    ccStreet      VARCHAR(50),
+    cZip          VARCHAR(50),
+    cName         VARCHAR(50)
 );

@@ -31,6 +31,7 @@ namespace Dallenex
             AddButton("Add-ons", () => new frmAddons_Master());
             AddButton("Setup", () => new frmSetup_Setting_Master());
             AddSetupWizardButton();
+            AddClientButtons();
         }
 
         // The setup wizard's button (frmMenu.SetUpWizard.cs): no call while the wizard is left out.
