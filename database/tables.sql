@@ -1180,3 +1180,39 @@ ALTER TABLE RewardsProgram
     ADD COLUMN IF NOT EXISTS Description   VARCHAR(100),
     ADD COLUMN IF NOT EXISTS EmployeeID    INT;
 ALTER TABLE Features ADD COLUMN IF NOT EXISTS RewardsPointsPerReferral DOUBLE NOT NULL DEFAULT 0;
+
+-- area 8 reservations
+-- The boarding waiting list (clsReserve_WaitingList) and cancelled reservations (clsReserve_Info.Insert_Cancellation).
+CREATE TABLE IF NOT EXISTS WaitingList (
+    WaitingId        INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    Priority         INT NOT NULL DEFAULT 0,
+    chkInDate        DATETIME,
+    chkOutDate       DATETIME,
+    dateDiff         INT NOT NULL DEFAULT 0,
+    CustomerID       INT,
+    CustomerName     VARCHAR(100),
+    RunType          VARCHAR(50),
+    NoPets           INT NOT NULL DEFAULT 1,
+    Added            DATETIME,
+    AddedBy          INT,
+    WaitingListNotes VARCHAR(100)
+);
+CREATE TABLE IF NOT EXISTS Cancellations (
+    CancellationID     INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    CancellationNumber VARCHAR(200),
+    Reason             VARCHAR(200),
+    ResType            INT,
+    chkIn              DATETIME,
+    chkOut             DATETIME,
+    CustomerID         INT,
+    PetID              INT,
+    TakenBy            INT,
+    CancelDate         DATETIME
+);
+ALTER TABLE resBoarding
+    ADD COLUMN IF NOT EXISTS Deposit    DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS EmployeeID INT;
+ALTER TABLE TrainingHistory
+    ADD COLUMN IF NOT EXISTS CustomerID        INT,
+    ADD COLUMN IF NOT EXISTS OwnerInstructions VARCHAR(250),
+    ADD COLUMN IF NOT EXISTS EmployeeID        INT;

@@ -29,6 +29,7 @@ namespace Dallenex
             AddButton("Reports", () => new frmSetup_AllReports());
             AddButton("Basic services", () => new frmSetup_BasicService_Master());
             AddButton("Add-ons", () => new frmAddons_Master());
+            AddButton("Reservations", () => new frmReservation_Master(frmMenu.customer_ID, frmMenu.customer_FUllName, frmMenu.pet_ID));
         }
 
         private void frmMenu_Load(object sender, EventArgs e)

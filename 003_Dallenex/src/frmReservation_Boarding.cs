@@ -1,0 +1,110 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using dalraNia;
+
+namespace Dallenex
+{
+    /// <summary>
+    /// Books a boarding stay for one pet (clsReservation: stpReservation, stp_Boarding). Opened from
+    /// frmReservation_Master and, with an empty customer, from the client profile: the customer is
+    /// then read from the pet.
+    /// </summary>
+    public partial class frmReservation_Boarding : Form
+    {
+        private string P_CustomerID;
+        private int PetID;
+        private string CustomerName;
+        private string PetName = "";
+        private int BreedID;
+        private clsReservation obj_Reservation = new clsReservation();
+
+        public frmReservation_Boarding(string CustomerID, int PetID, string CustomerName)
+        {
+            InitializeComponent();
+            this.P_CustomerID = CustomerID;
+            this.PetID = PetID;
+            this.CustomerName = CustomerName;
+        }
+
+        private void frmReservation_Boarding_Load(object sender, EventArgs e)
+        {
+            DataTable dtPet = obj_Reservation.GetPetRecord(P_CustomerID ?? "", PetID);
+            if (dtPet.Rows.Count > 0)
+            {
+                PetName = dtPet.Rows[0]["PetName"].ToString();
+                BreedID = dtPet.Rows[0]["BreedID"] == DBNull.Value ? 0 : Convert.ToInt32(dtPet.Rows[0]["BreedID"]);
+                if (string.IsNullOrEmpty(P_CustomerID)) P_CustomerID = dtPet.Rows[0]["CustomerID"].ToString();
+                if (string.IsNullOrEmpty(CustomerName)) CustomerName = dtPet.Rows[0]["CustomerName"].ToString();
+            }
+            lblPet.Text = "Client: " + CustomerName + "    Pet: " + PetName;
+            cmbRun.DataSource = obj_Reservation.FillCombo();
+            cmbRun.DisplayMember = "RunName";
+            cmbRun.ValueMember = "RunID";
+            dtpChkIn.Value = DateTime.Today;
+            dtpChkOut.Value = DateTime.Today.AddDays(1);
+            LoadReservations();
+        }
+
+        private void LoadReservations()
+        {
+            if (string.IsNullOrEmpty(P_CustomerID)) return;
+            dgvReservations.DataSource = obj_Reservation.FillGrid(P_CustomerID);
+        }
+
+        private void btnSave_Click(object sender, EventArgs e)
+        {
+            DateTime chkIn = dtpChkIn.Value.Date;
+            DateTime chkOut = dtpChkOut.Value.Date;
+            if (chkOut < chkIn)
+            {
+                MessageBox.Show("The check out date can not be before the check in date.", "Information Message", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                return;
+            }
+            if (cmbRun.SelectedValue == null)
+            {
+                MessageBox.Show("Please select a run.", "Information Message", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                return;
+            }
+            decimal deposit = 0;
+            if (txtDeposit.Text.Trim() != "" && !decimal.TryParse(txtDeposit.Text.Trim(), out deposit))
+            {
+                MessageBox.Show("Please enter a valid deposit.", "Information Message", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                return;
+            }
+            if (obj_Reservation.IsBoardingReservationAvalible(chkIn, chkOut, P_CustomerID, PetID).Rows.Count > 0)
+            {
+                MessageBox.Show(PetName + " already has a boarding reservation on these dates.", "Information Message", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                return;
+            }
+            obj_Reservation.Save_Boarding(chkIn, chkIn.Add(dtpChkInTime.Value.TimeOfDay), chkOut, chkOut.Add(dtpChkOutTime.Value.TimeOfDay),
+                CustomerName, P_CustomerID, PetName, PetID, BreedID, Convert.ToInt32(cmbRun.SelectedValue), Login.employee_ID, deposit, 1);
+            if (obj_Reservation.sErrorCode != "")
+            {
+                MessageBox.Show(obj_Reservation.sErrorCode, "Error Message", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+            lblStatus.Text = PetName + " booked from " + chkIn.ToShortDateString() + " to " + chkOut.ToShortDateString() + ".";
+            LoadReservations();
+        }
+
+        /// <summary>
+        /// Picks the run on the kennel layout for the chosen dates; the layout hands back the run it
+        /// assigned in RunID.
+        /// </summary>
+        private void btnLayout_Click(object sender, EventArgs e)
+        {
+            frmKennelLayOut frm = new frmKennelLayOut(dtpChkIn.Value.ToShortDateString(), dtpChkOut.Value.ToShortDateString(), 0, true, PetName);
+            frm.StartPosition = FormStartPosition.CenterParent;
+            frm.ShowDialog();
+            int runID;
+            if (!string.IsNullOrEmpty(frm.returnRunCode) && int.TryParse(frm.RunID, out runID))
+                cmbRun.SelectedValue = runID;
+        }
+
+        private void btnClose_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+    }
+}

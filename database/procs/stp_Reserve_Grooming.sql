@@ -1,0 +1,56 @@
+-- stp_Reserve_Grooming: grooming and bath appointments (clsReserve_Grooming).
+--   1  Save_Update_Grooming: books an appointment (TrxID -1 = on the grooming waiting list)
+--   2  FillGroomingTypeCombo: the grooming types
+--   3  FillGroomingCombo: the groomers
+--  27  Update_Grooming_Info: moves appointment @GroomingID (groomer, day, times, type, price)
+--  30  GetRecordByPetID: the pet's appointments
+--  31  GetRecordByPetID: every appointment on the grooming waiting list (PetID not used)
+DROP PROCEDURE IF EXISTS stp_Reserve_Grooming;
+DELIMITER //
+CREATE PROCEDURE stp_Reserve_Grooming(
+    IN `Condition`    INT,
+    IN GroomingID     INT,
+    IN ResID          INT,
+    IN TrxID          INT,
+    IN GroomerID      INT,
+    IN GroomingTime   DATETIME,
+    IN GroomingDate   DATETIME,
+    IN GroomingPrice  DOUBLE,
+    IN PetID          INT,
+    IN `TimeOut`      DATETIME,
+    IN GroomingType   VARCHAR(200),
+    IN BasePrice      DOUBLE,
+    IN GroomingInst   VARCHAR(255),
+    IN Done           TINYINT(1),
+    IN Added          DATETIME
+)
+BEGIN
+    IF `Condition` = 1 THEN
+        INSERT INTO GroomingHistory (PetID, TrxID, ResID, GroomerID, GroomingDate, GroomingTime, timeOut, groomingType,
+                                     GroomingInst, GroomingPrice, BasePrice, Done, Added)
+        VALUES (PetID, TrxID, ResID, GroomerID, DATE(GroomingDate), GroomingTime, `TimeOut`, GroomingType,
+                GroomingInst, IFNULL(GroomingPrice, 0), IFNULL(BasePrice, 0), IFNULL(Done, 0), IFNULL(Added, NOW()));
+    ELSEIF `Condition` = 2 THEN
+        SELECT t.GroomingTypeID, t.GroomingType FROM GroomingTypes t ORDER BY t.GroomingType;
+    ELSEIF `Condition` = 3 THEN
+        SELECT g.GroomerID, CONCAT(IFNULL(g.FName, ''), ' ', IFNULL(g.LName, '')) AS Name FROM Groomer g ORDER BY g.FName;
+    ELSEIF `Condition` = 27 THEN
+        UPDATE GroomingHistory h
+           SET h.GroomerID = GroomerID, h.GroomingDate = DATE(GroomingDate), h.GroomingTime = GroomingTime,
+               h.timeOut = `TimeOut`, h.groomingType = IFNULL(GroomingType, h.groomingType),
+               h.GroomingPrice = IFNULL(GroomingPrice, h.GroomingPrice), h.BasePrice = IFNULL(BasePrice, h.BasePrice)
+         WHERE h.GroomingID = GroomingID;
+    ELSEIF `Condition` = 30 THEN
+        SELECT h.GroomingID, h.GroomingDate, TIME_FORMAT(h.GroomingTime, '%H:%i') AS `Time`, h.groomingType AS GroomingType,
+               CONCAT(IFNULL(g.FName, ''), ' ', IFNULL(g.LName, '')) AS Groomer, h.GroomingPrice,
+               IF(h.TrxID = -1, 1, 0) AS WaitingList
+          FROM GroomingHistory h LEFT JOIN Groomer g ON g.GroomerID = h.GroomerID
+         WHERE h.PetID = PetID ORDER BY h.GroomingDate, h.GroomingTime;
+    ELSEIF `Condition` = 31 THEN
+        SELECT h.GroomingID, h.PetID, p.Name AS Pet, CONCAT(IFNULL(c.FName, ''), ' ', IFNULL(c.LName, '')) AS Customer,
+               h.GroomingDate, TIME_FORMAT(h.GroomingTime, '%H:%i') AS `Time`, h.groomingType AS GroomingType, h.Added
+          FROM GroomingHistory h LEFT JOIN Pet p ON p.PetID = h.PetID LEFT JOIN Customer c ON c.CustomerID = p.CustomerID
+         WHERE h.TrxID = -1 ORDER BY h.Added;
+    END IF;
+END //
+DELIMITER ;
