@@ -301,7 +301,7 @@ namespace Dallenex
             Cursor = Cursors.WaitCursor;
             CustomerName = txtFName.Text + txtLName.Text;
 
-            K9Byte.frmDayCare frm = new K9Byte.frmDayCare(P_CustomerID, PetID, CustomerName);
+            frmDayCare frm = new frmDayCare(P_CustomerID, PetID, CustomerName);
 
             frm.StartPosition = FormStartPosition.CenterParent;
 
