@@ -98,7 +98,7 @@ namespace Dallenex
             this.lblRun.Location = new System.Drawing.Point(12, 290);
             this.lblRun.Name = "lblRun";
             this.lblRun.TabIndex = 8;
-            this.lblRun.Text = "Run";
+            this.lblRun.Text = "Run type";
             // cmbRun
             this.cmbRun.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbRun.Location = new System.Drawing.Point(110, 286);

@@ -27,6 +27,7 @@ namespace Dallenex
             this.lblRun = new System.Windows.Forms.Label();
             this.cmbRun = new System.Windows.Forms.ComboBox();
             this.btnLayout = new System.Windows.Forms.Button();
+            this.lblRunCode = new System.Windows.Forms.Label();
             this.lblDeposit = new System.Windows.Forms.Label();
             this.txtDeposit = new System.Windows.Forms.TextBox();
             this.btnSave = new System.Windows.Forms.Button();
@@ -82,7 +83,7 @@ namespace Dallenex
             this.lblRun.AutoSize = true;
             this.lblRun.Location = new System.Drawing.Point(12, 106);
             this.lblRun.Name = "lblRun";
-            this.lblRun.Text = "Run";
+            this.lblRun.Text = "Run type";
             // cmbRun
             this.cmbRun.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbRun.Location = new System.Drawing.Point(100, 102);
@@ -96,6 +97,11 @@ namespace Dallenex
             this.btnLayout.TabIndex = 5;
             this.btnLayout.Text = "Kennel layout...";
             this.btnLayout.Click += new System.EventHandler(this.btnLayout_Click);
+            // lblRunCode
+            this.lblRunCode.AutoSize = true;
+            this.lblRunCode.Location = new System.Drawing.Point(470, 106);
+            this.lblRunCode.Name = "lblRunCode";
+            this.lblRunCode.Text = "";
             // lblDeposit
             this.lblDeposit.AutoSize = true;
             this.lblDeposit.Location = new System.Drawing.Point(12, 136);
@@ -149,6 +155,7 @@ namespace Dallenex
             this.Controls.Add(this.lblRun);
             this.Controls.Add(this.cmbRun);
             this.Controls.Add(this.btnLayout);
+            this.Controls.Add(this.lblRunCode);
             this.Controls.Add(this.lblDeposit);
             this.Controls.Add(this.txtDeposit);
             this.Controls.Add(this.btnSave);
@@ -178,6 +185,7 @@ namespace Dallenex
         private System.Windows.Forms.Label lblRun;
         private System.Windows.Forms.ComboBox cmbRun;
         private System.Windows.Forms.Button btnLayout;
+        private System.Windows.Forms.Label lblRunCode;
         private System.Windows.Forms.Label lblDeposit;
         private System.Windows.Forms.TextBox txtDeposit;
         private System.Windows.Forms.Button btnSave;

@@ -6,9 +6,9 @@ using dalraNia;
 namespace Dallenex
 {
     /// <summary>
-    /// Books a boarding stay for one pet (clsReservation: stpReservation, stp_Boarding). Opened from
-    /// frmReservation_Master and, with an empty customer, from the client profile: the customer is
-    /// then read from the pet.
+    /// Books a boarding stay for one pet in a run type (clsReservation: stpReservation, stp_Boarding),
+    /// and in the run picked on the kennel layout if one was. Opened from frmReservation_Master and,
+    /// with an empty customer, from the client profile: the customer is then read from the pet.
     /// </summary>
     public partial class frmReservation_Boarding : Form
     {
@@ -17,6 +17,11 @@ namespace Dallenex
         private string CustomerName;
         private string PetName = "";
         private int BreedID;
+        // The run picked on the kennel layout, kept while its type stays selected.
+        private string RunCode = "";
+        private int RunCodeType;
+        private int SectionID;
+        private int LayoutPosition;
         private clsReservation obj_Reservation = new clsReservation();
 
         public frmReservation_Boarding(string CustomerID, int PetID, string CustomerName)
@@ -77,29 +82,38 @@ namespace Dallenex
                 MessageBox.Show(PetName + " already has a boarding reservation on these dates.", "Information Message", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
-            obj_Reservation.Save_Boarding(chkIn, chkIn.Add(dtpChkInTime.Value.TimeOfDay), chkOut, chkOut.Add(dtpChkOutTime.Value.TimeOfDay),
-                CustomerName, P_CustomerID, PetName, PetID, BreedID, Convert.ToInt32(cmbRun.SelectedValue), Login.employee_ID, deposit, 1);
+            int runID = Convert.ToInt32(cmbRun.SelectedValue);
+            string runCode = runID == RunCodeType ? RunCode : "";
+            obj_Reservation.New_Boarding(1, 0, chkIn, chkIn.Add(dtpChkInTime.Value.TimeOfDay), chkOut, chkOut.Add(dtpChkOutTime.Value.TimeOfDay),
+                CustomerName, Convert.ToInt32(P_CustomerID), PetName, PetID, BreedID, runID, Convert.ToDouble(deposit), false, false, 0, "", "0", 0, 0,
+                Login.employee_ID, runCode, runCode == "" ? 0 : SectionID, runCode == "" ? 0 : LayoutPosition, 0, 0, 0);
             if (obj_Reservation.sErrorCode != "")
             {
                 MessageBox.Show(obj_Reservation.sErrorCode, "Error Message", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
-            lblStatus.Text = PetName + " booked from " + chkIn.ToShortDateString() + " to " + chkOut.ToShortDateString() + ".";
+            lblStatus.Text = PetName + " booked from " + chkIn.ToShortDateString() + " to " + chkOut.ToShortDateString() + (runCode == "" ? "" : " in run " + runCode) + ".";
             LoadReservations();
         }
 
         /// <summary>
         /// Picks the run on the kennel layout for the chosen dates; the layout hands back the run it
-        /// assigned in RunID.
+        /// assigned (returnRunCode) with its type, section and position.
         /// </summary>
         private void btnLayout_Click(object sender, EventArgs e)
         {
-            frmKennelLayOut frm = new frmKennelLayOut(dtpChkIn.Value.ToShortDateString(), dtpChkOut.Value.ToShortDateString(), 0, true, PetName);
+            int runType = cmbRun.SelectedValue == null ? 0 : Convert.ToInt32(cmbRun.SelectedValue);
+            frmKennelLayOut frm = new frmKennelLayOut(dtpChkIn.Value.ToShortDateString(), dtpChkOut.Value.ToShortDateString(), runType, true, PetName);
             frm.StartPosition = FormStartPosition.CenterParent;
             frm.ShowDialog();
             int runID;
-            if (!string.IsNullOrEmpty(frm.returnRunCode) && int.TryParse(frm.RunID, out runID))
-                cmbRun.SelectedValue = runID;
+            if (string.IsNullOrEmpty(frm.returnRunCode) || !int.TryParse(frm.RunID, out runID)) return;
+            cmbRun.SelectedValue = runID;
+            RunCode = frm.RunCode;
+            RunCodeType = runID;
+            int.TryParse(frm.SectionID, out SectionID);
+            int.TryParse(frm.LayoutPosition, out LayoutPosition);
+            lblRunCode.Text = "Run " + RunCode;
         }
 
         private void btnClose_Click(object sender, EventArgs e)

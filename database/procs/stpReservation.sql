@@ -1,5 +1,5 @@
 -- stpReservation: the boarding and daycare booking screens (clsReservation).
---   0  FillCombo: the runs a stay can be booked in
+--   0  FillCombo: the run types (sizes) a stay can be booked in
 --   1  GetPetRecord: the pet (and its owner) being booked
 --   2  FillGrid: the customer's boarding and daycare reservations
 --   4  IsDayCareReservationAvalible: the pet's daycare bookings that overlap @chkIn to @chkOut
@@ -17,7 +17,7 @@ CREATE PROCEDURE stpReservation(
 )
 BEGIN
     IF `Condition` = 0 THEN
-        SELECT r.RunID, r.Type, CONCAT(r.RunID, ' - ', IFNULL(r.Type, '')) AS RunName FROM Runs r ORDER BY r.RunID;
+        SELECT r.RunID, r.Type, IFNULL(r.Type, '') AS RunName FROM Runs r ORDER BY r.Type, r.RunID;
     ELSEIF `Condition` = 1 THEN
         SELECT p.PetID, p.Name AS PetName, p.Breed AS BreedID, p.CustomerID,
                CONCAT(IFNULL(c.FName, ''), ' ', IFNULL(c.LName, '')) AS CustomerName
@@ -25,7 +25,7 @@ BEGIN
          WHERE p.PetID = PetID;
     ELSEIF `Condition` = 2 THEN
         SELECT b.resID, p.Name AS Pet, IF(b.GroupID IS NULL, 'Boarding', 'Daycare') AS `Type`,
-               b.chkIn, b.chkOut, b.RunID, r.Type AS RunType, g.Name AS `Group`
+               b.chkIn, b.chkOut, b.RunID, r.Type AS RunType, b.RunCode, g.Name AS `Group`
           FROM resBoarding b
           LEFT JOIN Pet p ON p.PetID = b.PetID
           LEFT JOIN Runs r ON r.RunID = b.RunID

@@ -49,11 +49,14 @@ namespace Dallenex.Tests
             return c;
         }
 
-        // Runs of a size of their own, so the vacancy rows for that size count only this test's stays.
-        static int[] NewRuns(string type, int count)
+        // A run type of its own with that many runs on the layout, so the vacancy rows for that type
+        // count only this test's stays.
+        static int NewRunType(string type, int runs)
         {
-            return Enumerable.Range(0, count).Select(i => Insert("INSERT INTO Runs (Type) VALUES ('" + type + "')",
-                "SELECT MAX(RunID) FROM Runs WHERE Type = '" + type + "'")).ToArray();
+            int runID = Insert("INSERT INTO Runs (Type) VALUES ('" + type + "')", "SELECT RunID FROM Runs WHERE Type = '" + type + "'");
+            for (int i = 1; i <= runs; i++)
+                Assert.True(new DataBase().Exec_Qry("INSERT INTO KennelRuns (RunCode, RunID, SectionID, LayoutPosition) VALUES ('" + type.Substring(type.Length - 6) + i + "', " + runID + ", 1, " + i + ")"));
+            return runID;
         }
 
         static DateTime FarDay()
@@ -83,10 +86,10 @@ namespace Dallenex.Tests
             Assert.Equal("", res.sErrorCode);
         }
 
-        static int Vacant(string type, DateTime day)
+        static int Vacant(int runType, DateTime day)
         {
             DataTable dt = new clsVaccancy().FillGrid(day, day);
-            return Convert.ToInt32(dt.Rows.Cast<DataRow>().Single(r => r["RunType"].ToString() == type)["Vacant"]);
+            return Convert.ToInt32(dt.Rows.Cast<DataRow>().Single(r => Convert.ToInt32(r["RunID"]) == runType)["Vacant"]);
         }
 
         // J20: a stay booked on the boarding screen is listed for the client and holds its run.
@@ -95,14 +98,14 @@ namespace Dallenex.Tests
         {
             Client c = NewClient();
             string type = "Size" + c.Tag;
-            int[] runs = NewRuns(type, 2);
+            int runType = NewRunType(type, 2);
             DateTime day = FarDay();
             using (frmReservation_Boarding form = new frmReservation_Boarding(c.CustomerID.ToString(), c.PetID, c.Name))
             {
                 form.Show();
                 Control<DateTimePicker>(form, "dtpChkIn").Value = day;
                 Control<DateTimePicker>(form, "dtpChkOut").Value = day.AddDays(3);
-                Control<ComboBox>(form, "cmbRun").SelectedValue = runs[0];
+                Control<ComboBox>(form, "cmbRun").SelectedValue = runType;
                 Control<TextBox>(form, "txtDeposit").Text = "25";
                 Press(form, "btnSave_Click");
                 DataRow row = Grid(form, "dgvReservations").Rows.Cast<DataRow>().Single();
@@ -111,9 +114,9 @@ namespace Dallenex.Tests
                 Assert.Equal(day.AddDays(3), Convert.ToDateTime(row["chkOut"]));
                 Assert.Equal(type, row["RunType"].ToString());
             }
-            Assert.Equal(1, Vacant(type, day));
-            Assert.Equal(1, Vacant(type, day.AddDays(2)));
-            Assert.Equal(2, Vacant(type, day.AddDays(3)));
+            Assert.Equal(1, Vacant(runType, day));
+            Assert.Equal(1, Vacant(runType, day.AddDays(2)));
+            Assert.Equal(2, Vacant(runType, day.AddDays(3)));
         }
 
         // The double-booking check: the pet's stays that overlap the new dates are found, a stay that
@@ -122,9 +125,9 @@ namespace Dallenex.Tests
         public void OverlappingStayForTheSamePetIsFoundButBackToBackIsNot()
         {
             Client c = NewClient();
-            int[] runs = NewRuns("Size" + c.Tag, 1);
+            int runType = NewRunType("Size" + c.Tag, 1);
             DateTime day = FarDay();
-            Book(c, runs[0], day, day.AddDays(4));
+            Book(c, runType, day, day.AddDays(4));
             clsReservation res = new clsReservation();
             Assert.Single(res.IsBoardingReservationAvalible(day.AddDays(2), day.AddDays(6), c.CustomerID.ToString(), c.PetID).Rows);
             Assert.Single(res.IsBoardingReservationAvalible(day.AddDays(-2), day.AddDays(1), c.CustomerID.ToString(), c.PetID).Rows);
@@ -138,15 +141,34 @@ namespace Dallenex.Tests
         {
             Client c = NewClient();
             Client c2 = NewClient();
-            string type = "Size" + c.Tag;
-            int[] runs = NewRuns(type, 2);
+            int runType = NewRunType("Size" + c.Tag, 2);
             DateTime day = FarDay();
-            Book(c, runs[0], day, day.AddDays(3));
-            Book(c2, runs[1], day.AddDays(2), day.AddDays(5));
+            Book(c, runType, day, day.AddDays(3));
+            Book(c2, runType, day.AddDays(2), day.AddDays(5));
             DataTable dt = new clsVaccancy().FillGrid(day.AddDays(-1), day.AddDays(5));
-            int[] vacant = dt.Rows.Cast<DataRow>().Where(r => r["RunType"].ToString() == type)
+            int[] vacant = dt.Rows.Cast<DataRow>().Where(r => Convert.ToInt32(r["RunID"]) == runType)
                 .OrderBy(r => Convert.ToDateTime(r["Date"])).Select(r => Convert.ToInt32(r["Vacant"])).ToArray();
             Assert.Equal(new[] { 2, 1, 1, 0, 1, 1, 2 }, vacant);
+        }
+
+        // A reservation that has been checked in holds its run once, as the stay; a stay with no
+        // reservation holds one too.
+        [Fact]
+        public void CheckedInReservationHoldsItsRunOnceAndAStayHoldsOne()
+        {
+            Client c = NewClient();
+            Client c2 = NewClient();
+            int runType = NewRunType("Size" + c.Tag, 3);
+            DateTime day = FarDay();
+            Book(c, runType, day, day.AddDays(2));
+            Assert.Equal(2, Vacant(runType, day));
+            string stay = "INSERT INTO KennelHistory (CustomerID, PetID, RunID, chkInStatus, chkInDate, chkOutDate) VALUES ({0}, {1}, " + runType + ", 1, '"
+                + day.ToString("yyyy-MM-dd") + " 09:00:00', '" + day.AddDays(2).ToString("yyyy-MM-dd") + " 12:00:00')";
+            Assert.True(new DataBase().Exec_Qry(string.Format(stay, c.CustomerID, c.PetID)));
+            Assert.Equal(2, Vacant(runType, day));
+            Assert.True(new DataBase().Exec_Qry(string.Format(stay, c2.CustomerID, c2.PetID)));
+            Assert.Equal(1, Vacant(runType, day.AddDays(1)));
+            Assert.Equal(3, Vacant(runType, day.AddDays(2)));
         }
 
         // J27: the simple vacancy list counts one more run booked on each night of a new stay.
@@ -154,7 +176,7 @@ namespace Dallenex.Tests
         public void SimpleVacancyListCountsANewStayOnItsNights()
         {
             Client c = NewClient();
-            int[] runs = NewRuns("Size" + c.Tag, 1);
+            int runType = NewRunType("Size" + c.Tag, 1);
             DateTime day = FarDay();
             using (frmReservation_VacanciesSimple form = new frmReservation_VacanciesSimple())
             {
@@ -163,7 +185,7 @@ namespace Dallenex.Tests
                 Control<DateTimePicker>(form, "dtpTo").Value = day.AddDays(2);
                 Press(form, "btnShow_Click");
                 int[] before = Grid(form, "dgvVacancies").Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["Booked"])).ToArray();
-                Book(c, runs[0], day, day.AddDays(2));
+                Book(c, runType, day, day.AddDays(2));
                 Press(form, "btnShow_Click");
                 DataTable after = Grid(form, "dgvVacancies");
                 Assert.Equal(3, after.Rows.Count);
@@ -227,9 +249,9 @@ namespace Dallenex.Tests
         public void GroomDuringABookedStayIsMarkedResident()
         {
             Client c = NewClient();
-            int[] runs = NewRuns("Size" + c.Tag, 1);
+            int runType = NewRunType("Size" + c.Tag, 1);
             DateTime day = FarDay();
-            Book(c, runs[0], day, day.AddDays(2));
+            Book(c, runType, day, day.AddDays(2));
             foreach (DateTime date in new[] { day.AddDays(1), day.AddDays(5) })
                 using (frmReservation_Grooming form = new frmReservation_Grooming(c.CustomerID.ToString(), c.PetID, c.Name, false, false))
                 {
@@ -338,11 +360,10 @@ namespace Dallenex.Tests
         public void StayExtendedOnTheEditScreenHoldsItsRunOneMoreNight()
         {
             Client c = NewClient();
-            string type = "Size" + c.Tag;
-            int[] runs = NewRuns(type, 1);
+            int runType = NewRunType("Size" + c.Tag, 1);
             DateTime day = FarDay();
-            Book(c, runs[0], day, day.AddDays(2));
-            Assert.Equal(1, Vacant(type, day.AddDays(2)));
+            Book(c, runType, day, day.AddDays(2));
+            Assert.Equal(1, Vacant(runType, day.AddDays(2)));
             using (frmEditStay form = new frmEditStay(c.CustomerID, c.PetID, c.PetName))
             {
                 form.Show();
@@ -352,7 +373,7 @@ namespace Dallenex.Tests
                 DataRow row = Grid(form, "dgvStays").Rows.Cast<DataRow>().Single();
                 Assert.Equal(day.AddDays(3), Convert.ToDateTime(row["chkOut"]));
             }
-            Assert.Equal(0, Vacant(type, day.AddDays(2)));
+            Assert.Equal(0, Vacant(runType, day.AddDays(2)));
         }
 
         // J28: a cancelled stay is recorded with its reason and frees its run.
@@ -360,17 +381,16 @@ namespace Dallenex.Tests
         public void CancelledStayIsRecordedAndFreesItsRun()
         {
             Client c = NewClient();
-            string type = "Size" + c.Tag;
-            int[] runs = NewRuns(type, 1);
+            int runType = NewRunType("Size" + c.Tag, 1);
             DateTime day = FarDay();
-            Book(c, runs[0], day, day.AddDays(2));
-            Book(c, runs[0], day.AddDays(10), day.AddDays(12));
+            Book(c, runType, day, day.AddDays(2));
+            Book(c, runType, day.AddDays(10), day.AddDays(12));
             clsReserve_Info info = new clsReserve_Info();
             info.Insert_Cancellation(41, 1, "C-" + c.Tag, "Owner ill", 0, day, day.AddDays(2), c.CustomerID, c.PetID);
             Assert.Equal("", info.sErrorCode);
             DataRow left = info.GetReservations(40, c.PetID, c.CustomerID, day.ToShortDateString(), day.ToShortDateString()).Rows.Cast<DataRow>().Single();
             Assert.Equal(day.AddDays(10), Convert.ToDateTime(left["chkIn"]));
-            Assert.Equal(1, Vacant(type, day));
+            Assert.Equal(1, Vacant(runType, day));
             Assert.Equal("Owner ill", Query("SELECT Reason FROM Cancellations WHERE CancellationNumber = 'C-" + c.Tag + "'").Rows[0][0].ToString());
         }
     }
