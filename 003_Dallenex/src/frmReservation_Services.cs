@@ -7,7 +7,8 @@ namespace Dallenex
 {
     /// <summary>
     /// Books an outside service (pickup, delivery, extras) for a pet on a date, at the service's
-    /// price (clsReserve_Info: stp_Reserve_Edit 3 and 5), not yet tied to a stay (TrxID 0).
+    /// price (clsReserve_Info: stp_Reserve_Edit 3 and 5), on the pet's stay that covers the date
+    /// (clsReserve_Grooming.GetTrxID), or on none (TrxID 0) when it isn't staying then.
     /// </summary>
     public partial class frmReservation_Services : Form
     {
@@ -53,7 +54,9 @@ namespace Dallenex
                 return;
             }
             DateTime date = dtpDate.Value.Date;
-            obj_ReserveInfo.Save_Update(true, 0, Convert.ToInt32(cmbService.SelectedValue), date.ToString(), PetID, Login.employee_ID, price,
+            DataTable dtStay = new clsReserve_Grooming().GetTrxID(PetID, date.ToString(), date.ToString());
+            int trxID = dtStay.Rows.Count > 0 ? Convert.ToInt32(dtStay.Rows[0]["TrxID"]) : 0;
+            obj_ReserveInfo.Save_Update(true, trxID, Convert.ToInt32(cmbService.SelectedValue), date.ToString(), PetID, Login.employee_ID, price,
                 txtInst.Text, 1, date.Add(dtpTime.Value.TimeOfDay).ToString(), 0);
             if (obj_ReserveInfo.sErrorCode != "")
             {

@@ -2,6 +2,7 @@
 --   1  Save_Update_Grooming: books an appointment (TrxID -1 = on the grooming waiting list)
 --   2  FillGroomingTypeCombo: the grooming types
 --   3  FillGroomingCombo: the groomers
+--  10  GetTrxID: the pet's stay (KennelHistory TrxID) that covers @chkIn to @chkOut, latest first
 --  27  Update_Grooming_Info: moves appointment @GroomingID (groomer, day, times, type, price)
 --  30  GetRecordByPetID: the pet's appointments
 --  31  GetRecordByPetID: every appointment on the grooming waiting list (PetID not used)
@@ -22,7 +23,9 @@ CREATE PROCEDURE stp_Reserve_Grooming(
     IN BasePrice      DOUBLE,
     IN GroomingInst   VARCHAR(255),
     IN Done           TINYINT(1),
-    IN Added          DATETIME
+    IN Added          DATETIME,
+    IN chkIn          DATETIME,
+    IN chkOut         DATETIME
 )
 BEGIN
     IF `Condition` = 1 THEN
@@ -34,6 +37,10 @@ BEGIN
         SELECT t.GroomingTypeID, t.GroomingType FROM GroomingTypes t ORDER BY t.GroomingType;
     ELSEIF `Condition` = 3 THEN
         SELECT g.GroomerID, CONCAT(IFNULL(g.FName, ''), ' ', IFNULL(g.LName, '')) AS Name FROM Groomer g ORDER BY g.FName;
+    ELSEIF `Condition` = 10 THEN
+        SELECT k.TrxID FROM KennelHistory k
+         WHERE k.PetID = PetID AND DATE(k.chkInDate) <= DATE(chkIn) AND DATE(IFNULL(k.chkOutDate, k.chkInDate)) >= DATE(chkOut)
+         ORDER BY k.chkInDate DESC LIMIT 1;
     ELSEIF `Condition` = 27 THEN
         UPDATE GroomingHistory h
            SET h.GroomerID = GroomerID, h.GroomingDate = DATE(GroomingDate), h.GroomingTime = GroomingTime,

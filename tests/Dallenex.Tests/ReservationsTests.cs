@@ -334,25 +334,29 @@ namespace Dallenex.Tests
             Assert.Single(new clsReserve_Training().IsReservationExist(c.PetID, trx).Rows);
         }
 
-        // J26: a service booked for a date is stored at the service's price for the pet.
+        // J26: a service booked for a day of the pet's stay is put on that stay at the service's price,
+        // so check-out bills it.
         [Fact]
-        public void ServiceBookedForADateIsStoredAtItsPrice()
+        public void ServiceBookedDuringAStayIsPutOnTheStayAtItsPrice()
         {
             Client c = NewClient();
             string name = "Pickup " + c.Tag;
             int svc = Insert("INSERT INTO Services (ServiceName, ServiceCost, Inactive) VALUES ('" + name + "', 12.5, 0)", "SELECT ServiceID FROM Services WHERE ServiceName = '" + name + "'");
             DateTime day = FarDay();
+            int trx = Insert("INSERT INTO KennelHistory (CustomerID, PetID, chkInStatus, chkInDate, chkOutDate) VALUES (" + c.CustomerID + ", " + c.PetID + ", 1, '"
+                + day.ToString("yyyy-MM-dd") + " 09:00:00', '" + day.AddDays(3).ToString("yyyy-MM-dd") + " 12:00:00')", "SELECT TrxID FROM KennelHistory WHERE PetID = " + c.PetID);
             using (frmReservation_Services form = new frmReservation_Services(c.CustomerID.ToString(), c.PetID))
             {
                 form.Show();
                 Control<ComboBox>(form, "cmbService").SelectedValue = svc;
                 Assert.Equal("12.50", Control<TextBox>(form, "txtPrice").Text);
-                Control<DateTimePicker>(form, "dtpDate").Value = day;
+                Control<DateTimePicker>(form, "dtpDate").Value = day.AddDays(1);
                 Press(form, "btnSave_Click");
             }
-            DataRow row = Query("SELECT svcDate, Price, ServiceID FROM ServiceHistory WHERE PetID = " + c.PetID).Rows.Cast<DataRow>().Single();
-            Assert.Equal(day, Convert.ToDateTime(row["svcDate"]));
+            DataRow row = Query("SELECT svcDate, Price, ServiceID, TrxID FROM ServiceHistory WHERE PetID = " + c.PetID).Rows.Cast<DataRow>().Single();
+            Assert.Equal(day.AddDays(1), Convert.ToDateTime(row["svcDate"]));
             Assert.Equal(12.5, Convert.ToDouble(row["Price"]));
+            Assert.Equal(trx, Convert.ToInt32(row["TrxID"]));
         }
 
         // J28: a stay extended by a night on the edit-stay screen ends a day later and holds its run that night.
