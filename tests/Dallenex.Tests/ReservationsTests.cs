@@ -250,6 +250,7 @@ namespace Dallenex.Tests
         {
             Client c = NewClient();
             int runType = NewRunType("Size" + c.Tag, 1);
+            int groomer = Insert("INSERT INTO Groomer (FName, LName) VALUES ('Gus', '" + c.Tag + "')", "SELECT GroomerID FROM Groomer WHERE LName = '" + c.Tag + "'");
             DateTime day = FarDay();
             Book(c, runType, day, day.AddDays(2));
             foreach (DateTime date in new[] { day.AddDays(1), day.AddDays(5) })
@@ -257,6 +258,7 @@ namespace Dallenex.Tests
                 {
                     form.Show();
                     Control<DateTimePicker>(form, "dtpDate").Value = date;
+                    Control<ComboBox>(form, "cmbGroomer").SelectedValue = groomer;
                     Press(form, "btnSave_Click");
                 }
             DataTable dt = Query("SELECT ResID FROM GroomingHistory WHERE PetID = " + c.PetID + " ORDER BY GroomingDate");
