@@ -7,7 +7,8 @@ using dalraNia;
 namespace Dallenex
 {
     /// <summary>
-    /// Changes a pet's boarding reservations: new dates or run (clsReservation.Update_Boarding), or a
+    /// Changes a pet's boarding reservations: new dates or run type (clsReservation.Update_Boarding),
+    /// and the stay with them once the reservation is checked in (clsEditStay.Update); or a
     /// cancellation, which is recorded with its reason (clsReserve_Info.Insert_Cancellation).
     /// Opened from the Manager board and the client profile.
     /// </summary>
@@ -18,6 +19,7 @@ namespace Dallenex
         private string PetName;
         private clsReserve_Info obj_ReserveInfo = new clsReserve_Info();
         private clsReservation obj_Reservation = new clsReservation();
+        private clsEditStay obj_EditStay = new clsEditStay();
 
         public frmEditStay(int CustomerID, int PetID, string PetName)
         {
@@ -88,6 +90,21 @@ namespace Dallenex
             {
                 MessageBox.Show(obj_Reservation.sErrorCode, "Error Message", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
+            }
+            // Once checked in, the reservation is the pet's open stay (the one that began on its
+            // check-in day), whose dates change with it; the stay keeps its run.
+            DataRow stay = obj_EditStay.GetCheckInByPetId(PetID).Rows.Cast<DataRow>()
+                .FirstOrDefault(r => Convert.ToDateTime(r["chkInDate"]).Date == Convert.ToDateTime(dr["chkIn"]).Date);
+            if (stay != null)
+            {
+                obj_EditStay.Update(Convert.ToInt32(stay["TrxID"]), chkIn.ToString(), chkOut.ToString(), chkIn.Add(dtpChkInTime.Value.TimeOfDay).ToString(),
+                    chkOut.Add(dtpChkOutTime.Value.TimeOfDay).ToString(), stay["runNumber"].ToString(), false, Convert.ToSingle(stay["BoardingRate"]),
+                    Login.employee_ID, stay["RunID"] == DBNull.Value ? 0 : Convert.ToInt32(stay["RunID"]), 0, 0, 0, 0, 0);
+                if (obj_EditStay.sErrorCode != "")
+                {
+                    MessageBox.Show(obj_EditStay.sErrorCode, "Error Message", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
+                }
             }
             lblStatus.Text = "Stay changed to " + chkIn.ToShortDateString() + " - " + chkOut.ToShortDateString() + ".";
             LoadStays();

@@ -382,6 +382,30 @@ namespace Dallenex.Tests
             Assert.Equal(0, Vacant(runType, day.AddDays(2)));
         }
 
+        // J28: for a pet already checked in, the stay's check-out moves with its reservation's.
+        [Fact]
+        public void CheckedInStayExtendedOnTheEditScreenMovesTheStaysCheckOut()
+        {
+            Client c = NewClient();
+            int runType = NewRunType("Size" + c.Tag, 1);
+            DateTime day = FarDay();
+            Book(c, runType, day, day.AddDays(2));
+            int trx = Insert("INSERT INTO KennelHistory (CustomerID, PetID, RunID, runNumber, chkInStatus, chkInDate, chkOutDate, BoardingRate) VALUES ("
+                + c.CustomerID + ", " + c.PetID + ", " + runType + ", 'R1', 1, '" + day.ToString("yyyy-MM-dd") + " 09:00:00', '" + day.AddDays(2).ToString("yyyy-MM-dd") + " 12:00:00', 30)",
+                "SELECT TrxID FROM KennelHistory WHERE PetID = " + c.PetID);
+            using (frmEditStay form = new frmEditStay(c.CustomerID, c.PetID, c.PetName))
+            {
+                form.Show();
+                Control<DateTimePicker>(form, "dtpChkOut").Value = day.AddDays(3);
+                Press(form, "btnUpdate_Click");
+            }
+            DataRow stay = Query("SELECT chkOutDate, runNumber, BoardingRate FROM KennelHistory WHERE TrxID = " + trx).Rows[0];
+            Assert.Equal(day.AddDays(3), Convert.ToDateTime(stay["chkOutDate"]));
+            Assert.Equal("R1", stay["runNumber"].ToString());
+            Assert.Equal(30.0, Convert.ToDouble(stay["BoardingRate"]));
+            Assert.Equal(0, Vacant(runType, day.AddDays(2)));
+        }
+
         // J28: a cancelled stay is recorded with its reason and frees its run.
         [Fact]
         public void CancelledStayIsRecordedAndFreesItsRun()
