@@ -32,6 +32,7 @@ namespace Dallenex
             AddButton("Setup", () => new frmSetup_Setting_Master());
             AddSetupWizardButton();
             AddClientButtons();
+            AddButton("Reservations", () => new frmReservation_Master(frmMenu.customer_ID, frmMenu.customer_FUllName, frmMenu.pet_ID));
         }
 
         // The setup wizard's button (frmMenu.SetUpWizard.cs): no call while the wizard is left out.
