@@ -353,7 +353,7 @@ namespace Dallenex
             int num4 = Convert.ToInt32(this.txtDesc.SelectedValue);
             // CustomerID must parse as an integer or int.Parse throws. Colour is sent as its
             // display text and weight as the raw typed text.
-            Dallenex.frmAddPet.LastInsertedPetID = this.obj_Pet.Save_Master(null, int.Parse(this.CustomerID), new int?(num2), this.txtPetName.Text, new int?(Convert.ToInt32(num)), this.txtDOB.Value, new int?(num4), this.txtColor.Text, this.txtWeight.Text, 0, new int?(num3), false, null, null, null, null, null, null, null, null, null, null, 0, "", IsCondition);
+            Dallenex.frmAddPet.LastInsertedPetID = this.obj_Pet.Save_Master(null, int.Parse(this.CustomerID), num2, this.txtPetName.Text, Convert.ToInt32(num), this.txtDOB.Value, num4, this.txtColor.Text, this.txtWeight.Text, 0, num3, false, null, null, null, null, null, null, null, null, null, null, 0, "", IsCondition);
             // Success is judged by a blank sErrorCode, not by the returned ID.
             if (this.obj_Pet.sErrorCode.Trim() != "")
             {

@@ -347,7 +347,7 @@ namespace Dallenex
             f.StartPosition = FormStartPosition.CenterParent;
             f.ShowDialog();
             DataTable _objPet = new DataTable();
-            _objPet = clsPet.GetTopPetByCustomerID(Convert.ToInt32(P_CustomerID));
+            _objPet = obj_Pet.GetTopPetByCustomerID(Convert.ToInt32(P_CustomerID));
             if (_objPet.Rows.Count > 0)
             {
                 LoadData(P_CustomerID, frmAddPet.LastInsertedPetID);
@@ -521,7 +521,7 @@ namespace Dallenex
 
             //Update Record..
 
-            clsPet.Save_Master(Convert.ToInt32(PetID), int.Parse(P_CustomerID), Pettypeid, txtName.Text, Convert.ToInt32(breed),
+            obj_Pet.Save_Master(Convert.ToInt32(PetID), int.Parse(P_CustomerID), Pettypeid, txtName.Text, Convert.ToInt32(breed),
                             txtDOB.Value, Sexid, txtColor.Text, txtWeight.Text, Convert.ToInt32(cmboVet.SelectedValue), Convert.ToInt32(sizeid),
                             chkDecased.Checked, shot1expdate, shot2expdate, shot3expdate,
                             shot4expdate, shot5expdate, shot1issuedate, shot2issuedate, shot3issuedate,
@@ -533,7 +533,7 @@ namespace Dallenex
             {
                 DeceasedPet(PetID.ToString(), P_CustomerID);
             }
-            if (clsPet.sErrorCode.Trim() != "")
+            if (obj_Pet.sErrorCode.Trim() != "")
             {
                 return false;
             }
@@ -675,7 +675,7 @@ namespace Dallenex
             try
             {
                 DataSet _ObjDataSet = new DataSet();
-                _ObjDataSet = clsPet.FillComboDDl(3);
+                _ObjDataSet = obj_Pet.FillComboDDl(3);
 
                 DataTable _SizeDataTable = new DataTable();
                 _SizeDataTable = _ObjDataSet.Tables[0];
