@@ -223,3 +223,9 @@ INSERT IGNORE INTO SecurityCodes (SecurityLevelID, SecurityTypeID, Description) 
     (9003, 5, 'Edit tips'), (9006, 5, 'Edit pet ownership'), (9007, 5, 'Edit services entries'),
     (9008, 5, 'Edit services packages'), (9011, 5, 'Edit time clock');
 INSERT IGNORE INTO PetType (PetTypeID, PetType) VALUES (1, 'Dog'), (2, 'Cat');
+-- Settings (area 13): the seasons the holidays and seasons screen names and prices (it changes
+-- them, it does not add them); none is in use until the user says so.
+INSERT INTO Seasons (SeasonID, SeasonName, ModRate, ModType, SeasonUse) VALUES
+    (1, 'Season 1', 0, 0, 0),
+    (2, 'Season 2', 0, 0, 0),
+    (3, 'Season 3', 0, 0, 0);
