@@ -229,3 +229,7 @@ INSERT INTO Seasons (SeasonID, SeasonName, ModRate, ModType, SeasonUse) VALUES
     (1, 'Season 1', 0, 0, 0),
     (2, 'Season 2', 0, 0, 0),
     (3, 'Season 3', 0, 0, 0);
+
+-- area 7 (pets)
+INSERT IGNORE INTO Sex (SexID, `Desc`) VALUES (1, 'Male'), (2, 'Female'), (3, 'Male, neutered'), (4, 'Female, spayed');
+INSERT IGNORE INTO NotepadTypes (NotepadTypeID, NotepadTypeName, NotepadTarget) VALUES (1, 'General', 1), (2, 'Behaviour', 1), (3, 'Client', 0);
