@@ -165,7 +165,7 @@ namespace Dallenex
         /// </summary>
         private bool IsValid()
         {
-            foreach (Control c in base.Controls)
+            foreach (Control c in new System.Collections.ArrayList(base.Controls))
             {
                 if (this.errorProvider.GetError(c) != "")
                 {
@@ -879,7 +879,7 @@ namespace Dallenex
             this.lblDOB.TabIndex = 1014;
             this.lblDOB.Text = "Current Age";
             this.txtDOB.Anchor = (AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right);
-            this.txtDOB.CalendarMonthBackground = Color.Transparent;
+            this.txtDOB.CalendarMonthBackground = SystemColors.Window;
             this.txtDOB.Font = new Font("Century Gothic", 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
             this.txtDOB.Format = DateTimePickerFormat.Short;
             this.txtDOB.Location = new Point(236, 330);
