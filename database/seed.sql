@@ -233,3 +233,25 @@ INSERT INTO Seasons (SeasonID, SeasonName, ModRate, ModType, SeasonUse) VALUES
 -- area 7 (pets)
 INSERT IGNORE INTO Sex (SexID, `Desc`) VALUES (1, 'Male'), (2, 'Female'), (3, 'Male, neutered'), (4, 'Female, spayed');
 INSERT IGNORE INTO NotepadTypes (NotepadTypeID, NotepadTypeName, NotepadTarget) VALUES (1, 'General', 1), (2, 'Behaviour', 1), (3, 'Client', 0);
+-- area 17: the payment types (the same rows as the point of sale's; IGNORE keeps both harmless)
+INSERT IGNORE INTO PaymentTypes (PaymentID, PaymentType, Description) VALUES
+    (1, 'CA', 'Cash'), (2, 'CK', 'Check'), (3, 'VI', 'Visa'), (4, 'MC', 'MasterCard'),
+    (5, 'DC', 'Discover'), (6, 'AX', 'American Express'), (7, 'DE', 'Debit card'), (8, 'GC', 'Gift card');
+-- area 14 (setup wizard)
+-- One progress row per wizard area (row N+1 is area N; areas 0 to 17): NULL = not started.
+INSERT INTO VirtualDirectory (ID, Description) VALUES
+    (1, NULL), (2, NULL), (3, NULL), (4, NULL), (5, NULL), (6, NULL), (7, NULL), (8, NULL), (9, NULL),
+    (10, NULL), (11, NULL), (12, NULL), (13, NULL), (14, NULL), (15, NULL), (16, NULL), (17, NULL), (18, NULL);
+-- area 10 check-out: the access code that lets an employee add a preset discount at check-out.
+INSERT IGNORE INTO SecurityCodes (SecurityLevelID, SecurityTypeID, Description) VALUES
+    (9014, 2, 'Discounts at check-out');
+-- area 6 clients: the survey's sources and income levels
+INSERT IGNORE INTO SurveySources (SourceID, SourceDesc) VALUES
+    (1, 'Friend Referral'), (2, 'Vet'), (3, 'Internet'), (4, 'Drive By'), (5, 'Advertisement');
+INSERT IGNORE INTO SurveyIncome (IncomeID, IncomeLevel) VALUES
+    (1, 'Under 50,000'), (2, '50,000 - 100,000'), (3, 'Over 100,000');
+INSERT IGNORE INTO ClientStatus (StatusID, StatDesc, Alert, Color) VALUES
+    (1, 'Active', 0, NULL), (2, 'Inactive', 0, NULL), (3, 'Do not book', 1, 'Red');
+INSERT IGNORE INTO PetShots (PetShotID, PetTypeID, Shot1, Shot2, Shot3, Shot4, Shot5) VALUES
+    (1, 1, 'Rabies', 'DHPP', 'Bordetella', 'Not Used', 'Not Used'),
+    (2, 2, 'Rabies', 'FVRCP', 'Not Used', 'Not Used', 'Not Used');
