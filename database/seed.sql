@@ -230,6 +230,9 @@ INSERT INTO Seasons (SeasonID, SeasonName, ModRate, ModType, SeasonUse) VALUES
     (2, 'Season 2', 0, 0, 0),
     (3, 'Season 3', 0, 0, 0);
 
+-- area 7 (pets)
+INSERT IGNORE INTO Sex (SexID, `Desc`) VALUES (1, 'Male'), (2, 'Female'), (3, 'Male, neutered'), (4, 'Female, spayed');
+INSERT IGNORE INTO NotepadTypes (NotepadTypeID, NotepadTypeName, NotepadTarget) VALUES (1, 'General', 1), (2, 'Behaviour', 1), (3, 'Client', 0);
 -- area 17: the payment types (the same rows as the point of sale's; IGNORE keeps both harmless)
 INSERT IGNORE INTO PaymentTypes (PaymentID, PaymentType, Description) VALUES
     (1, 'CA', 'Cash'), (2, 'CK', 'Check'), (3, 'VI', 'Visa'), (4, 'MC', 'MasterCard'),

@@ -1346,6 +1346,36 @@ CREATE TABLE IF NOT EXISTS Vaccines (
     Five  VARCHAR(100)
 );
 
+-- area 7 (pets)
+-- A pet's type, vaccinations (expiry Shot1..5, issue SHOT1GIVEN..5) and status flags.
+ALTER TABLE Pet
+    ADD COLUMN IF NOT EXISTS PetTypeID    INT,
+    ADD COLUMN IF NOT EXISTS Shot1        DATETIME,
+    ADD COLUMN IF NOT EXISTS Shot2        DATETIME,
+    ADD COLUMN IF NOT EXISTS Shot3        DATETIME,
+    ADD COLUMN IF NOT EXISTS Shot4        DATETIME,
+    ADD COLUMN IF NOT EXISTS Shot5        DATETIME,
+    ADD COLUMN IF NOT EXISTS SHOT1GIVEN   DATETIME,
+    ADD COLUMN IF NOT EXISTS SHOT2GIVEN   DATETIME,
+    ADD COLUMN IF NOT EXISTS SHOT3GIVEN   DATETIME,
+    ADD COLUMN IF NOT EXISTS SHOT4GIVEN   DATETIME,
+    ADD COLUMN IF NOT EXISTS SHOT5GIVEN   DATETIME,
+    ADD COLUMN IF NOT EXISTS isDecased    TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS DeadSince    DATETIME,
+    ADD COLUMN IF NOT EXISTS Inactive     TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS AlarmNotepad TINYINT(1) NOT NULL DEFAULT 0;
+-- The notepad: who wrote a line, in which colour, for which client.
+ALTER TABLE Notepads
+    ADD COLUMN IF NOT EXISTS CustomerID   INT,
+    ADD COLUMN IF NOT EXISTS Employee     VARCHAR(20),
+    ADD COLUMN IF NOT EXISTS MessageColor VARCHAR(20);
+-- Notepad types (clsNotePade); NotepadTarget 0 the client, 1 the pet.
+CREATE TABLE IF NOT EXISTS NotepadTypes (
+    NotepadTypeID   INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    NotepadTypeName VARCHAR(100) NOT NULL,
+    NotepadTarget   INT NOT NULL DEFAULT 1,
+    Inactive        TINYINT(1) NOT NULL DEFAULT 0
+);
 -- area 17 (tools: record editing, time clock, transaction validator, gift cards, backup, messages)
 -- Payment columns as the point of sale writes them (area 12 adds the same; IF NOT EXISTS keeps
 -- both harmless).
