@@ -62,6 +62,9 @@ namespace Dallenex.Tests
             string breedName = "Beagle" + Tag();
             int breed = Breed(breedName);
             string name = "Rex" + Tag();
+            string colourName = "Tan" + Tag();
+            new clsPetColor().Save_Update(colourName, 1);
+            cleanups.Add(() => new clsPetColor().Save_Update(colourName, 3));
             using (frmAddPet form = new frmAddPet(customerID.ToString()))
             {
                 form.Show();
