@@ -68,6 +68,7 @@ namespace AuthorizeNet.Api.Contracts.V1
     public enum transactionTypeEnum
     {
         authCaptureTransaction,
+        refundTransaction,
     }
 
     public class merchantAuthenticationType
@@ -118,6 +119,7 @@ namespace AuthorizeNet.Api.Contracts.V1
         public paymentType payment { get; set; }
         public customerAddressType billTo { get; set; }
         public transRetailInfoType retail { get; set; }
+        public string refTransId { get; set; }
     }
 
     public class createTransactionRequest : ANetApiRequest
