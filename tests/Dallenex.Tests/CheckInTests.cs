@@ -97,7 +97,7 @@ namespace Dallenex.Tests
             }
         }
 
-        // The check-in screen lists the pet's medications apart from its diets.
+        // Medications and diets scheduled for the pet (frmMedDiet's save) show on the check-in screen, apart.
         [Fact]
         public void MedicationsAndDietsAreListedApart()
         {
@@ -107,12 +107,17 @@ namespace Dallenex.Tests
             int med = Scalar("SELECT MAX(MedDietID) FROM MedDietInventory");
             db.Exec_Qry("INSERT INTO MedDietInventory (Name, Med) VALUES ('CheckInTest Kibble', 0)");
             int diet = Scalar("SELECT MAX(MedDietID) FROM MedDietInventory");
-            db.Exec_Qry("INSERT INTO MedDiet (PetID, MedDietID, Dosage, Morning) VALUES (" + pet + ", " + med + ", '25 mg', 1)");
-            db.Exec_Qry("INSERT INTO MedDiet (PetID, MedDietID, Dosage, Night) VALUES (" + pet + ", " + diet + ", '1 cup', 1)");
+            clsDeitAndMeds scheduler = new clsDeitAndMeds();
+            scheduler.SaveUpdate_Scheduler(0, pet, med, "with food", true, false, false, "25 mg", "tablet", true, DateTime.Today.ToString(), 1, false, 11);
+            Assert.Equal("", scheduler.sErrorCode);
+            scheduler.SaveUpdate_Scheduler(0, pet, diet, "", false, false, true, "1 cup", "dry", true, "", 0, false, 11);
             clsCheckInOut obj = new clsCheckInOut();
             DataTable meds = obj.GetMeds(134, true, pet, false);
             DataTable diets = obj.GetMeds(134, false, pet, false);
-            Assert.Equal("CheckInTest Rimadyl", ((DataRow)Assert.Single(meds.Rows))["Name"].ToString());
+            DataRow medRow = (DataRow)Assert.Single(meds.Rows);
+            Assert.Equal("CheckInTest Rimadyl", medRow["Name"].ToString());
+            Assert.Equal("25 mg", medRow["Dosage"].ToString());
+            Assert.True(Convert.ToBoolean(medRow["Morning"]));
             Assert.Equal("CheckInTest Kibble", ((DataRow)Assert.Single(diets.Rows))["Name"].ToString());
         }
 
