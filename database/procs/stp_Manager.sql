@@ -2,6 +2,10 @@
 --   1  service @SvcTrxID marked not done (or done as @SvcDone says); DoneBy cleared when not done
 --   2  service @SvcTrxID marked done by @EmployeeID
 --   8  the pet @PetID with its client and open stay: PetID, Name, CustomerID, FName, LName, TrxID, chkInDate, runNumber
+--  20  a grooming bill (cls_invoice): grooming @GroomingID of a pet of client @CustomerID: GroomingDate, groomingType,
+--      GroomingInst, BasePrice, GroomingPrice, PetName, FName, LName, Street, City, State, Zip, KennelName, KennelAddress, Phone1
+--  21  a boarding bill (cls_invoice): reservation @ResID of client @CustomerID, with its nights from chkIn up to @ChkIn's day:
+--      chkIn, chkOut, RunCode, Nights, PetName, FName, LName, Street, City, State, Zip, KennelName, KennelAddress, Phone1
 DROP PROCEDURE IF EXISTS stp_Manager;
 DELIMITER //
 CREATE PROCEDURE stp_Manager(
@@ -20,7 +24,10 @@ CREATE PROCEDURE stp_Manager(
     IN Done             INT,
     IN SvcTrxID         INT,
     IN SvcDone          TINYINT(1),
-    IN EmployeeID       INT
+    IN EmployeeID       INT,
+    IN CustomerID       INT,
+    IN GroomingID       INT,
+    IN ResID            INT
 )
 BEGIN
     IF `Condition` = 1 THEN
@@ -34,6 +41,21 @@ BEGIN
         FROM Pet p INNER JOIN Customer c ON c.CustomerID = p.CustomerID
         LEFT JOIN KennelHistory k ON k.PetID = p.PetID AND k.chkInStatus = 1
         WHERE p.PetID = PetID;
+    ELSEIF `Condition` = 20 THEN
+        SELECT g.GroomingDate, g.groomingType, g.GroomingInst, g.BasePrice, g.GroomingPrice, p.Name AS PetName,
+               c.FName, c.LName, c.Street, c.City, c.State, c.Zip, ki.KennelName, ki.KennelAddress, ki.Phone1
+        FROM GroomingHistory g INNER JOIN Pet p ON p.PetID = g.PetID
+        INNER JOIN Customer c ON c.CustomerID = p.CustomerID
+        LEFT JOIN KennelInfo ki ON ki.BusinessID = (SELECT MIN(BusinessID) FROM KennelInfo)
+        WHERE g.GroomingID = GroomingID AND c.CustomerID = CustomerID;
+    ELSEIF `Condition` = 21 THEN
+        SELECT r.chkIn, r.chkOut, r.RunCode,
+               GREATEST(DATEDIFF(LEAST(DATE(r.chkOut), DATE(IFNULL(ChkIn, r.chkOut))), DATE(r.chkIn)), 0) AS Nights,
+               p.Name AS PetName, c.FName, c.LName, c.Street, c.City, c.State, c.Zip, ki.KennelName, ki.KennelAddress, ki.Phone1
+        FROM resBoarding r INNER JOIN Pet p ON p.PetID = r.PetID
+        INNER JOIN Customer c ON c.CustomerID = p.CustomerID
+        LEFT JOIN KennelInfo ki ON ki.BusinessID = (SELECT MIN(BusinessID) FROM KennelInfo)
+        WHERE r.resID = ResID AND c.CustomerID = CustomerID;
     END IF;
 END //
 DELIMITER ;
