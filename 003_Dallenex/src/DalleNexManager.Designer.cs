@@ -847,7 +847,7 @@ namespace Dallenex
             // 
             // dtEnd
             // 
-            dtEnd.CalendarMonthBackground = System.Drawing.Color.Transparent;
+            dtEnd.CalendarMonthBackground = System.Drawing.SystemColors.Window;
             dtEnd.Format = DateTimePickerFormat.Short;
             dtEnd.Location = new System.Drawing.Point(141, 36);
             dtEnd.Name = "dtEnd";
@@ -898,7 +898,7 @@ namespace Dallenex
             // 
             // dtStart
             // 
-            dtStart.CalendarMonthBackground = System.Drawing.Color.Transparent;
+            dtStart.CalendarMonthBackground = System.Drawing.SystemColors.Window;
             dtStart.Format = DateTimePickerFormat.Short;
             dtStart.Location = new System.Drawing.Point(140, 6);
             dtStart.Name = "dtStart";

@@ -460,7 +460,7 @@ namespace Dallenex
             // 
             // dtShowing
             // 
-            this.dtShowing.CalendarMonthBackground = System.Drawing.Color.Transparent;
+            this.dtShowing.CalendarMonthBackground = System.Drawing.SystemColors.Window;
             this.dtShowing.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtShowing.Location = new System.Drawing.Point(29, 30);
             this.dtShowing.Name = "dtShowing";

@@ -358,7 +358,7 @@ namespace Dallenex
             // 
             // DPickerGiveDate
             // 
-            this.DPickerGiveDate.CalendarMonthBackground = System.Drawing.Color.Transparent;
+            this.DPickerGiveDate.CalendarMonthBackground = System.Drawing.SystemColors.Window;
             this.DPickerGiveDate.Font = new System.Drawing.Font("Century Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.DPickerGiveDate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.DPickerGiveDate.Location = new System.Drawing.Point(223, 21);

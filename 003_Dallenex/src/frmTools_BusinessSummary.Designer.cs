@@ -62,7 +62,7 @@ namespace Dallenex
             // 
             // dtStart
             // 
-            this.dtStart.CalendarMonthBackground = System.Drawing.Color.Transparent;
+            this.dtStart.CalendarMonthBackground = System.Drawing.SystemColors.Window;
             this.dtStart.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dtStart.Location = new System.Drawing.Point(140, 69);
             this.dtStart.Name = "dtStart";
@@ -71,7 +71,7 @@ namespace Dallenex
             // 
             // dtEnd
             // 
-            this.dtEnd.CalendarMonthBackground = System.Drawing.Color.Transparent;
+            this.dtEnd.CalendarMonthBackground = System.Drawing.SystemColors.Window;
             this.dtEnd.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dtEnd.Location = new System.Drawing.Point(358, 69);
             this.dtEnd.Name = "dtEnd";
