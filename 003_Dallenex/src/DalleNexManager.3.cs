@@ -242,6 +242,7 @@ namespace Dallenex
             FontSize = Convert.ToInt32(cboFontSize.Text);
             grid.DefaultCellStyle.Font =
                     new Font("Century Gothic", FontSize, FontStyle.Regular);
+            grid.RowTemplate.Height = grid.DefaultCellStyle.Font.Height + 6; // rows bound later are tall enough for the font (Mono does not auto-size them)
             grid.AutoSizeRowsMode = DataGridViewAutoSizeRowsMode.AllCells;
             grid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.AllCells;
             grid.ClearSelection();

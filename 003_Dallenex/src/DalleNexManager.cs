@@ -18,6 +18,8 @@ namespace Dallenex
 		{
 			this.InitializeComponent();
 			this.MaximizeBox = false;
+			// Mono sizes AllCells columns only when the mode is set, not when data is bound later.
+			this.grid.DataBindingComplete += (s, e) => { if (this.grid.AutoSizeColumnsMode == DataGridViewAutoSizeColumnsMode.AllCells) this.grid.AutoResizeColumns(); };
 		}
 
 		/// <summary>
@@ -79,6 +81,7 @@ namespace Dallenex
 		private void SetFontSizeOfGrid()
 		{
 			this.grid.DefaultCellStyle.Font = new Font("Century Gothic", (float)DalleNexManager.FontSize, FontStyle.Regular);
+			this.grid.RowTemplate.Height = this.grid.DefaultCellStyle.Font.Height + 6;
 			this.grid.AutoSizeRowsMode = DataGridViewAutoSizeRowsMode.AllCells;
 			this.grid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.AllCells;
 			this.grid.ClearSelection();

@@ -1,0 +1,141 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using calraVan;
+using dalraNia;
+using Dallenex;
+using Xunit;
+
+namespace Dallenex.Tests
+{
+    // The Manager board (J4, J5), left out of the test project until DalleNexManager
+    // comes into the build with the other areas' screens it opens.
+    public class ToolsFormTests
+    {
+        public ToolsFormTests()
+        {
+            Assert.True(Program.LoadSettings(out string error), error);
+        }
+
+        static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
+        }
+
+        static void SetField(object owner, string name, object value)
+        {
+            owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).SetValue(owner, value);
+        }
+
+        static void Click(object owner, string handler)
+        {
+            owner.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(owner, new object[] { null, EventArgs.Empty });
+        }
+
+        static int Scalar(string query)
+        {
+            return Convert.ToInt32(new DataBase().Get_DT_Qry(query).Rows[0][0]);
+        }
+
+        static string Day(DateTime d) { return d.ToString("yyyy-MM-dd"); }
+
+        static int NewPet(string name)
+        {
+            DataBase db = new DataBase();
+            db.Exec_Qry("INSERT INTO Customer (FName, LName) VALUES ('Board', 'Tester')");
+            int customer = Scalar("SELECT MAX(CustomerID) FROM Customer");
+            db.Exec_Qry("INSERT INTO Pet (CustomerID, Name, Breed) VALUES (" + customer + ", '" + name + "', 1)");
+            return Scalar("SELECT MAX(PetID) FROM Pet");
+        }
+
+        static string[] Names(DataGridView grid, string column)
+        {
+            return grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[column].Value)).ToArray();
+        }
+
+        // Runs action on the first open form of type T once the modal loop that opens it is running.
+        static void WhenOpen<T>(Action<T> action) where T : Form
+        {
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                T form = Application.OpenForms.OfType<T>().FirstOrDefault();
+                if (form == null || !form.Visible) return;
+                timer.Stop();
+                timer.Dispose();
+                action(form);
+            };
+            timer.Start();
+        }
+
+        // J4: the board lists today's arrivals under Ins and the pets due out under Outs, sorts by name both
+        // ways, and the font size changes the grid.
+        [Fact]
+        public void BoardListsInsAndOutsSortsAndChangesFontSize()
+        {
+            string tag = (Environment.TickCount & 0xFFFF).ToString("X");
+            int arriving1 = NewPet("Ana" + tag);
+            int arriving2 = NewPet("Zed" + tag);
+            int leaving = NewPet("Out" + tag);
+            DataBase db = new DataBase();
+            foreach (int pet in new[] { arriving1, arriving2 })
+                db.Exec_Qry("INSERT INTO resBoarding (Customer, PetID, RunID, RunCode, chkIn, chkOut, ExtraPet, GroupID) VALUES (" +
+                    Scalar("SELECT CustomerID FROM Pet WHERE PetID = " + pet) + ", " + pet + ", 3, 'M1', '" + Day(DateTime.Today) + "', '" + Day(DateTime.Today.AddDays(2)) + "', 0, 0)");
+            db.Exec_Qry("INSERT INTO KennelHistory (CustomerID, PetID, RunID, runNumber, GroupID, chkInStatus, chkInDate, chkOutDate) VALUES (" +
+                Scalar("SELECT CustomerID FROM Pet WHERE PetID = " + leaving) + ", " + leaving + ", 3, 'M2', 0, 1, '" + Day(DateTime.Today.AddDays(-1)) + "', '" + Day(DateTime.Today) + "')");
+
+            using (DalleNexManager board = new DalleNexManager())
+            {
+                board.Show();
+                Application.DoEvents();
+                DataGridView grid = Field<DataGridView>(board, "grid");
+                Click(board, "cmdIns_Click");
+                string[] ins = Names(grid, "Name").Where(n => n.EndsWith(tag)).ToArray();
+                Assert.Equal(new[] { "Ana" + tag, "Zed" + tag }, ins);
+                Field<RadioButton>(board, "optOrder_1").Checked = true;             // descending
+                Click(board, "cmdIns_Click");
+                Assert.Equal(new[] { "Zed" + tag, "Ana" + tag }, Names(grid, "Name").Where(n => n.EndsWith(tag)).ToArray());
+                Assert.DoesNotContain("Out" + tag, Names(grid, "Name"));
+
+                Click(board, "cmdOuts_Click");
+                Assert.Contains("Out" + tag, Names(grid, "Name"));
+                Assert.DoesNotContain("Ana" + tag, Names(grid, "Name"));
+
+                ComboBox fontSize = Field<ComboBox>(board, "cboFontSize");
+                float before = grid.DefaultCellStyle.Font.Size;
+                fontSize.SelectedIndex = fontSize.SelectedIndex == 0 ? fontSize.Items.Count - 1 : 0;
+                Assert.NotEqual(before, grid.DefaultCellStyle.Font.Size);
+                Assert.Equal(Convert.ToSingle(fontSize.Text), grid.DefaultCellStyle.Font.Size);
+            }
+        }
+
+        // J5: Instructions on a listed grooming appointment stores the text typed in the dialog.
+        [Fact]
+        public void GroomingInstructionsAreStored()
+        {
+            int pet = NewPet("Groom" + (Environment.TickCount & 0xFFFF).ToString("X"));
+            new DataBase().Exec_Qry("INSERT INTO GroomingHistory (PetID, TrxID, GroomerID, GroomingDate, groomingType, GroomingInst) VALUES (" + pet + ", 0, 0, '" + Day(DateTime.Today) + "', 'Bath', 'old')");
+            int groom = Scalar("SELECT MAX(GroomingID) FROM GroomingHistory");
+            using (DalleNexManager board = new DalleNexManager())
+            {
+                board.Show();
+                Application.DoEvents();
+                Click(board, "cmdIns_Click");                                          // rows in the grid
+                SetField(board, "CustomerID", Scalar("SELECT CustomerID FROM Pet WHERE PetID = " + pet));
+                SetField(board, "PetID", pet);
+                SetField(board, "GroomingID", groom);
+                SetField(board, "GroomingInst", "old");
+                WhenOpen<DalleNexDialogBox>(box =>
+                {
+                    Assert.Equal("old", Field<TextBox>(box, "txtValue").Text);
+                    Field<TextBox>(box, "txtValue").Text = "short nails, it's shy";
+                    Click(box, "btnOK_Click");
+                });
+                Click(board, "cmdInstructions_Click");
+            }
+            Assert.Equal("short nails, it's shy", new DataBase().Get_DT_Qry("SELECT GroomingInst FROM GroomingHistory WHERE GroomingID = " + groom).Rows[0][0].ToString());
+        }
+    }
+}
