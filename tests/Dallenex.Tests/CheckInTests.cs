@@ -112,8 +112,8 @@ namespace Dallenex.Tests
             Assert.Equal("", scheduler.sErrorCode);
             scheduler.SaveUpdate_Scheduler(0, pet, diet, "", false, false, true, "1 cup", "dry", true, "", 0, false, 11);
             clsCheckInOut obj = new clsCheckInOut();
-            DataTable meds = obj.GetMeds(134, true, pet, false);
-            DataTable diets = obj.GetMeds(134, false, pet, false);
+            DataTable meds = obj.GetMeds(204, true, pet, false);
+            DataTable diets = obj.GetMeds(204, false, pet, false);
             DataRow medRow = (DataRow)Assert.Single(meds.Rows);
             Assert.Equal("CheckInTest Rimadyl", medRow["Name"].ToString());
             Assert.Equal("25 mg", medRow["Dosage"].ToString());
