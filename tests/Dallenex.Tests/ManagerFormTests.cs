@@ -12,9 +12,9 @@ namespace Dallenex.Tests
 {
     // The Manager board (J4, J5), left out of the test project until DalleNexManager
     // comes into the build with the other areas' screens it opens.
-    public class ToolsFormTests
+    public class ManagerFormTests
     {
-        public ToolsFormTests()
+        public ManagerFormTests()
         {
             Assert.True(Program.LoadSettings(out string error), error);
         }

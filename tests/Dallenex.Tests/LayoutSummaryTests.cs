@@ -11,9 +11,9 @@ using Xunit;
 namespace Dallenex.Tests
 {
     // Tools: the kennel layout (J6), the business summary (J7), and the bills the Manager board previews (cls_invoice).
-    public class ToolsTests
+    public class LayoutSummaryTests
     {
-        public ToolsTests()
+        public LayoutSummaryTests()
         {
             Assert.True(Program.LoadSettings(out string error), error);
         }
