@@ -1335,12 +1335,6 @@ ALTER TABLE PaymentTypes
     ADD COLUMN IF NOT EXISTS Inactive  TINYINT(1) NOT NULL DEFAULT 0,
     ADD COLUMN IF NOT EXISTS AllowTips TINYINT(1) NOT NULL DEFAULT 0;
 
--- "How did you hear about us" answers.
-CREATE TABLE IF NOT EXISTS SurveySource (
-    SourceID   INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
-    SourceDesc VARCHAR(250),
-    Inactive   TINYINT(1) NOT NULL DEFAULT 0
-);
 
 -- The names of the five vaccines kept for every pet (one row, ID 1).
 CREATE TABLE IF NOT EXISTS Vaccines (
@@ -1351,3 +1345,322 @@ CREATE TABLE IF NOT EXISTS Vaccines (
     Four  VARCHAR(100),
     Five  VARCHAR(100)
 );
+
+-- area 7 (pets)
+-- A pet's type, vaccinations (expiry Shot1..5, issue SHOT1GIVEN..5) and status flags.
+ALTER TABLE Pet
+    ADD COLUMN IF NOT EXISTS PetTypeID    INT,
+    ADD COLUMN IF NOT EXISTS Shot1        DATETIME,
+    ADD COLUMN IF NOT EXISTS Shot2        DATETIME,
+    ADD COLUMN IF NOT EXISTS Shot3        DATETIME,
+    ADD COLUMN IF NOT EXISTS Shot4        DATETIME,
+    ADD COLUMN IF NOT EXISTS Shot5        DATETIME,
+    ADD COLUMN IF NOT EXISTS SHOT1GIVEN   DATETIME,
+    ADD COLUMN IF NOT EXISTS SHOT2GIVEN   DATETIME,
+    ADD COLUMN IF NOT EXISTS SHOT3GIVEN   DATETIME,
+    ADD COLUMN IF NOT EXISTS SHOT4GIVEN   DATETIME,
+    ADD COLUMN IF NOT EXISTS SHOT5GIVEN   DATETIME,
+    ADD COLUMN IF NOT EXISTS isDecased    TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS DeadSince    DATETIME,
+    ADD COLUMN IF NOT EXISTS Inactive     TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS AlarmNotepad TINYINT(1) NOT NULL DEFAULT 0;
+-- The notepad: who wrote a line, in which colour, for which client.
+ALTER TABLE Notepads
+    ADD COLUMN IF NOT EXISTS CustomerID   INT,
+    ADD COLUMN IF NOT EXISTS Employee     VARCHAR(20),
+    ADD COLUMN IF NOT EXISTS MessageColor VARCHAR(20);
+-- Notepad types (clsNotePade); NotepadTarget 0 the client, 1 the pet.
+CREATE TABLE IF NOT EXISTS NotepadTypes (
+    NotepadTypeID   INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    NotepadTypeName VARCHAR(100) NOT NULL,
+    NotepadTarget   INT NOT NULL DEFAULT 1,
+    Inactive        TINYINT(1) NOT NULL DEFAULT 0
+);
+-- area 17 (tools: record editing, time clock, transaction validator, gift cards, backup, messages)
+-- Payment columns as the point of sale writes them (area 12 adds the same; IF NOT EXISTS keeps
+-- both harmless).
+ALTER TABLE FinancialHistory
+    ADD COLUMN IF NOT EXISTS PaymentID     INT,
+    ADD COLUMN IF NOT EXISTS TrxAmount     DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS PaymentReason INT NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS EmployeeID    INT,
+    ADD COLUMN IF NOT EXISTS TipEmployeeID INT,
+    ADD COLUMN IF NOT EXISTS FinancialType INT NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Terminal      VARCHAR(50),
+    ADD COLUMN IF NOT EXISTS transactionId VARCHAR(100);
+-- The transaction's total as the check-out and the point of sale record it (area 12 adds it too).
+ALTER TABLE KennelHistory ADD COLUMN IF NOT EXISTS TotalAmount DOUBLE NOT NULL DEFAULT 0;
+CREATE TABLE IF NOT EXISTS PaymentTypes (
+    PaymentID   INT NOT NULL PRIMARY KEY,
+    PaymentType VARCHAR(10) NOT NULL,
+    Description VARCHAR(50)
+);
+CREATE TABLE IF NOT EXISTS CustomerDue (
+    CustomerDueTrxID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    CustomerID       INT,
+    TrxID            INT,
+    AmountDue        DOUBLE NOT NULL DEFAULT 0,
+    Since            DATETIME,
+    EmployeeID       INT
+);
+CREATE TABLE IF NOT EXISTS GiftCards (
+    GiftCardID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    Code       VARCHAR(100) NOT NULL,
+    Amount     DOUBLE NOT NULL DEFAULT 0,
+    Activated  DATETIME
+);
+-- Each daycare package use (stp_EditDayCarePackages 0 writes one; 3 reads them).
+CREATE TABLE IF NOT EXISTS DaycareUsesTrx (
+    DaycareUseID   INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    PackageTrxID   INT NOT NULL,
+    EmployeeID     INT,
+    DaycareUseDate DATETIME,
+    Uses           INT NOT NULL DEFAULT 0,
+    AutoUse        TINYINT(1) NOT NULL DEFAULT 0
+);
+CREATE TABLE IF NOT EXISTS TrainingPackagesTrx (
+    PackageTrxID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    CustomerID   INT,
+    PackageID    INT,
+    Uses         INT NOT NULL DEFAULT 0,
+    Expires      DATETIME
+);
+-- Staff messages (stp_MessageSystem).
+CREATE TABLE IF NOT EXISTS Messages (
+    MsgID        INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    ForEmployee  INT NOT NULL,
+    FromEmployee INT,
+    Msg          VARCHAR(250),
+    MessageColor VARCHAR(100),
+    MsgDate      DATETIME,
+    isRead       TINYINT(1) NOT NULL DEFAULT 0,
+    isreminder   TINYINT(1) NOT NULL DEFAULT 0,
+    remdate      DATETIME
+);
+
+-- area 11 payments: a refund's stay row keeps its service and training amounts and who made it.
+ALTER TABLE KennelHistory
+    ADD COLUMN IF NOT EXISTS ServiceAmount  DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS TrainingAmount DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS EmployeeID     INT;
+-- area 11 payments: a pending bill can be set aside as deleted (and brought back).
+ALTER TABLE CustomerDue ADD COLUMN IF NOT EXISTS Deleted TINYINT(1) NOT NULL DEFAULT 0;
+-- area 10 check-out
+-- What the check-out reads and writes on the stay, the pet, the client, payments and packages:
+-- the stay's extra-pet and grooming flags and its remaining amounts; a pet's last board, groom and
+-- daycare dates and its daycare group; a client's senior/military flags and last visit; a
+-- payment's used date (Date2: a deposit spent on a stay); a pending bill's service date; the
+-- grooming add-on slots (grSvcN flag, price, discounted price) and the discount given; the
+-- service history's frequency and package; when a daycare package sale was activated.
+ALTER TABLE Pet
+    ADD COLUMN IF NOT EXISTS PetTypeID      INT,
+    ADD COLUMN IF NOT EXISTS DaycareGroupID INT,
+    ADD COLUMN IF NOT EXISTS LastBoard      DATETIME,
+    ADD COLUMN IF NOT EXISTS LastGroom      DATETIME,
+    ADD COLUMN IF NOT EXISTS LastDaycare    DATETIME;
+ALTER TABLE Customer
+    ADD COLUMN IF NOT EXISTS Senior    TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Military  TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS LastVisit DATETIME;
+ALTER TABLE KennelHistory
+    ADD COLUMN IF NOT EXISTS ExtraPet         TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS GroomingSvc      TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS ServiceAmount    DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS TrainingAmount   DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS ModifierAmount   DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS DayBoardDiscount DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS EmployeeID       INT;
+ALTER TABLE GroomingHistory
+    ADD COLUMN IF NOT EXISTS DiscountGiven    DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS grSvc1  TINYINT(1) NOT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS grSvc1Price  DOUBLE NOT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS grSvc1PriceDisc  DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS grSvc2  TINYINT(1) NOT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS grSvc2Price  DOUBLE NOT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS grSvc2PriceDisc  DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS grSvc3  TINYINT(1) NOT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS grSvc3Price  DOUBLE NOT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS grSvc3PriceDisc  DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS grSvc4  TINYINT(1) NOT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS grSvc4Price  DOUBLE NOT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS grSvc4PriceDisc  DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS grSvc5  TINYINT(1) NOT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS grSvc5Price  DOUBLE NOT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS grSvc5PriceDisc  DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS grSvc6  TINYINT(1) NOT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS grSvc6Price  DOUBLE NOT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS grSvc6PriceDisc  DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS grSvc7  TINYINT(1) NOT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS grSvc7Price  DOUBLE NOT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS grSvc7PriceDisc  DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS grSvc8  TINYINT(1) NOT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS grSvc8Price  DOUBLE NOT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS grSvc8PriceDisc  DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS grSvc9  TINYINT(1) NOT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS grSvc9Price  DOUBLE NOT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS grSvc9PriceDisc  DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS grSvc10 TINYINT(1) NOT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS grSvc10Price DOUBLE NOT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS grSvc10PriceDisc DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS grSvc11 TINYINT(1) NOT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS grSvc11Price DOUBLE NOT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS grSvc11PriceDisc DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS grSvc12 TINYINT(1) NOT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS grSvc12Price DOUBLE NOT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS grSvc12PriceDisc DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS grSvc13 TINYINT(1) NOT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS grSvc13Price DOUBLE NOT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS grSvc13PriceDisc DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS grSvc14 TINYINT(1) NOT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS grSvc14Price DOUBLE NOT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS grSvc14PriceDisc DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS grSvc15 TINYINT(1) NOT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS grSvc15Price DOUBLE NOT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS grSvc15PriceDisc DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS grSvc16 TINYINT(1) NOT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS grSvc16Price DOUBLE NOT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS grSvc16PriceDisc DOUBLE NOT NULL DEFAULT 0;
+ALTER TABLE RunTransfers
+    ADD COLUMN IF NOT EXISTS RunID        INT,
+    ADD COLUMN IF NOT EXISTS RunNumberOut VARCHAR(20);
+ALTER TABLE FinancialHistory ADD COLUMN IF NOT EXISTS Date2 DATETIME;
+ALTER TABLE CustomerDue ADD COLUMN IF NOT EXISTS ServiceDate DATETIME;
+ALTER TABLE Credits ADD COLUMN IF NOT EXISTS UsedBy INT;
+ALTER TABLE ServiceHistory
+    ADD COLUMN IF NOT EXISTS Frequency           INT NOT NULL DEFAULT 1,
+    ADD COLUMN IF NOT EXISTS Inst                VARCHAR(200),
+    ADD COLUMN IF NOT EXISTS GroomingID          INT,
+    ADD COLUMN IF NOT EXISTS PackageTrxID        INT,
+    ADD COLUMN IF NOT EXISTS DaycarePackageTrxID INT,
+    ADD COLUMN IF NOT EXISTS Added               DATETIME,
+    ADD COLUMN IF NOT EXISTS LastModified        DATETIME,
+    ADD COLUMN IF NOT EXISTS LastModifiedBy      INT;
+ALTER TABLE DaycarePackageTrx ADD COLUMN IF NOT EXISTS Activated DATETIME;
+-- Training packages sold to a client, and each use of a daycare package.
+CREATE TABLE IF NOT EXISTS TrainingPackagesTrx (
+    PackageTrxID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    CustomerID   INT,
+    PackageID    INT,
+    Uses         INT NOT NULL DEFAULT 0,
+    Expires      DATETIME
+);
+CREATE TABLE IF NOT EXISTS DaycareUsesTrx (
+    DaycareUseID   INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    PackageTrxID   INT NOT NULL,
+    EmployeeID     INT,
+    DaycareUseDate DATETIME,
+    Uses           INT NOT NULL DEFAULT 0,
+    AutoUse        TINYINT(1) NOT NULL DEFAULT 0
+);
+-- area 6 clients
+-- The new-client form's columns (clsCustomer.Save_Update), the date a client was added (the
+-- profile's "File Created on"), his survey entry, the date he signed the contract and his picture.
+ALTER TABLE Customer
+    ADD COLUMN IF NOT EXISTS extZip        VARCHAR(20),
+    ADD COLUMN IF NOT EXISTS IncomeID      INT,
+    ADD COLUMN IF NOT EXISTS Inactive      TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS ServerID      VARCHAR(100),
+    ADD COLUMN IF NOT EXISTS Added         DATETIME,
+    ADD COLUMN IF NOT EXISTS SurveyEntryID INT,
+    ADD COLUMN IF NOT EXISTS SignedDate    DATETIME,
+    ADD COLUMN IF NOT EXISTS Cpic          LONGBLOB;
+-- "How did you hear about us": the sources, the income levels, one entry a survey answered,
+-- and the referrals (a client or, with isVet, a vet who sent a new client).
+CREATE TABLE IF NOT EXISTS SurveySources (
+    SourceID   INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    SourceDesc VARCHAR(250),
+    Inactive   TINYINT(1) NOT NULL DEFAULT 0
+);
+CREATE TABLE IF NOT EXISTS SurveyIncome (
+    IncomeID    INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    IncomeLevel VARCHAR(100)
+);
+CREATE TABLE IF NOT EXISTS SurveyEntries (
+    SurveyEntryID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    SourceID      INT,
+    AddedBy       INT,
+    CustomerID    INT,
+    Added         DATETIME
+);
+CREATE TABLE IF NOT EXISTS Referrals (
+    ReferralID    INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    RefCustomerID INT,
+    NewCustomerID INT,
+    EmployeeID    INT,
+    isVet         TINYINT(1) NOT NULL DEFAULT 0,
+    Added         DATETIME
+);
+-- area 6 clients: the client profile. A client's status (with an alert colour), sticky notes
+-- (Type 0 a client's, 1 a pet's), the shots a pet type uses, and the pet columns the profile reads
+-- (its type, when it was added, deceased, the notepad alarm, its daycare group, shot dates).
+CREATE TABLE IF NOT EXISTS ClientStatus (
+    StatusID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    StatDesc  VARCHAR(100),
+    Alert     TINYINT(1) NOT NULL DEFAULT 0,
+    Color     VARCHAR(50),
+    BlackFont TINYINT(1) NOT NULL DEFAULT 0
+);
+CREATE TABLE IF NOT EXISTS StickyNotes (
+    StickyNoteID  INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    ID            INT,
+    `Type`        INT NOT NULL DEFAULT 0,
+    Line1         VARCHAR(1000),
+    Line2         VARCHAR(1000),
+    Line3         VARCHAR(1000),
+    ByEmployee    INT,
+    StickyUpdated DATETIME,
+    PosX          INT NOT NULL DEFAULT 0,
+    PosY          INT NOT NULL DEFAULT 0
+);
+CREATE TABLE IF NOT EXISTS PetShots (
+    PetShotID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    PetTypeID INT,
+    Shot1     VARCHAR(50),
+    Shot2     VARCHAR(50),
+    Shot3     VARCHAR(50),
+    Shot4     VARCHAR(50),
+    Shot5     VARCHAR(50)
+);
+ALTER TABLE Pet
+    ADD COLUMN IF NOT EXISTS PetTypeID      INT,
+    ADD COLUMN IF NOT EXISTS Added          DATETIME,
+    ADD COLUMN IF NOT EXISTS isDecased      TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS DeadSince      DATETIME,
+    ADD COLUMN IF NOT EXISTS AlarmNotepad   TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS DaycareGroupID INT,
+    ADD COLUMN IF NOT EXISTS ServerId       INT NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS LastBoard      DATETIME,
+    ADD COLUMN IF NOT EXISTS LastGroom      DATETIME,
+    ADD COLUMN IF NOT EXISTS LastDaycare    DATETIME,
+    ADD COLUMN IF NOT EXISTS Shot1 DATETIME, ADD COLUMN IF NOT EXISTS Shot2 DATETIME,
+    ADD COLUMN IF NOT EXISTS Shot3 DATETIME, ADD COLUMN IF NOT EXISTS Shot4 DATETIME,
+    ADD COLUMN IF NOT EXISTS Shot5 DATETIME,
+    ADD COLUMN IF NOT EXISTS SHOT1GIVEN DATETIME, ADD COLUMN IF NOT EXISTS SHOT2GIVEN DATETIME,
+    ADD COLUMN IF NOT EXISTS SHOT3GIVEN DATETIME, ADD COLUMN IF NOT EXISTS SHOT4GIVEN DATETIME,
+    ADD COLUMN IF NOT EXISTS SHOT5GIVEN DATETIME;
+-- area 6 clients: a client's private account data (frmClientPetPrivate) and the card kept on file
+-- for him (the number encrypted, its last four digits in the clear).
+ALTER TABLE Customer
+    ADD COLUMN IF NOT EXISTS RetailLevel INT NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS License     VARCHAR(500),
+    ADD COLUMN IF NOT EXISTS Senior      TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Military    TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS TaxExempt   TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS MailExclude TINYINT(1) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS DOB         DATETIME;
+CREATE TABLE IF NOT EXISTS StoreInfo (
+    StoreInfoID   INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    CustomerID    INT,
+    EmployeeID    INT,
+    StoreInfoDate DATETIME,
+    StoreInfoType INT,
+    ccNumber      TEXT,
+    cLastFour     VARCHAR(50),
+    ccExp         VARCHAR(50),
+    ccStreet      VARCHAR(50),
+    cZip          VARCHAR(50),
+    cName         VARCHAR(50)
+);
+-- area 8 reservations
+-- The boarding waiting list (clsReserve_WaitingList) and cancelled reservations (clsReserve_Info.Insert_Cancellation).
+CREATE TABLE IF NOT EXISTS WaitingList (
+    WaitingId        INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    Priority         INT NOT NULL DEFAULT 0,
+    chkInDate        DATETIME,
+    chkOutDate       DATETIME,
+    dateDiff         INT NOT NULL DEFAULT 0,
+    CustomerID       INT,
+    CustomerName     VARCHAR(100),
+    RunType          VARCHAR(50),
+    NoPets           INT NOT NULL DEFAULT 1,
+    Added            DATETIME,
+    AddedBy          INT,
+    WaitingListNotes VARCHAR(100)
+);
+CREATE TABLE IF NOT EXISTS Cancellations (
+    CancellationID     INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    CancellationNumber VARCHAR(200),
+    Reason             VARCHAR(200),
+    ResType            INT,
+    chkIn              DATETIME,
+    chkOut             DATETIME,
+    CustomerID         INT,
+    PetID              INT,
+    TakenBy            INT,
+    CancelDate         DATETIME
+);
+ALTER TABLE resBoarding
+    ADD COLUMN IF NOT EXISTS Deposit    DOUBLE NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS EmployeeID INT;
+ALTER TABLE TrainingHistory
+    ADD COLUMN IF NOT EXISTS CustomerID        INT,
+    ADD COLUMN IF NOT EXISTS OwnerInstructions VARCHAR(250),
+    ADD COLUMN IF NOT EXISTS EmployeeID        INT;

@@ -30,7 +30,13 @@ namespace Dallenex
             AddButton("Basic services", () => new frmSetup_BasicService_Master());
             AddButton("Add-ons", () => new frmAddons_Master());
             AddButton("Setup", () => new frmSetup_Setting_Master());
+            AddSetupWizardButton();
+            AddClientButtons();
+            AddButton("Reservations", () => new frmReservation_Master(frmMenu.customer_ID, frmMenu.customer_FUllName, frmMenu.pet_ID));
         }
+
+        // The setup wizard's button (frmMenu.SetUpWizard.cs): no call while the wizard is left out.
+        partial void AddSetupWizardButton();
 
         private void frmMenu_Load(object sender, EventArgs e)
         {
