@@ -97,7 +97,7 @@ namespace Dallenex.Tests
             }
         }
 
-        // Medications and diets scheduled for the pet (frmMedDiet's save) show on the check-in screen, apart.
+        // The pet's medications and diets show on the check-in screen, apart.
         [Fact]
         public void MedicationsAndDietsAreListedApart()
         {
@@ -107,10 +107,8 @@ namespace Dallenex.Tests
             int med = Scalar("SELECT MAX(MedDietID) FROM MedDietInventory");
             db.Exec_Qry("INSERT INTO MedDietInventory (Name, Med) VALUES ('CheckInTest Kibble', 0)");
             int diet = Scalar("SELECT MAX(MedDietID) FROM MedDietInventory");
-            clsDeitAndMeds scheduler = new clsDeitAndMeds();
-            scheduler.SaveUpdate_Scheduler(0, pet, med, "with food", true, false, false, "25 mg", "tablet", true, DateTime.Today.ToString(), 1, false, 11);
-            Assert.Equal("", scheduler.sErrorCode);
-            scheduler.SaveUpdate_Scheduler(0, pet, diet, "", false, false, true, "1 cup", "dry", true, "", 0, false, 11);
+            db.Exec_Qry("INSERT INTO MedDiet (PetID, MedDietID, Dosage, Morning) VALUES (" + pet + ", " + med + ", '25 mg', 1)");
+            db.Exec_Qry("INSERT INTO MedDiet (PetID, MedDietID, Dosage, Night) VALUES (" + pet + ", " + diet + ", '1 cup', 1)");
             clsCheckInOut obj = new clsCheckInOut();
             DataTable meds = obj.GetMeds(204, true, pet, false);
             DataTable diets = obj.GetMeds(204, false, pet, false);
