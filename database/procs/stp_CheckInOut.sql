@@ -52,6 +52,16 @@
 -- 111, 112  a gift card's balance (112 also its activation date)
 -- 144  a credit converted to type @CreditType   145  a credit's amount less @CreditAmount (split)
 -- 147  the client's reward points issued on day @Issued removed   148  reward points issued
+-- Check-in (area 16/9: the check-in screen frmMedsAndDiet, the profile's Check In):
+--   122  the pet's boarding reservation starting on @ChkInDate's day, not yet checked in: chkIn (+ the reservation)
+--   123  the pet's daycare reservation (a reservation with a daycare group) starting that day: chkIn
+--   124  the pet's grooming appointment that day, not done: GroomingDate
+--   200  check in: a KennelHistory row for the stay (or updates stay @TrxID); returns its TrxID
+--   201  the belongings (luggage) of stay @TrxID
+--   202  the pet's reservations starting on @ChkInDate's day not yet checked in (resID, chkIn, ChkInTime, chkOut,
+--        chkOutTime, RunID, RunCode, GroupID, ExtraPet)
+--   203  the pet's open stay (checked in, not out): TrxID, chkInDate, runNumber
+--   204  the pet's medications (@Med 1) or diets (@Med 0): Name, type, Dosage, inst, Morning, Afternoon, Night
 DROP PROCEDURE IF EXISTS stp_CheckInOut;
 DELIMITER //
 CREATE PROCEDURE stp_CheckInOut(
@@ -136,7 +146,12 @@ CREATE PROCEDURE stp_CheckInOut(
     IN Points               INT,
     IN PromotionID          INT,
     IN `Type`               INT,
-    IN `Code`               VARCHAR(100)
+    IN `Code`               VARCHAR(100),
+    IN RunID                INT,
+    IN RunNumber            VARCHAR(50),
+    IN DayBoardID           INT,
+    IN Luggage              VARCHAR(250),
+    IN Med                  TINYINT(1)
 )
 BEGIN
     -- reads -----------------------------------------------------------------------------------
@@ -381,6 +396,49 @@ BEGIN
     ELSEIF `Condition` = 148 THEN
         INSERT INTO RewardTrx (CustomerID, Points, PromotionID, Type, Issued, EmployeeID)
         VALUES (CustomerID, IFNULL(Points, 0), PromotionID, `Type`, Issued, ID);
+    ELSEIF `Condition` = 122 OR `Condition` = 123 OR `Condition` = 202 THEN
+        SELECT r.resID, r.chkIn, r.ChkInTime, r.chkOut, r.chkOutTime, r.RunID, r.RunCode, r.GroupID, r.ExtraPet
+        FROM resBoarding r
+        WHERE r.PetID = PetID AND DATE(r.chkIn) = DATE(ChkInDate)
+          AND (`Condition` <> 123 OR IFNULL(r.GroupID, 0) > 0)
+          AND NOT EXISTS (SELECT 1 FROM KennelHistory k WHERE k.PetID = r.PetID AND DATE(k.chkInDate) = DATE(r.chkIn))
+        ORDER BY r.chkIn;
+    ELSEIF `Condition` = 124 THEN
+        SELECT g.GroomingID, g.GroomingDate, g.GroomingTime, g.groomingType
+        FROM GroomingHistory g
+        WHERE g.PetID = PetID AND DATE(g.GroomingDate) = DATE(ChkInDate) AND g.Done = 0;
+    ELSEIF `Condition` = 200 THEN
+        IF IFNULL(TrxID, 0) > 0 THEN
+            UPDATE KennelHistory k SET k.RunID = RunID, k.runNumber = RunNumber, k.GroupID = GroupID,
+                   k.chkInStatus = chkInStatus, k.chkInDate = ChkInDate, k.chkInTime = chkInTime,
+                   k.chkOutDate = ChkOutDate, k.chkOutTime = chkOutTime
+            WHERE k.TrxID = TrxID;
+            SELECT TrxID AS TrxID;
+        ELSE
+            IF EXISTS (SELECT 1 FROM KennelHistory k WHERE k.PetID = PetID AND k.chkInStatus = 1) THEN
+                SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'This pet is already checked in';
+            END IF;
+            INSERT INTO KennelHistory (CustomerID, PetID, RunID, runNumber, GroupID, DayboardID, chkInStatus,
+                                       chkInDate, chkInTime, chkOutDate, chkOutTime)
+            VALUES (CustomerID, PetID, RunID, RunNumber, GroupID, DayBoardID, IFNULL(chkInStatus, 1),
+                    ChkInDate, chkInTime, ChkOutDate, chkOutTime);
+            SELECT LAST_INSERT_ID() AS TrxID;
+        END IF;
+    ELSEIF `Condition` = 201 THEN
+        IF TRIM(IFNULL(Luggage, '')) = '' THEN
+            DELETE FROM Luggage WHERE Luggage.TrxID = TrxID;
+        ELSE
+            INSERT INTO Luggage (TrxID, luggage) VALUES (TrxID, TRIM(Luggage))
+            ON DUPLICATE KEY UPDATE luggage = TRIM(Luggage);
+        END IF;
+    ELSEIF `Condition` = 203 THEN
+        SELECT k.TrxID, k.chkInDate, k.chkInTime, k.runNumber, k.chkOutDate
+        FROM KennelHistory k WHERE k.PetID = PetID AND k.chkInStatus = 1 ORDER BY k.TrxID DESC;
+    ELSEIF `Condition` = 204 THEN
+        SELECT m.MedDietTrxID, i.Name, m.type, m.Dosage, m.inst, m.Morning, m.Afternoon, m.Night, m.ShowInDaycare
+        FROM MedDiet m INNER JOIN MedDietInventory i ON i.MedDietID = m.MedDietID
+        WHERE m.PetID = PetID AND i.Med = IFNULL(Med, 0)
+        ORDER BY i.Name;
     END IF;
 END //
 DELIMITER ;
