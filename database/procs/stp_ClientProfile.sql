@@ -21,6 +21,19 @@
 -- 101  UpdateCustomerSigned: the date the client signed the contract (NULL: not signed)
 -- 102  GetSignedDate: that date
 -- 120  the amount of the client's latest deposit (frmClientProfile.latestDesposit)
+--  17-21  ResBindGrid: the pet's upcoming boardings (17), daycare days (18), groomings (19),
+--      trainings (20) and open services (21), as the profile's reservation grid shows them
+--  31  the four pet-record day-info labels (one row, blank ones when none are set)
+--  32  the pet's day-info flags, with the date and employee of each tick
+--  33  an employee's name (who ticked a day-info box)
+--  34  Update_PetDayInfo: the pet's four day-info flags
+--  35-38  Update_PetDayInfoData: the date (@Date) and employee (@Id) of day-info box 1-4
+--  39  Update_PetInstruction: the pet's special instruction and its MainSpecial flag
+--  41  GetPetRecord: the pet's special instruction and MainSpecial
+--  88, 89  GetCustomAndPetPic: the client's picture Cpic (@ID client), the pet's Ppic (@ID pet)
+--  94  GetPetRecordforcontract: the client's living pets (Name, Desc, Breed) for the contract
+-- 130-134  GetRecordByPetID: the pet's history, newest first: boarding stays (130), daycare days
+--      (131), groomings (132), trainings (133), services (134)
 DROP PROCEDURE IF EXISTS stp_ClientProfile;
 DELIMITER //
 CREATE PROCEDURE stp_ClientProfile(
@@ -173,6 +186,87 @@ BEGIN
         SELECT f.Amount FROM FinancialHistory f
          WHERE f.CustomerID = vCustomer AND f.TrxID IN (-4, -5)
          ORDER BY f.FinancialHistoryTrx DESC LIMIT 1;
+    ELSEIF `Condition` = 17 THEN
+        SELECT r.resID AS ResID, r.chkIn AS CheckIn, r.ChkInTime AS InTime, r.chkOut AS CheckOut,
+               r.chkOutTime AS OutTime, r.RunCode AS Run
+          FROM resBoarding r WHERE r.PetID = vPet AND r.chkIn >= CURDATE() ORDER BY r.chkIn, r.resID;
+    ELSEIF `Condition` = 18 THEN
+        SELECT k.TrxID AS ResID, k.chkInDate AS `Date`, k.chkInTime AS InTime, k.chkOutTime AS OutTime
+          FROM KennelHistory k
+         WHERE k.PetID = vPet AND k.GroupID IS NOT NULL AND k.chkInDate >= CURDATE()
+         ORDER BY k.chkInDate, k.TrxID;
+    ELSEIF `Condition` = 19 THEN
+        SELECT g.GroomingID, g.GroomerID, g.GroomingDate AS `Date`, g.GroomingTime AS `Time`,
+               g.groomingType AS `Type`, TRIM(CONCAT(IFNULL(r.FName, ''), ' ', IFNULL(r.LName, ''))) AS Groomer,
+               g.GroomingPrice AS Price
+          FROM GroomingHistory g LEFT JOIN Groomer r ON r.GroomerID = g.GroomerID
+         WHERE g.PetID = vPet AND g.GroomingDate >= CURDATE() ORDER BY g.GroomingDate, g.GroomingID;
+    ELSEIF `Condition` = 20 THEN
+        SELECT t.TrainingTrxID, IFNULL(h.EmployeeID, t.EmployeeID) AS EmployeeID, t.TrainingDate AS `Date`,
+               t.Name AS Class, t.trainer AS Trainer, h.Focus
+          FROM TrainingHistory h JOIN TrainingTrx t ON t.TrainingTrxID = h.TrainingTrxID
+         WHERE h.PetID = vPet AND t.TrainingDate >= CURDATE() ORDER BY t.TrainingDate, t.TrainingTrxID;
+    ELSEIF `Condition` = 21 THEN
+        SELECT h.SvcTrxID, h.ServiceID, h.svcDate AS `Date`, h.SvcTime AS `Time`, s.ServiceName AS Service, h.Price
+          FROM ServiceHistory h LEFT JOIN Services s ON s.ServiceID = h.ServiceID
+         WHERE h.PetID = vPet AND h.svcDate >= CURDATE() AND h.SvcDone = 0 ORDER BY h.svcDate, h.SvcTrxID;
+    ELSEIF `Condition` = 31 THEN
+        SELECT l.Label1, l.Label2, l.Label3, l.Label4
+          FROM (SELECT 1 AS k) d LEFT JOIN PetRecordLabels l ON l.ID = 1;
+    ELSEIF `Condition` = 32 THEN
+        SELECT p.DayInfo1, p.DayInfo2, p.DayInfo3, p.DayInfo4, p.DayInfo1Date, p.DayInfo2Date, p.DayInfo3Date,
+               p.DayInfo4Date, p.DayInfo1By, p.DayInfo2By, p.DayInfo3By, p.DayInfo4By
+          FROM Pet p WHERE p.PetID = vPet;
+    ELSEIF `Condition` = 33 THEN
+        SELECT e.Name FROM Employee e WHERE e.EmployeeID = Id;
+    ELSEIF `Condition` = 34 THEN
+        UPDATE Pet p SET p.DayInfo1 = IFNULL(DayInfo1, 0), p.DayInfo2 = IFNULL(DayInfo2, 0),
+               p.DayInfo3 = IFNULL(DayInfo3, 0), p.DayInfo4 = IFNULL(DayInfo4, 0)
+         WHERE p.PetID = vPet;
+    ELSEIF `Condition` = 35 THEN
+        UPDATE Pet p SET p.DayInfo1Date = `Date`, p.DayInfo1By = Id WHERE p.PetID = vPet;
+    ELSEIF `Condition` = 36 THEN
+        UPDATE Pet p SET p.DayInfo2Date = `Date`, p.DayInfo2By = Id WHERE p.PetID = vPet;
+    ELSEIF `Condition` = 37 THEN
+        UPDATE Pet p SET p.DayInfo3Date = `Date`, p.DayInfo3By = Id WHERE p.PetID = vPet;
+    ELSEIF `Condition` = 38 THEN
+        UPDATE Pet p SET p.DayInfo4Date = `Date`, p.DayInfo4By = Id WHERE p.PetID = vPet;
+    ELSEIF `Condition` = 39 THEN
+        UPDATE Pet p SET p.SpecialInstruction = SpecialInstruction, p.MainSpecial = IFNULL(MainSpecial, 0)
+         WHERE p.PetID = vPet;
+    ELSEIF `Condition` = 41 THEN
+        SELECT p.SpecialInstruction, p.MainSpecial FROM Pet p WHERE p.PetID = vPet;
+    ELSEIF `Condition` = 88 THEN
+        SELECT c.Cpic FROM Customer c WHERE c.CustomerID = Id;
+    ELSEIF `Condition` = 89 THEN
+        SELECT p.Ppic FROM Pet p WHERE p.PetID = Id;
+    ELSEIF `Condition` = 94 THEN
+        SELECT p.PetID, p.Name, x.`Desc` AS `Desc`, b.Breed
+          FROM Pet p LEFT JOIN Sex x ON x.SexID = p.SexID LEFT JOIN BreedLookUp b ON b.BreedID = p.Breed
+         WHERE p.CustomerID = vCustomer AND p.isDecased = 0 ORDER BY p.PetID;
+    ELSEIF `Condition` = 130 THEN
+        SELECT k.chkInDate AS CheckIn, k.chkOutDate AS CheckOut, k.runNumber AS Run,
+               k.BoardingAmount AS Boarding, k.TotalAmount AS Total
+          FROM KennelHistory k WHERE k.PetID = vPet AND k.GroupID IS NULL
+         ORDER BY k.chkInDate DESC, k.TrxID DESC;
+    ELSEIF `Condition` = 131 THEN
+        SELECT k.chkInDate AS `Date`, k.chkInTime AS InTime, k.chkOutTime AS OutTime, k.dayboardAmount AS Amount
+          FROM KennelHistory k WHERE k.PetID = vPet AND k.GroupID IS NOT NULL
+         ORDER BY k.chkInDate DESC, k.TrxID DESC;
+    ELSEIF `Condition` = 132 THEN
+        SELECT g.GroomingDate AS `Date`, g.groomingType AS `Type`,
+               TRIM(CONCAT(IFNULL(r.FName, ''), ' ', IFNULL(r.LName, ''))) AS Groomer, g.GroomingPrice AS Price, g.Done
+          FROM GroomingHistory g LEFT JOIN Groomer r ON r.GroomerID = g.GroomerID
+         WHERE g.PetID = vPet ORDER BY g.GroomingDate DESC, g.GroomingID DESC;
+    ELSEIF `Condition` = 133 THEN
+        SELECT t.TrainingDate AS `Date`, t.Name AS Class, t.trainer AS Trainer, h.Focus, h.TrainerComments AS Comments
+          FROM TrainingHistory h LEFT JOIN TrainingTrx t ON t.TrainingTrxID = h.TrainingTrxID
+         WHERE h.PetID = vPet ORDER BY t.TrainingDate DESC, h.TrainingHistoryID DESC;
+    ELSEIF `Condition` = 134 THEN
+        SELECT h.svcDate AS `Date`, s.ServiceName AS Service, h.Price, e.Name AS DoneBy, h.SvcDone AS Done
+          FROM ServiceHistory h LEFT JOIN Services s ON s.ServiceID = h.ServiceID
+          LEFT JOIN Employee e ON e.EmployeeID = h.DoneBy
+         WHERE h.PetID = vPet ORDER BY h.svcDate DESC, h.SvcTrxID DESC;
     END IF;
 END //
 DELIMITER ;

@@ -59,7 +59,7 @@ namespace Dallenex.Tests
                 Get<ComboBox>(form, "cboNewOwner").SelectedValue = b;
                 form.GetType().GetMethod("btnSave_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
                 Application.DoEvents();
-                Assert.Equal(0, Get<ListBox>(form, "lstPets").Items.Count);
+                Assert.Empty(Get<ListBox>(form, "lstPets").Items);
             }
 
             Assert.False(HasPet(a, pet));
