@@ -1664,3 +1664,15 @@ ALTER TABLE TrainingHistory
     ADD COLUMN IF NOT EXISTS CustomerID        INT,
     ADD COLUMN IF NOT EXISTS OwnerInstructions VARCHAR(250),
     ADD COLUMN IF NOT EXISTS EmployeeID        INT;
+
+-- mailings (J99): the e-mails sent from the mailing system
+CREATE TABLE IF NOT EXISTS SentMails (
+    mailID    INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    emailfrom VARCHAR(100),
+    emailname VARCHAR(100),
+    emailTo   VARCHAR(100),
+    emailSubj VARCHAR(100),
+    emailtype VARCHAR(100),
+    sentdate  DATETIME,
+    emailBody VARCHAR(1500)
+);

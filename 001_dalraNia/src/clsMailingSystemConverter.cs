@@ -30,6 +30,15 @@ namespace dalraNia
             return Send(ToEmail, Subject, HtmlBody, null, null);
         }
 
+        /// <summary>
+        /// Sends one mailing e-mail (HTML body) to a client through the same relay. Returns false,
+        /// with the reason in sErrorCode, when the relay does not take it.
+        /// </summary>
+        public bool SendEmail(string Subject, string HtmlBody, string ToEmail)
+        {
+            return Send(ToEmail, Subject, HtmlBody, null, null);
+        }
+
         /// <summary>Sends one mail with a base64 attachment through the same relay.</summary>
         public Task<bool> Execute(string toEmail, string subject, string body, string attachmentName, string attachmentBase64)
         {
