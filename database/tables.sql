@@ -1678,3 +1678,14 @@ ALTER TABLE Pet
     ADD COLUMN IF NOT EXISTS DayInfo2By   INT,
     ADD COLUMN IF NOT EXISTS DayInfo3By   INT,
     ADD COLUMN IF NOT EXISTS DayInfo4By   INT;
+-- mailings (J99): the e-mails sent from the mailing system
+CREATE TABLE IF NOT EXISTS SentMails (
+    mailID    INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    emailfrom VARCHAR(100),
+    emailname VARCHAR(100),
+    emailTo   VARCHAR(100),
+    emailSubj VARCHAR(100),
+    emailtype VARCHAR(100),
+    sentdate  DATETIME,
+    emailBody VARCHAR(1500)
+);

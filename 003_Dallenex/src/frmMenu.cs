@@ -33,6 +33,7 @@ namespace Dallenex
             AddSetupWizardButton();
             AddClientButtons();
             AddButton("Reservations", () => new frmReservation_Master(frmMenu.customer_ID, frmMenu.customer_FUllName, frmMenu.pet_ID));
+            AddButton("Tools", () => new frmTool_Master());
         }
 
         // The setup wizard's button (frmMenu.SetUpWizard.cs): no call while the wizard is left out.
