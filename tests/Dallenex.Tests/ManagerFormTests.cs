@@ -10,8 +10,7 @@ using Xunit;
 
 namespace Dallenex.Tests
 {
-    // The Manager board (J4, J5), left out of the test project until DalleNexManager
-    // comes into the build with the other areas' screens it opens.
+    // The Manager board (J4, J5).
     public class ManagerFormTests
     {
         public ManagerFormTests()
@@ -46,7 +45,9 @@ namespace Dallenex.Tests
             DataBase db = new DataBase();
             db.Exec_Qry("INSERT INTO Customer (FName, LName) VALUES ('Board', 'Tester')");
             int customer = Scalar("SELECT MAX(CustomerID) FROM Customer");
-            db.Exec_Qry("INSERT INTO Pet (CustomerID, Name, Breed) VALUES (" + customer + ", '" + name + "', 1)");
+            db.Exec_Qry("INSERT INTO BreedLookUp (Breed) VALUES ('Board " + name + "')");     // the board's lists join the breed
+            int breed = Scalar("SELECT MAX(BreedID) FROM BreedLookUp");
+            db.Exec_Qry("INSERT INTO Pet (CustomerID, Name, Breed) VALUES (" + customer + ", '" + name + "', " + breed + ")");
             return Scalar("SELECT MAX(PetID) FROM Pet");
         }
 
@@ -55,19 +56,34 @@ namespace Dallenex.Tests
             return grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[column].Value)).ToArray();
         }
 
-        // Runs action on the first open form of type T once the modal loop that opens it is running.
-        static void WhenOpen<T>(Action<T> action) where T : Form
+        // Runs action on the first open form of type T once the modal loop that opens it is running. A failure in
+        // action, or any other modal form (a message box) still open after 10 s, closes the open dialogs so the
+        // test fails instead of blocking; the failure is rethrown by Rethrow().
+        static Exception whenOpenFailure;
+        static void WhenOpen<T>(Form owner, Action<T> action) where T : Form
         {
+            whenOpenFailure = null;
+            DateTime until = DateTime.Now.AddSeconds(10);
             Timer timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
                 T form = Application.OpenForms.OfType<T>().FirstOrDefault();
-                if (form == null || !form.Visible) return;
+                if ((form == null || !form.Visible) && DateTime.Now < until) return;
                 timer.Stop();
                 timer.Dispose();
-                action(form);
+                try { if (form == null) throw new Exception(typeof(T).Name + " did not open"); action(form); }
+                catch (Exception ex)
+                {
+                    whenOpenFailure = ex;
+                    foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f != owner).ToArray()) open.Close();
+                }
             };
             timer.Start();
+        }
+
+        static void Rethrow()
+        {
+            if (whenOpenFailure != null) throw whenOpenFailure;
         }
 
         // J4: the board lists today's arrivals under Ins and the pets due out under Outs, sorts by name both
@@ -116,6 +132,8 @@ namespace Dallenex.Tests
         public void GroomingInstructionsAreStored()
         {
             int pet = NewPet("Groom" + (Environment.TickCount & 0xFFFF).ToString("X"));
+            new DataBase().Exec_Qry("INSERT INTO resBoarding (Customer, PetID, RunID, RunCode, chkIn, chkOut, ExtraPet, GroupID) VALUES (" +
+                Scalar("SELECT CustomerID FROM Pet WHERE PetID = " + pet) + ", " + pet + ", 3, 'M1', '" + Day(DateTime.Today) + "', '" + Day(DateTime.Today.AddDays(1)) + "', 0, 0)");
             new DataBase().Exec_Qry("INSERT INTO GroomingHistory (PetID, TrxID, GroomerID, GroomingDate, groomingType, GroomingInst) VALUES (" + pet + ", 0, 0, '" + Day(DateTime.Today) + "', 'Bath', 'old')");
             int groom = Scalar("SELECT MAX(GroomingID) FROM GroomingHistory");
             using (DalleNexManager board = new DalleNexManager())
@@ -127,13 +145,14 @@ namespace Dallenex.Tests
                 SetField(board, "PetID", pet);
                 SetField(board, "GroomingID", groom);
                 SetField(board, "GroomingInst", "old");
-                WhenOpen<DalleNexDialogBox>(box =>
+                WhenOpen<DalleNexDialogBox>(board, box =>
                 {
                     Assert.Equal("old", Field<TextBox>(box, "txtValue").Text);
                     Field<TextBox>(box, "txtValue").Text = "short nails, it's shy";
                     Click(box, "btnOK_Click");
                 });
                 Click(board, "cmdInstructions_Click");
+                Rethrow();
             }
             Assert.Equal("short nails, it's shy", new DataBase().Get_DT_Qry("SELECT GroomingInst FROM GroomingHistory WHERE GroomingID = " + groom).Rows[0][0].ToString());
         }
