@@ -365,21 +365,14 @@ namespace Dallenex
 			string orderBy_sql = null;
 			sOrder = (this.optOrder_0.Checked ? "ASC" : "DESC");
 			int orderBy = 0;
-			int orderMax = 0;
-			// Only CheckBox controls in frSort are counted. orderBy ends as the number of checked
-			// ones minus one, or 0 when none is checked; with three checked it is 2, which sorts
-			// by b.Breed.
+			// The checked option's number picks the column: optSort_0 Pet, 1 Last Name, 2 Breed, 3 Run,
+			// 4 Date/Time, 5 Groomer.
 			foreach (object obj in this.frSort.Controls)
 			{
-				Control ctl = (Control)obj;
-				if (ctl is CheckBox)
+				RadioButton opt = obj as RadioButton;
+				if (opt != null && opt.Checked)
 				{
-					CheckBox chk = (CheckBox)ctl;
-					if (chk.Checked)
-					{
-						orderBy = orderMax;
-						orderMax++;
-					}
+					orderBy = Convert.ToInt32(opt.Name.Substring(opt.Name.IndexOf('_') + 1));
 				}
 			}
 			// For outside services the service name always sorts first and the chosen column

@@ -87,7 +87,7 @@ namespace Dallenex.Tests
         }
 
         // J4: the board lists today's arrivals under Ins and the pets due out under Outs, sorts by name both
-        // ways, and the font size changes the grid.
+        // ways and by run, and the font size changes the grid.
         [Fact]
         public void BoardListsInsAndOutsSortsAndChangesFontSize()
         {
@@ -98,7 +98,7 @@ namespace Dallenex.Tests
             DataBase db = new DataBase();
             foreach (int pet in new[] { arriving1, arriving2 })
                 db.Exec_Qry("INSERT INTO resBoarding (Customer, PetID, RunID, RunCode, chkIn, chkOut, ExtraPet, GroupID) VALUES (" +
-                    Scalar("SELECT CustomerID FROM Pet WHERE PetID = " + pet) + ", " + pet + ", 3, 'M1', '" + Day(DateTime.Today) + "', '" + Day(DateTime.Today.AddDays(2)) + "', 0, 0)");
+                    Scalar("SELECT CustomerID FROM Pet WHERE PetID = " + pet) + ", " + pet + ", 3, '" + (pet == arriving1 ? "R2" : "R1") + "', '" + Day(DateTime.Today) + "', '" + Day(DateTime.Today.AddDays(2)) + "', 0, 0)");
             db.Exec_Qry("INSERT INTO KennelHistory (CustomerID, PetID, RunID, runNumber, GroupID, chkInStatus, chkInDate, chkOutDate) VALUES (" +
                 Scalar("SELECT CustomerID FROM Pet WHERE PetID = " + leaving) + ", " + leaving + ", 3, 'M2', 0, 1, '" + Day(DateTime.Today.AddDays(-1)) + "', '" + Day(DateTime.Today) + "')");
 
@@ -114,6 +114,10 @@ namespace Dallenex.Tests
                 Click(board, "cmdIns_Click");
                 Assert.Equal(new[] { "Zed" + tag, "Ana" + tag }, Names(grid, "Name").Where(n => n.EndsWith(tag)).ToArray());
                 Assert.DoesNotContain("Out" + tag, Names(grid, "Name"));
+                Field<RadioButton>(board, "optOrder_0").Checked = true;
+                Field<RadioButton>(board, "optSort_3").Checked = true;              // by run: Zed is in R1, Ana in R2
+                Click(board, "cmdIns_Click");
+                Assert.Equal(new[] { "Zed" + tag, "Ana" + tag }, Names(grid, "Name").Where(n => n.EndsWith(tag)).ToArray());
 
                 Click(board, "cmdOuts_Click");
                 Assert.Contains("Out" + tag, Names(grid, "Name"));
