@@ -29,8 +29,8 @@ static class TSql
         code = Regex.Replace(code, @"\bSCOPE_IDENTITY\s*\(\s*\)|@@IDENTITY\b", "LAST_INSERT_ID()", RO);
         // C# values glued to a keyword: "...=5And x=..." or "...=5WHERE" (MariaDB reads 5And as a name).
         code = Regex.Replace(code, @"(?<![\w.@$#\x01\x03])(\d+(?:\.\d+)?)(?=(AND|OR|WHERE|ORDER|GROUP|FROM|UNION|INNER|LEFT|RIGHT|JOIN|ON|THEN|ELSE|END|WHEN|SET|HAVING)\b)", "$1 ", RO);
-        // 'True' / 'False' compared with or assigned to a bit column.
-        code = Regex.Replace(code, $@"(=|<>|!=)\s*{LitA}(\d+){LitB}", m =>
+        // 'True' / 'False' compared with or assigned to a bit column, or given in a VALUES list.
+        code = Regex.Replace(code, $@"(=|<>|!=|\(|,)\s*{LitA}(\d+){LitB}", m =>
         {
             string v = lits[int.Parse(m.Groups[2].Value)].Trim();
             if (v.Equals("true", StringComparison.OrdinalIgnoreCase)) return m.Groups[1].Value + " 1 ";

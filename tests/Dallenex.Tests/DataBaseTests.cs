@@ -49,6 +49,16 @@ namespace Dallenex.Tests
         }
 
         [Fact]
+        public void TrueAndFalseInAValuesListAreStoredAsBits()
+        {
+            DataBase db = new DataBase();
+            Assert.True(db.Exec_Qry("INSERT INTO CurrencyType (CurrencyTitle, CurremcySymbol, ActiveStatus) VALUES ('Bit test', 'B', '" + true + "')"));
+            DataTable dt = db.Get_DT_Qry("SELECT ActiveStatus FROM CurrencyType WHERE CurrencyTitle = 'Bit test'");
+            db.Exec_Qry("DELETE FROM CurrencyType WHERE CurrencyTitle = 'Bit test'");
+            Assert.True(Convert.ToBoolean(dt.Rows[0]["ActiveStatus"]));
+        }
+
+        [Fact]
         public void FailingBatchRollsBackAndReportsTheError()
         {
             DataBase db = new DataBase();
