@@ -21,6 +21,7 @@ namespace Dallenex
             this.txtPassword = new System.Windows.Forms.TextBox();
             this.btnLogin = new System.Windows.Forms.Button();
             this.btnExit = new System.Windows.Forms.Button();
+            this.btnClock = new System.Windows.Forms.Button();
             this.SuspendLayout();
             this.lblEmployee.Location = new System.Drawing.Point(20, 24);
             this.lblEmployee.Size = new System.Drawing.Size(80, 20);
@@ -46,15 +47,21 @@ namespace Dallenex
             this.btnExit.Size = new System.Drawing.Size(95, 30);
             this.btnExit.Text = "Exit";
             this.btnExit.Click += new System.EventHandler(this.btnExit_Click);
+            this.btnClock.Location = new System.Drawing.Point(110, 140);
+            this.btnClock.Name = "btnClock";
+            this.btnClock.Size = new System.Drawing.Size(200, 30);
+            this.btnClock.Text = "Clock in / out";
+            this.btnClock.Click += new System.EventHandler(this.btnClock_Click);
             this.AcceptButton = this.btnLogin;
             this.CancelButton = this.btnExit;
-            this.ClientSize = new System.Drawing.Size(340, 150);
+            this.ClientSize = new System.Drawing.Size(340, 190);
             this.Controls.Add(this.lblEmployee);
             this.Controls.Add(this.cboEmployee);
             this.Controls.Add(this.lblPassword);
             this.Controls.Add(this.txtPassword);
             this.Controls.Add(this.btnLogin);
             this.Controls.Add(this.btnExit);
+            this.Controls.Add(this.btnClock);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
             this.Name = "Login";
@@ -71,5 +78,6 @@ namespace Dallenex
         private System.Windows.Forms.TextBox txtPassword;
         private System.Windows.Forms.Button btnLogin;
         private System.Windows.Forms.Button btnExit;
+        private System.Windows.Forms.Button btnClock;
     }
 }

@@ -73,6 +73,42 @@ namespace Dallenex
             return true;
         }
 
+        private void btnClock_Click(object sender, EventArgs e)
+        {
+            if (cboEmployee.SelectedIndex <= 0)
+            {
+                MessageBox.Show("Please Select Employee", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+            MessageBox.Show(ClockInOut(Convert.ToInt32(cboEmployee.SelectedValue), cboEmployee.Text, txtPassword.Text, DateTime.Now), "Time Clock", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            txtPassword.Text = "";
+        }
+
+        /// <summary>
+        /// The time clock (clsLogin, stp_Login 3): clocks the employee out of his entry of now's day
+        /// still open, or else in; returns what was done.
+        /// </summary>
+        public static string ClockInOut(int employeeID, string name, string password, DateTime now)
+        {
+            clsLogin obj_Login = new clsLogin();
+            if (obj_Login.Get_UserLogin(name, password) == -1)
+            {
+                return "Please Enter Correct Password";
+            }
+            string day = now.Date.ToString("yyyy-MM-dd HH:mm:ss"), at = now.ToString("yyyy-MM-dd HH:mm:ss");
+            string done = name + " clocked in at " + now.ToString("t");
+            string trx = "", hours = "0";
+            foreach (DataRow row in obj_Login.GetData(employeeID, now.ToString("yyyy-MM-dd")).Rows)
+            {
+                if (row["OutTime"] != DBNull.Value) continue;
+                trx = row["TimeClockTrx"].ToString();
+                hours = frmTools_RecordEditing_EditTimeClock.HoursWorked(Convert.ToDateTime(row["InTime"]), now).ToString();
+                done = name + " clocked out at " + now.ToString("t") + ": " + hours + " hours";
+            }
+            obj_Login.Save_Update(trx, employeeID.ToString(), day, at, hours, 3);
+            return obj_Login.sErrorCode != "" ? obj_Login.sErrorCode : done;
+        }
+
         private void btnExit_Click(object sender, EventArgs e)
         {
             DialogResult = DialogResult.Cancel;

@@ -92,17 +92,35 @@ namespace Dallenex.Tests
         public void ClockInThenOutRecordsTheHoursWorked()
         {
             int emp = NewEmployee("clock");
-            clsLogin login = new clsLogin();
-            login.Save_Update("", emp.ToString(), "2026-03-02 00:00:00", "2026-03-02 08:00:00", "0", 3);
-            Assert.Equal("", login.sErrorCode);
-            DataTable day = login.GetData(emp, "2026-03-02");
-            Assert.Single(day.Rows);
-            Assert.Equal(DBNull.Value, day.Rows[0]["OutTime"]);
+            string name = "zz-clock" + tag;
+            Assert.Equal("Please Enter Correct Password", Login.ClockInOut(emp, name, "y", new DateTime(2026, 3, 2, 8, 0, 0)));
+            Assert.StartsWith(name + " clocked in", Login.ClockInOut(emp, name, "x", new DateTime(2026, 3, 2, 8, 0, 0)));
+            Assert.EndsWith(": 8.5 hours", Login.ClockInOut(emp, name, "x", new DateTime(2026, 3, 2, 16, 30, 0)));
 
-            login.Save_Update(day.Rows[0]["TimeClockTrx"].ToString(), emp.ToString(), "2026-03-02 00:00:00", "2026-03-02 16:30:00", "8.5", 3);
-            DataRow entry = login.GetData(emp, "2026-03-02").Rows[0];
-            Assert.Equal(new DateTime(2026, 3, 2, 16, 30, 0), Convert.ToDateTime(entry["OutTime"]));
-            Assert.Equal(8.5, Convert.ToDouble(entry["TotalTime"]));
+            DataTable day = new clsLogin().GetData(emp, "2026-03-02");
+            Assert.Single(day.Rows);
+            Assert.Equal(new DateTime(2026, 3, 2, 16, 30, 0), Convert.ToDateTime(day.Rows[0]["OutTime"]));
+            Assert.Equal(8.5, Convert.ToDouble(day.Rows[0]["TotalTime"]));
+        }
+
+        // ---- J98: Tools > Updates opens the updater's window ----
+        [Fact]
+        public void UpdatesButtonOpensTheUpdatesWindow()
+        {
+            string seen = null;
+            var timer = new System.Windows.Forms.Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms)
+                    if (f is ConvertReport.frmHelp) { seen = f.Text; timer.Stop(); f.Close(); break; }
+            };
+            using (var form = Shown(new frmTool_Master()))
+            {
+                timer.Start();
+                Click(form, "btnUpdates_Click");
+            }
+            timer.Dispose();
+            Assert.Equal("Updates", seen);
         }
 
         // ---- J92: the time clock editor ----
