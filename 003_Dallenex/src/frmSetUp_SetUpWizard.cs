@@ -665,6 +665,7 @@ namespace Dallenex
                     displayDetails("textBox", 255, "Enter website URL", "Example: www.pawledger.example. If you don't have a website leave blank", true, "");
                     break;
                 case 6:
+                    txtData.Text = recordByQuery.Rows[0]["KennelEmail"].ToString();
                     displayDetails("textBox", 255, "Enter business email", "If you don't use email leave blank", true, "");
                     break;
                 case 7:
