@@ -43,8 +43,19 @@ namespace Dallenex
             cmbType.DisplayMember = "GroomingType";
             cmbType.ValueMember = "GroomingType";
             dtpDate.Value = DateTime.Today;
+            cmbType.SelectedIndexChanged += (s, a) => ShowBasePrice();
+            ShowBasePrice();
             btnSave.Text = IsWaitingList ? "Add to list" : "Book";
             LoadAppointments();
+        }
+
+        // The price of the type for the pet's size, from Basic services > grooming services and rates.
+        private void ShowBasePrice()
+        {
+            string type = cmbType.SelectedValue != null ? cmbType.SelectedValue.ToString() : (IsBath ? "Bath" : "Grooming");
+            DataTable dt = obj_Grooming.GetBasePrice(dtpDate.Value.ToString(), type, PetID);
+            if (dt.Rows.Count > 0 && dt.Rows[0]["BasePrice"] != DBNull.Value)
+                txtPrice.Text = Convert.ToDouble(dt.Rows[0]["BasePrice"]).ToString("0.00");
         }
 
         private void LoadAppointments()

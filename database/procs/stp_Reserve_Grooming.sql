@@ -2,6 +2,9 @@
 --   1  Save_Update_Grooming: books an appointment (TrxID -1 = on the grooming waiting list)
 --   2  FillGroomingTypeCombo: the grooming types
 --   3  FillGroomingCombo: the groomers
+--   9  GetBasePrice: the price of the grooming service named @GroomingType for the pet's size
+--      (its place among the sizes, as the services screen heads its columns), times the
+--      multiplier of the grooming rate of that name (1 when there is none)
 --  10  GetTrxID: the pet's stay (KennelHistory TrxID) that covers @chkIn to @chkOut, latest first
 --  27  Update_Grooming_Info: moves appointment @GroomingID (groomer, day, times, type, price)
 --  30  GetRecordByPetID: the pet's appointments
@@ -37,6 +40,13 @@ BEGIN
         SELECT t.GroomingTypeID, t.GroomingType FROM GroomingTypes t ORDER BY t.GroomingType;
     ELSEIF `Condition` = 3 THEN
         SELECT g.GroomerID, CONCAT(IFNULL(g.FName, ''), ' ', IFNULL(g.LName, '')) AS Name FROM Groomer g ORDER BY g.FName;
+    ELSEIF `Condition` = 9 THEN
+        SELECT ELT((SELECT COUNT(*) FROM PetSize z WHERE z.PetSizeID <= p.PetSizeID),
+                   s.PetSize1Price, s.PetSize2Price, s.PetSize3Price, s.PetSize4Price, s.PetSize5Price,
+                   s.PetSize6Price, s.PetSize7Price, s.PetSize8Price, s.PetSize9Price)
+               * IFNULL((SELECT t.AdjMult FROM GroomingTypes t WHERE t.GroomingType = GroomingType LIMIT 1), 1) AS BasePrice
+          FROM Pet p INNER JOIN GroomingServices s ON s.ServiceName = GroomingType
+         WHERE p.PetID = PetID LIMIT 1;
     ELSEIF `Condition` = 10 THEN
         SELECT k.TrxID FROM KennelHistory k
          WHERE k.PetID = PetID AND DATE(k.chkInDate) <= DATE(chkIn) AND DATE(IFNULL(k.chkOutDate, k.chkInDate)) >= DATE(chkOut)

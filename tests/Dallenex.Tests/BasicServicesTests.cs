@@ -170,6 +170,31 @@ namespace Dallenex.Tests
             Assert.True(Convert.ToBoolean(Row(services.FillGrid(1), "GroomingServiceID", id.ToString())["InUse"]));
         }
 
+        // J76: the grooming booking is priced from the service of the type's name for the pet's
+        // size (here the first size), times the grooming rate's multiplier.
+        [Fact]
+        public void GroomingBookingIsPricedFromTheRateForThePetsSize()
+        {
+            calraVan.DataBase db = new calraVan.DataBase();
+            string type = Unique("Show trim");
+            if (db.Get_DT_Qry("SELECT PetSizeID FROM PetSize").Rows.Count == 0)
+                Assert.True(db.Exec_Qry("INSERT INTO PetSize (PetSizeDesc) VALUES ('Small')"));
+            int size = Convert.ToInt32(db.Get_DT_Qry("SELECT MIN(PetSizeID) AS ID FROM PetSize").Rows[0]["ID"]);
+            Assert.True(db.Exec_Qry("INSERT INTO GroomingServices (ServiceName, Bath, PetSize1Price, PetSize2Price, InUse) VALUES ('" + type + "', 0, 40, 90, 1)"));
+            new clsBasicS_GroomingRates().insertGrid(type, "1.5", false);
+            Assert.True(db.Exec_Qry("INSERT INTO Customer (FName, LName) VALUES ('Groom', '" + type + "')"));
+            int customer = Convert.ToInt32(db.Get_DT_Qry("SELECT CustomerID FROM Customer WHERE LName = '" + type + "'").Rows[0]["CustomerID"]);
+            Assert.True(db.Exec_Qry("INSERT INTO Pet (CustomerID, Name, PetSizeID) VALUES (" + customer + ", 'Fifi', " + size + ")"));
+            int pet = Convert.ToInt32(db.Get_DT_Qry("SELECT PetID FROM Pet WHERE CustomerID = " + customer).Rows[0]["PetID"]);
+
+            using (frmReservation_Grooming form = new frmReservation_Grooming(customer.ToString(), pet, "Groom", false, false))
+            {
+                form.Show();
+                Control<ComboBox>(form, "cmbType").SelectedValue = type;
+                Assert.Equal(60.0, Convert.ToDouble(Control<TextBox>(form, "txtPrice").Text));
+            }
+        }
+
         [Fact]
         public void MobileGroupIsAddedAndMadeInactive()
         {
