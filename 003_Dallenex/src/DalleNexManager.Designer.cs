@@ -878,6 +878,7 @@ namespace Dallenex
             picSettings.FlatStyle = FlatStyle.Flat;
             picSettings.Location = new System.Drawing.Point(241, 19);
             picSettings.Name = "picSettings";
+            picSettings.Text = "Font"; // its icon is blank: the text shows where the font size opens
             picSettings.Size = new System.Drawing.Size(31, 32);
             picSettings.TabIndex = 1411;
             picSettings.UseVisualStyleBackColor = false;
@@ -2026,6 +2027,7 @@ namespace Dallenex
             picTypeSettings_0.FlatStyle = FlatStyle.Flat;
             picTypeSettings_0.Location = new System.Drawing.Point(802, 1);
             picTypeSettings_0.Name = "picTypeSettings_0";
+            picTypeSettings_0.Text = "Sort"; // its icon is blank: the text shows where the sort options open
             picTypeSettings_0.Size = new System.Drawing.Size(31, 30);
             picTypeSettings_0.TabIndex = 1233;
             picTypeSettings_0.UseVisualStyleBackColor = false;

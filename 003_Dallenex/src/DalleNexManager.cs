@@ -31,6 +31,9 @@ namespace Dallenex
 			try
 			{
 				this.frPics_0.Visible = false;
+				// Mono stacks the later-added Full Moon frame over the sort button and the sort panel over the order panel.
+				this.picTypeSettings_0.BringToFront();
+				this.frOrder.BringToFront();
 				this.optOrder_0.Checked = true;
 				this.optSort_0.Checked = true;
 				this.frOptions.Visible = false;
