@@ -462,6 +462,7 @@ namespace Dallenex
             // 
             this.dtShowing.CalendarMonthBackground = System.Drawing.SystemColors.Window;
             this.dtShowing.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.dtShowing.CustomFormat = System.Globalization.CultureInfo.CurrentCulture.DateTimeFormat.ShortDatePattern; // without one Mono shows no date and its Text setter throws
             this.dtShowing.Location = new System.Drawing.Point(29, 30);
             this.dtShowing.Name = "dtShowing";
             this.dtShowing.Size = new System.Drawing.Size(84, 20);

@@ -87,6 +87,32 @@ namespace Dallenex.Tests
             db.Exec_Qry("DELETE FROM KennelRuns WHERE SectionID = " + section);
         }
 
+        // J6: in the booking view (the constructor the boarding reservation uses), clicking a free run and Save
+        // hands that run back, and a stay booked in it is then in that run on the layout.
+        [Fact]
+        public void LayoutSaveHandsBackTheClickedRun()
+        {
+            string run = "P" + (Environment.TickCount & 0xFFFFF).ToString("X");
+            DataBase db = new DataBase();
+            db.Exec_Qry("DELETE FROM KennelRuns WHERE SectionID = 1 AND LayoutPosition = 239");
+            db.Exec_Qry("INSERT INTO KennelRuns (RunCode, RunID, SectionID, LayoutPosition) VALUES ('" + run + "', 3, 1, 239)");
+            int pet = NewPet("Pip");
+            frmKennelLayOut layout = new frmKennelLayOut(DateTime.Today.ToShortDateString(), DateTime.Today.AddDays(2).ToShortDateString(), 3, true, "Pip");
+            typeof(frmKennelLayOut).GetMethod("frmKennelLayOut_Load", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(layout, new object[] { null, EventArgs.Empty });
+            DataGridView cells = (DataGridView)typeof(frmKennelLayOut).GetField("dgvLayout", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(layout);
+            cells.CurrentCell = cells.Rows[0].Cells[7];                               // position 239: column 7, top row
+            typeof(frmKennelLayOut).GetMethod("dgvLayout_CellMouseClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(layout, new object[] { null, null });
+            typeof(frmKennelLayOut).GetMethod("btnSave_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(layout, new object[] { null, EventArgs.Empty });
+            Assert.Equal(run + " 0", layout.returnRunCode);
+            Assert.Equal(run, layout.RunCode);
+
+            new clsReservation().New_Boarding(1, 0, DateTime.Today, DateTime.Today, DateTime.Today.AddDays(2), DateTime.Today.AddDays(2), "", Scalar("SELECT CustomerID FROM Pet WHERE PetID = " + pet),
+                "Pip", pet, 0, Convert.ToInt32(layout.RunID), 0, false, false, 0, "", "0", 0, 0, 1, layout.RunCode, 1, 239, 0, 0, 0);
+            DataTable inRun = new clsKennelLayOut().NoOfPetInDiv(DateTime.Today, DateTime.Today.AddDays(13), 239, 1, run, 23);
+            Assert.Equal(pet, Convert.ToInt32(((DataRow)Assert.Single(inRun.Rows))["PetId"]));
+            db.Exec_Qry("DELETE FROM KennelRuns WHERE SectionID = 1 AND LayoutPosition = 239");
+        }
+
         static long Total(DataTable summary, string item)
         {
             return Convert.ToInt64(summary.Rows.Cast<DataRow>().First(r => r["Item"].ToString().StartsWith(item))["Total"]);
