@@ -651,6 +651,7 @@ namespace Dallenex
             this.btnSave.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnSave.Location = new System.Drawing.Point(39, 53);
             this.btnSave.Name = "btnSave";
+            this.btnSave.Text = "Save"; // its icon is blank: the text shows where the chosen run is handed to the booking
             this.btnSave.Size = new System.Drawing.Size(71, 56);
             this.btnSave.TabIndex = 1348;
             this.btnSave.UseVisualStyleBackColor = false;
