@@ -462,6 +462,7 @@ namespace Dallenex
             // 
             this.dtShowing.CalendarMonthBackground = System.Drawing.SystemColors.Window;
             this.dtShowing.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.dtShowing.CustomFormat = System.Globalization.CultureInfo.CurrentCulture.DateTimeFormat.ShortDatePattern; // without one Mono shows no date and its Text setter throws
             this.dtShowing.Location = new System.Drawing.Point(29, 30);
             this.dtShowing.Name = "dtShowing";
             this.dtShowing.Size = new System.Drawing.Size(84, 20);
@@ -650,6 +651,7 @@ namespace Dallenex
             this.btnSave.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnSave.Location = new System.Drawing.Point(39, 53);
             this.btnSave.Name = "btnSave";
+            this.btnSave.Text = "Save"; // its icon is blank: the text shows where the chosen run is handed to the booking
             this.btnSave.Size = new System.Drawing.Size(71, 56);
             this.btnSave.TabIndex = 1348;
             this.btnSave.UseVisualStyleBackColor = false;

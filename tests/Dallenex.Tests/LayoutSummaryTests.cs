@@ -87,14 +87,42 @@ namespace Dallenex.Tests
             db.Exec_Qry("DELETE FROM KennelRuns WHERE SectionID = " + section);
         }
 
+        // J6: in the booking view (the constructor the boarding reservation uses), clicking a free run and Save
+        // hands that run back, and a stay booked in it is then in that run on the layout.
+        [Fact]
+        public void LayoutSaveHandsBackTheClickedRun()
+        {
+            string run = "P" + (Environment.TickCount & 0xFFFFF).ToString("X");
+            DataBase db = new DataBase();
+            db.Exec_Qry("DELETE FROM KennelRuns WHERE SectionID = 1 AND LayoutPosition = 239");
+            db.Exec_Qry("INSERT INTO KennelRuns (RunCode, RunID, SectionID, LayoutPosition) VALUES ('" + run + "', 3, 1, 239)");
+            int pet = NewPet("Pip");
+            frmKennelLayOut layout = new frmKennelLayOut(DateTime.Today.ToShortDateString(), DateTime.Today.AddDays(2).ToShortDateString(), 3, true, "Pip");
+            typeof(frmKennelLayOut).GetMethod("frmKennelLayOut_Load", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(layout, new object[] { null, EventArgs.Empty });
+            DataGridView cells = (DataGridView)typeof(frmKennelLayOut).GetField("dgvLayout", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(layout);
+            cells.CurrentCell = cells.Rows[0].Cells[7];                               // position 239: column 7, top row
+            typeof(frmKennelLayOut).GetMethod("dgvLayout_CellMouseClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(layout, new object[] { null, null });
+            typeof(frmKennelLayOut).GetMethod("btnSave_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(layout, new object[] { null, EventArgs.Empty });
+            Assert.Equal(run + " 0", layout.returnRunCode);
+            Assert.Equal(run, layout.RunCode);
+
+            new clsReservation().New_Boarding(1, 0, DateTime.Today, DateTime.Today, DateTime.Today.AddDays(2), DateTime.Today.AddDays(2), "", Scalar("SELECT CustomerID FROM Pet WHERE PetID = " + pet),
+                "Pip", pet, 0, Convert.ToInt32(layout.RunID), 0, false, false, 0, "", "0", 0, 0, 1, layout.RunCode, 1, 239, 0, 0, 0);
+            DataTable inRun = new clsKennelLayOut().NoOfPetInDiv(DateTime.Today, DateTime.Today.AddDays(13), 239, 1, run, 23);
+            Assert.Equal(pet, Convert.ToInt32(((DataRow)Assert.Single(inRun.Rows))["PetId"]));
+            db.Exec_Qry("DELETE FROM KennelRuns WHERE SectionID = 1 AND LayoutPosition = 239");
+        }
+
         static long Total(DataTable summary, string item)
         {
             return Convert.ToInt64(summary.Rows.Cast<DataRow>().First(r => r["Item"].ToString().StartsWith(item))["Total"]);
         }
 
-        static DataTable Summary()
+        static DataTable Summary(int daysBack = 0)
         {
             frmTools_BusinessSummary form = new frmTools_BusinessSummary();
+            foreach (string picker in new[] { "dtStart", "dtEnd" })
+                ((DateTimePicker)typeof(frmTools_BusinessSummary).GetField(picker, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).Value = DateTime.Today.AddDays(-daysBack);
             typeof(frmTools_BusinessSummary).GetMethod("LoadData", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { true });
             DataTable dt = ((DataTable)typeof(frmTools_BusinessSummary).GetField("dt", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).Copy();
             form.Dispose();
@@ -127,6 +155,16 @@ namespace Dallenex.Tests
             Assert.Equal(1, Total(after, "Daycare") - Total(before, "Daycare"));
             Assert.Equal(1, Total(after, "Bath Grooms") - Total(before, "Bath Grooms"));
             Assert.Equal(1, Total(after, "Hair Cut Grooms") - Total(before, "Hair Cut Grooms"));
+        }
+
+        // J7: a summary of a recent past day counts that day's arrivals (it once moved a period starting 1 to 4 days
+        // back, or any later one, that many years).
+        [Fact]
+        public void BusinessSummaryOfYesterdayCountsYesterdaysArrivals()
+        {
+            DataTable before = Summary(1);
+            Reserve(NewPet("Yara"), "S4", DateTime.Today.AddDays(-1), DateTime.Today.AddDays(2));
+            Assert.Equal(1, Total(Summary(1), "Board Arrivals") - Total(before, "Board Arrivals"));
         }
 
         // The Manager board's bill preview: a grooming bill and a boarding bill for the client's pet.
