@@ -564,6 +564,7 @@ namespace Dallenex
                         }
 
                         this.Cursor = Cursors.WaitCursor;
+                        dgv_pendingBill.CommitEdit(DataGridViewDataErrorContexts.Commit);
                         bool isChecked = (bool)dgv_pendingBill.Rows[e.RowIndex].Cells[e.ColumnIndex].EditedFormattedValue;
                         CheckCount(isChecked);
                         this.Cursor = Cursors.Arrow;

@@ -8,7 +8,8 @@
 --  22  GetRecordByPetType: the shots a pet type uses ("Not Used" for an unused one)
 --  23  GetRecordByPetID: the pet's daycare group and shot dates
 --  24  GetCustomerRecord: the client's rewards, referrals, visits, boardings, groomings,
---      cancellations, owed, his first visit date and his last boarding
+--      cancellations, owed (open pending bills), one row (the deposit is then read) and his
+--      unused credits
 --  25  GetStickyNotes: the sticky note of a client (@Type 0) or pet (@Type 1), newest first
 --  26, 27  Save_Update_StickyNotes: a new note (26) or a changed one (27)
 --  28  Delete_StickyNotes: the client's (or pet's) notes
@@ -91,9 +92,9 @@ BEGIN
         SELECT MAX(k.chkInDate) FROM KennelHistory k WHERE k.CustomerID = vCustomer AND k.RunID IS NOT NULL;
         SELECT COUNT(*) FROM KennelHistory k WHERE k.CustomerID = vCustomer AND k.RunID IS NOT NULL;
         SELECT COUNT(*) FROM GroomingHistory g JOIN Pet p ON p.PetID = g.PetID WHERE p.CustomerID = vCustomer;
-        SELECT 0;
+        SELECT IFNULL(ROUND(SUM(d.AmountDue), 2), 0) FROM CustomerDue d WHERE d.CustomerID = vCustomer AND d.Deleted = 0;
         SELECT IFNULL(SUM(f.Amount), 0) FROM FinancialHistory f WHERE f.CustomerID = vCustomer AND f.TrxID = 0;
-        SELECT MIN(k.chkInDate) FROM KennelHistory k WHERE k.CustomerID = vCustomer;
+        SELECT IFNULL(SUM(c.CreditAmount - c.UsedAmount), 0) FROM Credits c WHERE c.CustomerID = vCustomer AND c.Used = 0;
     ELSEIF `Condition` = 25 THEN
         SELECT n.StickyNoteID, n.Line1, n.Line2, n.Line3, n.StickyUpdated, n.PosX, n.PosY,
                IFNULL(CONCAT(e.LName, ', ', e.FName), '') AS EmpName
@@ -147,7 +148,7 @@ BEGIN
         SELECT COUNT(*) FROM KennelHistory k WHERE k.CustomerID = vCustomer AND k.RunID IS NOT NULL;  -- 17 boardings
         SELECT COUNT(*) FROM GroomingHistory g JOIN Pet p ON p.PetID = g.PetID WHERE p.CustomerID = vCustomer;  -- 18
         SELECT 0;                                                                                -- 19 cancellations
-        SELECT 0;                                                                                -- 20 owes
+        SELECT IFNULL(ROUND(SUM(d.AmountDue), 2), 0) FROM CustomerDue d WHERE d.CustomerID = vCustomer AND d.Deleted = 0;  -- 20 owes
         SELECT f.FinancialHistoryTrx FROM FinancialHistory f
          WHERE f.CustomerID = vCustomer AND f.TrxID IN (-4, -5) LIMIT 1;                         -- 21 has a deposit
         SELECT IFNULL(SUM(c.CreditAmount - c.UsedAmount), 0) FROM Credits c
