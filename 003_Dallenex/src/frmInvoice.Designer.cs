@@ -176,7 +176,7 @@ namespace Dallenex
             // 
             // DPicker
             // 
-            this.DPicker.CalendarMonthBackground = System.Drawing.Color.Transparent;
+            this.DPicker.CalendarMonthBackground = System.Drawing.SystemColors.Window; // Mono refuses a transparent month calendar
             this.DPicker.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.DPicker.Location = new System.Drawing.Point(248, 70);
             this.DPicker.Name = "DPicker";
