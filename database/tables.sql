@@ -369,10 +369,11 @@ CREATE TABLE resBoarding (
     GroupID    INT
 );
 
+-- PetID is the second column: the invoice screen (frmInvoice) reads a stay's pet by position.
 CREATE TABLE KennelHistory (
     TrxID             INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
-    CustomerID        INT,
     PetID             INT,
+    CustomerID        INT,
     RunID             INT,
     runNumber         VARCHAR(20),
     GroupID           INT,

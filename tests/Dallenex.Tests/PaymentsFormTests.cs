@@ -83,14 +83,21 @@ namespace Dallenex.Tests
             return trx;
         }
 
-        // J38: two pending bills ticked and paid in cash: both leave the client's bills and the
-        // payments are written.
+        // What the client profile shows as owed (6) and as unused credits (8).
+        static double Profile(int client, int table)
+        {
+            return Convert.ToDouble(new dalraNia.clsClientProfile().GetCustomerRecord(client).Tables[table].Rows[0][0]);
+        }
+
+        // J38: two pending bills ticked and paid in cash: both leave the client's bills, the
+        // payments are written and the profile's amount owed falls to nothing.
         [Fact]
         public void TwoPendingBillsPaidInCashLeaveNothingOwed()
         {
             int client = NewClientWithPet(out int pet);
             NewBill(client, pet, 40.00);
             NewBill(client, pet, 15.50);
+            Assert.Equal(55.50, Profile(client, 6), 2);
             using (var bills = new frmClient_PendingBills(client))
             {
                 bills.Show();
@@ -108,6 +115,60 @@ namespace Dallenex.Tests
             }
             Assert.Empty(Query("SELECT * FROM CustomerDue WHERE CustomerID = " + client).Rows);
             Assert.Equal(55.50, Convert.ToDouble(Query("SELECT SUM(Amount) FROM FinancialHistory WHERE CustomerID = " + client).Rows[0][0]), 2);
+            Assert.Equal(0, Profile(client, 6));
+        }
+
+        static string Day(int daysAgo)
+        {
+            return DateTime.Today.AddDays(-daysAgo).ToString("yyyy-MM-dd");
+        }
+
+        // J41: a bill paid by card (VI, gateway 1) stops at the credit-card licence check: the
+        // card screen never opens, nothing is charged and the bill stays open.
+        [Fact]
+        public void CardPaymentStopsAtTheLicenceCheck()
+        {
+            int client = NewClientWithPet(out int pet);
+            int bill = NewBill(client, pet, 12.00);
+            using (var bills = new frmClient_PendingBills(client))
+            {
+                bills.Show();
+                Application.DoEvents();
+                DataGridView grid = Field<DataGridView>(bills, "dgv_pendingBill");
+                grid.Rows[0].Cells[0].Value = true;
+                grid.Rows[0].Selected = true;
+                Call(bills, "CheckCount", true);
+                ComboBox payment = Field<ComboBox>(bills, "cmboPayment");
+                payment.SelectedIndex = payment.FindStringExact("VI");
+                Field<MaskedTextBox>(bills, "txtPG").Text = "1";
+                Call(bills, "btnPayment_Click");
+            }
+            Assert.Contains("You do not have access to Credit card module, Contact support for activation", messages);
+            Assert.Single(Query("SELECT * FROM CustomerDue WHERE TrxID = " + bill).Rows);
+            Assert.Empty(Query("SELECT * FROM FinancialHistory WHERE CustomerID = " + client).Rows);
+        }
+
+        // J47: the transactions screen lists the client's check-outs, newest first, takes the newest
+        // date, and redraws that stay's invoice (the page the printer or preview gets).
+        [Fact]
+        public void TransactionsListTheCheckOutsAndRedrawTheNewestInvoice()
+        {
+            int client = NewClientWithPet(out int pet);
+            foreach (int days in new[] { 9, 2 })
+                new DataBase().Exec_Qry("INSERT INTO KennelHistory (CustomerID, PetID, GroupID, chkInStatus, chkInDate, chkInTime, chkOutDate, chkOutTime, BoardingAmount) VALUES ("
+                    + client + ", " + pet + ", 0, 0, '" + Day(days + 1) + "', NOW(), '" + Day(days) + "', NOW(), 40)");
+            using (var invoice = new frmInvoice(client))
+            using (var page = new System.Drawing.Bitmap(700, 1200))
+            using (var g = System.Drawing.Graphics.FromImage(page))
+            {
+                invoice.Show();
+                Application.DoEvents();
+                Assert.Equal(2, Field<DataGridView>(invoice, "dgv_Invoice").Rows.Count);
+                Assert.Equal(DateTime.Today.AddDays(-2), Field<DateTimePicker>(invoice, "DPicker").Value.Date);
+                var area = new System.Drawing.Rectangle(0, 0, 700, 1200);
+                Call(invoice, "generateInvoice", invoice, new System.Drawing.Printing.PrintPageEventArgs(g, area, area, null));
+            }
+            Assert.Empty(messages);
         }
 
         // J42: a 20.00 grooming credit needs a reason, then is saved for the client.
@@ -130,6 +191,7 @@ namespace Dallenex.Tests
             DataRow credit = Query("SELECT CreditAmount, CreditType, Used FROM Credits WHERE CustomerID = " + client).Rows[0];
             Assert.Equal(20.0, Convert.ToDouble(credit["CreditAmount"]));
             Assert.Equal(3, Convert.ToInt32(credit["CreditType"]));
+            Assert.Equal(20.0, Profile(client, 8));
         }
 
         // J43: a cash refund of 20.00 grooming pays back the amount with the kennel's tax rates.
