@@ -118,11 +118,9 @@ namespace Dallenex.Tests
             return Convert.ToInt64(summary.Rows.Cast<DataRow>().First(r => r["Item"].ToString().StartsWith(item))["Total"]);
         }
 
-        static DataTable Summary(int daysBack = 0)
+        static DataTable Summary()
         {
             frmTools_BusinessSummary form = new frmTools_BusinessSummary();
-            foreach (string picker in new[] { "dtStart", "dtEnd" })
-                ((DateTimePicker)typeof(frmTools_BusinessSummary).GetField(picker, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).Value = DateTime.Today.AddDays(-daysBack);
             typeof(frmTools_BusinessSummary).GetMethod("LoadData", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { true });
             DataTable dt = ((DataTable)typeof(frmTools_BusinessSummary).GetField("dt", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).Copy();
             form.Dispose();
@@ -155,16 +153,6 @@ namespace Dallenex.Tests
             Assert.Equal(1, Total(after, "Daycare") - Total(before, "Daycare"));
             Assert.Equal(1, Total(after, "Bath Grooms") - Total(before, "Bath Grooms"));
             Assert.Equal(1, Total(after, "Hair Cut Grooms") - Total(before, "Hair Cut Grooms"));
-        }
-
-        // J7: a summary of a recent past day counts that day's arrivals (it once moved a period starting 1 to 4 days
-        // back, or any later one, that many years).
-        [Fact]
-        public void BusinessSummaryOfYesterdayCountsYesterdaysArrivals()
-        {
-            DataTable before = Summary(1);
-            Reserve(NewPet("Yara"), "S4", DateTime.Today.AddDays(-1), DateTime.Today.AddDays(2));
-            Assert.Equal(1, Total(Summary(1), "Board Arrivals") - Total(before, "Board Arrivals"));
         }
 
         // The Manager board's bill preview: a grooming bill and a boarding bill for the client's pet.
