@@ -86,6 +86,7 @@ namespace Dallenex.Tests
             Assert.Equal(frmAddPet.LastInsertedPetID, Convert.ToInt32(top.Rows[0]["PetID"]));
             DataTable shots = new clsPet().GetPetShotsByPetID(frmAddPet.LastInsertedPetID);
             Assert.Equal(name, shots.Rows[0]["PetName"].ToString());
+            Assert.NotEqual(DBNull.Value, new clsManager().GetRecordByQuery("SELECT Added FROM Pet WHERE PetID = " + frmAddPet.LastInsertedPetID).Rows[0]["Added"]); // the profile shows it as "File Created on"
         }
 
         // J10 rule: a pet needs a name; the procedure refuses an empty one and the class reports it.
