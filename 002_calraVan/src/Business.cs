@@ -726,16 +726,16 @@ namespace calraVan
         public static String k9_ConnectionString = System.Configuration.ConfigurationManager.ConnectionStrings["K9KoordinatorConnectionString"].ConnectionString;
         public static String CRM_ConnectionString = System.Configuration.ConfigurationManager.ConnectionStrings["CRMConnectionString"].ConnectionString;
         public static String k9Host = "smtpout.secureserver.net";
-        public static String k9EnableSsl = "true";
+        public static String k9EnableSsl = System.Configuration.ConfigurationManager.AppSettings["SmtpEnableSsl"] ?? "true";
         public static String k9UserName = "support@mailer.example";
         public static String k9Password = "<SMTP_PASSWORD>";
         /// <summary>
         /// The port is kept as text and must be parsed before it can be used.
         /// </summary>
-        public static String k9Port = "587";
+        public static String k9Port = System.Configuration.ConfigurationManager.AppSettings["SmtpPort"] ?? "587";
         public static String k9SendGridUser = "SendGrid.Email";
         public static String k9SendGridPassword = "<SENDGRID_PASSWORD>";
-        public static String k9SendGridHost = "smtp.sendgrid.net";
+        public static String k9SendGridHost = System.Configuration.ConfigurationManager.AppSettings["SmtpHost"] ?? "smtp.sendgrid.net";
         public static String k9SendGridFrom = "support@mailer.example";
         public static String k9SendGridCC = "copy@mailer.example";
         

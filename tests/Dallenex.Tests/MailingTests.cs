@@ -1,6 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading.Tasks;
 using System.Reflection;
 using System.Windows.Forms;
 using calraVan;
@@ -107,6 +111,68 @@ namespace Dallenex.Tests
                 List<MailingSystemBE> list = Get<List<MailingSystemBE>>(form, "lstClients");
                 Assert.Contains(list, c => c.CustomerID == inside && c.Pic == "rex.jpg");
                 Assert.DoesNotContain(list, c => c.CustomerID == outside);
+            }
+        }
+
+        // A mailing sent from the screen reaches the mail server (a receiver on this machine, as
+        // App.config points the relay) and is recorded as sent.
+        [Fact]
+        public void MailingArrivesAtTheLocalReceiver()
+        {
+            string email = "zz" + tag + "@example.com";
+            NewClient("Mail", email, "Y" + tag);
+            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            string port = K9Con.k9Port;
+            K9Con.k9Port = ((IPEndPoint)listener.LocalEndpoint).Port.ToString();
+            Task<string> received = Task.Run(() => Receive(listener));
+            try
+            {
+                using (frmTools_MailingSystem form = Shown())
+                {
+                    Get<RadioButton>(form, "rbZip").Checked = true;
+                    Get<TextBox>(form, "txtZip").Text = "Y" + tag;
+                    Assert.Equal("", form.FindClients());
+                    Assert.Equal("", form.SendEmails("Spring offer", "Ten percent off boarding.", out int sent));
+                    Assert.Equal(1, sent);
+                }
+                string mail = received.Result;
+                Assert.Contains("RCPT TO:<" + email + ">", mail);
+                Assert.Contains("Subject: Spring offer", mail);
+            }
+            finally
+            {
+                K9Con.k9Port = port;
+                listener.Stop();
+            }
+            using (SqlConnection con = new SqlConnection(K9Con.k9_ConnectionString))
+            using (SqlCommand cmd = new SqlCommand("SELECT COUNT(*) FROM SentMails WHERE emailTo = @emailTo", con))
+            {
+                cmd.Parameters.AddWithValue("@emailTo", email);
+                con.Open();
+                Assert.Equal(1, Convert.ToInt32(cmd.ExecuteScalar()));
+            }
+        }
+
+        // The fewest SMTP replies that take one mail; returns what the client sent.
+        static string Receive(TcpListener listener)
+        {
+            using (TcpClient client = listener.AcceptTcpClient())
+            using (StreamReader reader = new StreamReader(client.GetStream()))
+            using (StreamWriter writer = new StreamWriter(client.GetStream()) { AutoFlush = true, NewLine = "\r\n" })
+            {
+                string all = "", line;
+                bool data = false;
+                writer.WriteLine("220 localhost");
+                while ((line = reader.ReadLine()) != null)
+                {
+                    all += line + "\n";
+                    if (data) { if (line == ".") { data = false; writer.WriteLine("250 queued"); } continue; }
+                    if (line.StartsWith("DATA")) { data = true; writer.WriteLine("354 go on"); }
+                    else if (line.StartsWith("QUIT")) { writer.WriteLine("221 bye"); break; }
+                    else writer.WriteLine("250 ok");
+                }
+                return all;
             }
         }
 
