@@ -7,6 +7,7 @@
 --      training today, training done today, and upcoming services
 --  22  GetRecordByPetType: the shots a pet type uses ("Not Used" for an unused one)
 --  23  GetRecordByPetID: the pet's daycare group and shot dates
+--  99  GetPetShotByPetTypeAndPetID: the pet's shot dates, then its type's shot names
 --  24  GetCustomerRecord: the client's rewards, referrals, visits, boardings, groomings,
 --      cancellations, owed, his first visit date and his last boarding
 --  25  GetStickyNotes: the sticky note of a client (@Type 0) or pet (@Type 1), newest first
@@ -81,6 +82,10 @@ BEGIN
         SELECT h.SvcTrxID FROM ServiceHistory h WHERE h.PetID = vPet AND h.svcDate >= CURDATE() AND h.SvcDone = 0;
     ELSEIF `Condition` = 22 THEN
         SELECT s.PetShotID, s.PetTypeID, s.Shot1, s.Shot2, s.Shot3, s.Shot4, s.Shot5 FROM PetShots s WHERE s.PetTypeID = PetTypeID;
+    ELSEIF `Condition` = 99 THEN
+        SELECT p.Shot1, p.SHOT1GIVEN, p.Shot2, p.SHOT2GIVEN, p.Shot3, p.SHOT3GIVEN,
+               p.Shot4, p.SHOT4GIVEN, p.Shot5, p.SHOT5GIVEN FROM Pet p WHERE p.PetID = vPet;
+        SELECT s.Shot1, s.Shot2, s.Shot3, s.Shot4, s.Shot5 FROM PetShots s WHERE s.PetTypeID = PetTypeID;
     ELSEIF `Condition` = 23 THEN
         SELECT p.DaycareGroupID, p.Shot1, p.SHOT1GIVEN, p.Shot2, p.SHOT2GIVEN, p.Shot3, p.SHOT3GIVEN,
                p.Shot4, p.SHOT4GIVEN, p.Shot5, p.SHOT5GIVEN FROM Pet p WHERE p.PetID = vPet;
