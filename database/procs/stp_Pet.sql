@@ -51,10 +51,10 @@ BEGIN
     IF `Condition` = 0 THEN
         INSERT INTO Pet (CustomerID, Name, PetTypeID, Breed, Color, DOB, SexID, PetSizeID, weight, VetID, DogID,
                          PetStatus, Shot1, Shot2, Shot3, Shot4, Shot5,
-                         SHOT1GIVEN, SHOT2GIVEN, SHOT3GIVEN, SHOT4GIVEN, SHOT5GIVEN)
+                         SHOT1GIVEN, SHOT2GIVEN, SHOT3GIVEN, SHOT4GIVEN, SHOT5GIVEN, Added)
         VALUES (CustomerID, TRIM(Name), PetTypeID, Breed, Color, DOB, SexID, PetSizeID, Weight, NULLIF(VetID, 0), txt,
                 NULLIF(PetStatus, 0), Shot1, Shot2, Shot3, Shot4, Shot5,
-                SHOT1GIVEN, SHOT2GIVEN, SHOT3GIVEN, SHOT4GIVEN, SHOT5GIVEN);
+                SHOT1GIVEN, SHOT2GIVEN, SHOT3GIVEN, SHOT4GIVEN, SHOT5GIVEN, NOW());
         SELECT LAST_INSERT_ID() AS PetID;
     ELSEIF `Condition` = 1 THEN
         SELECT p.PetID, p.Name FROM Pet p WHERE p.isDecased = 0 ORDER BY p.Name;
