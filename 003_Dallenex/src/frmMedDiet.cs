@@ -1253,10 +1253,9 @@ namespace Dallenex
             {
                 // Word is started by CLSID through COM. If it cannot be created, the catch below
                 // shows the exception text.
-                Microsoft.Office.Interop.Word._Application word =
-              (Microsoft.Office.Interop.Word._Application)Activator.CreateInstance(
-                   Type.GetTypeFromCLSID(
-                   new Guid("000209FF-0000-0000-C000-000000000046")));
+                // Under Mono COM classes can't be created by CLSID; the interop type's own class
+                // (the Word stand-in) is used.
+                Microsoft.Office.Interop.Word._Application word = new Microsoft.Office.Interop.Word.Application();
 
                 // Word stays hidden while the tables are filled. It is shown only at the end,
                 // leaving the new document open and unsaved.

@@ -179,7 +179,8 @@ namespace Dallenex
         object obj1 = (object) path;
         // The class is resolved from its ID at runtime and cast to the Word Application interface.
         // The window is made visible so the filled contract can be shown on screen.
-        Microsoft.Office.Interop.Word.Application instance = (Microsoft.Office.Interop.Word.Application) Activator.CreateInstance(Marshal.GetTypeFromCLSID(new Guid("000209FF-0000-0000-C000-000000000046")));
+        // Under Mono COM classes can't be created by CLSID; the interop type's own class (the Word stand-in) is used.
+        Microsoft.Office.Interop.Word.Application instance = new Microsoft.Office.Interop.Word.Application();
         instance.Visible = true;
         Microsoft.Office.Interop.Word.Application doc = instance;
         // Blocks the UI thread for ten seconds between starting Word and opening the document.
