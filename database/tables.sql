@@ -1364,6 +1364,8 @@ ALTER TABLE Pet
     ADD COLUMN IF NOT EXISTS DeadSince    DATETIME,
     ADD COLUMN IF NOT EXISTS Inactive     TINYINT(1) NOT NULL DEFAULT 0,
     ADD COLUMN IF NOT EXISTS AlarmNotepad TINYINT(1) NOT NULL DEFAULT 0;
+-- The pet's photo is a picture: the profile and the manager board read it as bytes.
+ALTER TABLE Pet MODIFY Ppic LONGBLOB;
 -- The notepad: who wrote a line, in which colour, for which client.
 ALTER TABLE Notepads
     ADD COLUMN IF NOT EXISTS CustomerID   INT,

@@ -1,7 +1,13 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using calraVan;
 using dalraNia;
 using Dallenex;
 using Xunit;
@@ -18,6 +24,7 @@ namespace Dallenex.Tests
 
         public PetsFormTests()
         {
+            Assert.True(Program.LoadSettings(out string error), error);
             clsPet pet = new clsPet();
             petID = pet.Save_Master(null, customerID, 1, "Rec" + Guid.NewGuid().ToString("N").Substring(0, 6), 0, DateTime.Today.AddYears(-1), 1, "", "10", 0, 0, false,
                 null, null, null, null, null, null, null, null, null, null, 0, "", 0);
@@ -27,6 +34,23 @@ namespace Dallenex.Tests
         {
             new clsClientProfile().Delete_StickyNotes(petID, 1);
             new clsPet().DeletePet(petID, customerID, 10);
+        }
+
+        readonly List<string> seen = new List<string>();
+
+        // Answers what the code shows modally: a message box (OK; its text is kept) or the webcam
+        // screen (closed; its status line is kept).
+        void Answer(object sender, EventArgs e)
+        {
+            foreach (Form f in Application.OpenForms)
+            {
+                if (!f.Visible) continue;
+                if (f is frmWebCame) { seen.Add(Field<Label>(f, "lblStatus").Text); f.Close(); return; }
+                if (f.GetType().Name != "MessageBoxForm") continue;
+                seen.Add(Convert.ToString(f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f)));
+                f.DialogResult = DialogResult.OK;
+                return;
+            }
         }
 
         static T Field<T>(object owner, string name)
@@ -74,6 +98,59 @@ namespace Dallenex.Tests
             Assert.Equal("No stairs", notes.Rows[0]["Line2"].ToString());
             new clsClientProfile().Delete_StickyNotes(petID, 1);
             Assert.Equal(0, new clsClientProfile().GetStickyNotes(petID, 1).Rows.Count);
+        }
+
+        // J14: the pet's picture opens the webcam screen, which finds no camera; the pet's stored
+        // photo is read back and shown.
+        [Fact]
+        public void PetPhoto_NoCamera_StoredPhotoShown()
+        {
+            byte[] png;
+            using (Bitmap b = new Bitmap(4, 3))
+            using (MemoryStream m = new MemoryStream()) { b.Save(m, ImageFormat.Png); png = m.ToArray(); }
+            new DataBase().Exec_Qry("UPDATE Pet SET Ppic = 0x" + BitConverter.ToString(png).Replace("-", "") + " WHERE PetID = " + petID);
+            frmMenu.pet_ID = petID;
+            using (Timer timer = new Timer { Interval = 50 })
+            using (frmClientProfile profile = new frmClientProfile(customerID.ToString(), petID, null, 0))
+            {
+                timer.Tick += Answer;
+                timer.Start();
+                Invoke(profile, "pet_PictureBox_Click", profile, EventArgs.Empty);
+                Assert.Equal(new[] { "No camera was found." }, seen);
+                Assert.Equal(4, Field<PictureBox>(profile, "pet_PictureBox").Image.Width);
+            }
+        }
+
+        // J18: the contract screen keeps the signature pad locked without the electronic-signature
+        // licence; a new client's folder gets the kennel's contract (none is installed here), and
+        // Print Contract fills the chosen contract in Word, which is not installed here either.
+        [Fact]
+        public void Contract_SignatureLocked_PrintGoesToWord()
+        {
+            int client;
+            using (frmClient_AddNew add = new frmClient_AddNew(null))
+            {
+                Field<TextBox>(add, "txtFName").Text = "Ann";
+                Field<TextBox>(add, "txtLName").Text = "Contract" + Guid.NewGuid().ToString("N").Substring(0, 8);
+                Field<TextBox>(add, "txtHPhone").Text = "555-1818";
+                client = add.SaveClient();
+            }
+            using (Timer timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += Answer;
+                timer.Start();
+                using (frmclientcontract form = new frmclientcontract(client.ToString()))
+                {
+                    Assert.False(Field<Button>(form, "btnElectronicSig").Enabled);
+                    ListBox files = Field<ListBox>(form, "lstFileDetails");
+                    Assert.Empty(files.Items);
+                    files.Items.Add("Kennel Contract.doc");
+                    files.SelectedIndex = 0;
+                    Field<CheckBox>(form, "chkAutoPrint").Checked = true;
+                    Invoke(form, "btnAdd_Click", form, EventArgs.Empty);
+                }
+            }
+            Assert.Equal(new[] { "Error occurred in Contracts", "Word is not installed." }, seen);
         }
     }
 }

@@ -84,6 +84,8 @@ namespace Dallenex.Tests
             DataTable top = new clsPet().GetTopPetByCustomerID(customerID);
             Assert.Equal(name, top.Rows[0]["Name"].ToString());
             Assert.Equal(frmAddPet.LastInsertedPetID, Convert.ToInt32(top.Rows[0]["PetID"]));
+            // The profile's load converts the pet's Added date.
+            Assert.Equal(DateTime.Today, Convert.ToDateTime(new clsManager().GetRecordByQuery("SELECT Added FROM Pet WHERE PetID = " + frmAddPet.LastInsertedPetID).Rows[0][0]).Date);
             DataTable shots = new clsPet().GetPetShotsByPetID(frmAddPet.LastInsertedPetID);
             Assert.Equal(name, shots.Rows[0]["PetName"].ToString());
         }
@@ -133,6 +135,11 @@ namespace Dallenex.Tests
             DataTable mine = new clsManager().GetRecordByQuery("SELECT Breed, weight FROM Pet WHERE PetID = " + id);
             Assert.Equal(breed2, Convert.ToInt32(mine.Rows[0]["Breed"]));
             Assert.Equal("31", mine.Rows[0]["weight"].ToString());
+
+            // The profile's pet panel reads the same dates, with the names of the type's shots.
+            DataSet panel = new clsClientProfile().GetPetShotByPetTypeAndPetID(99, id, 1);
+            Assert.Equal(expired.Date, Convert.ToDateTime(panel.Tables[0].Rows[0]["Shot1"]).Date);
+            Assert.Equal(new clsManager().GetRecordByQuery("SELECT Shot1 FROM PetShots WHERE PetTypeID = 1").Rows[0][0], panel.Tables[1].Rows[0]["Shot1"]);
 
             using (frmVetAndVaccancies form = new frmVetAndVaccancies(customerID.ToString(), id))
             {
