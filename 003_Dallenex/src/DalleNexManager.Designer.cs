@@ -1424,7 +1424,7 @@ namespace Dallenex
             frGroomOptions.Controls.Add(cmdInstructions);
             frGroomOptions.Font = new System.Drawing.Font("Century Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             frGroomOptions.ForeColor = System.Drawing.Color.MidnightBlue;
-            frGroomOptions.Location = new System.Drawing.Point(3, 2);
+            frGroomOptions.Location = new System.Drawing.Point(12, 95);
             frGroomOptions.Name = "frGroomOptions";
             frGroomOptions.Size = new System.Drawing.Size(269, 42);
             frGroomOptions.TabIndex = 1338;
@@ -1450,7 +1450,6 @@ namespace Dallenex
             frChkInOptions.Controls.Add(frEmployeeTipClose);
             frChkInOptions.Controls.Add(cmdCheckIn);
             frChkInOptions.Controls.Add(chkCheckInDetails);
-            frChkInOptions.Controls.Add(frGroomOptions);
             frChkInOptions.Font = new System.Drawing.Font("Century Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             frChkInOptions.ForeColor = System.Drawing.Color.MidnightBlue;
             frChkInOptions.Location = new System.Drawing.Point(6, 99);
@@ -2055,6 +2054,7 @@ namespace Dallenex
             Controls.Add(grid);
             Controls.Add(frSettings_0);
             Controls.Add(frDaycareToolbox);
+            Controls.Add(frGroomOptions);
             Controls.Add(frChkOutOptions);
             Icon = ((System.Drawing.Icon)(componentResourceManager.GetObject("$this.Icon")));
             MaximizeBox = false;

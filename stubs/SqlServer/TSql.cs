@@ -59,6 +59,7 @@ static class TSql
         code = Regex.Replace(code, @"\bAS\s+(DATETIME2|SMALLDATETIME)\s*(\(\s*\d+\s*\))?\s*\)", "AS DATETIME)", RO);
         code = Regex.Replace(code, @"\bAS\s+BIT\s*\)", "AS UNSIGNED)", RO);
         code = Regex.Replace(code, @"\bAS\s+MONEY\s*\)", "AS DECIMAL(19,4))", RO);
+        code = UnionOrderBy(code);
         code = SplitStatements(code);
         code = StarFirst(code);
         code = TopToLimit(code);
@@ -198,6 +199,32 @@ static class TSql
         int d = 0;
         for (int i = 0; i < pos; i++) { if (code[i] == '(') d++; else if (code[i] == ')') d--; }
         return d;
+    }
+
+    /// <summary>ORDER BY p.Name after a UNION: SQL Server takes it as the first SELECT's item p.Name, MariaDB wants its position.</summary>
+    static string UnionOrderBy(string code)
+    {
+        var ob = Regex.Match(code, @"\bORDER\s+BY\s+([^();]*)$", RO);
+        if (!ob.Success || DepthAt(code, ob.Index) != 0 || !Regex.IsMatch(code[..ob.Index], @"\bUNION\b", RO)) return code;
+        var sel = Regex.Match(code, @"\bSELECT\b(\s+DISTINCT\b)?", RO);
+        var from = Regex.Matches(code, @"\bFROM\b", RO).FirstOrDefault(f => f.Index > sel.Index && DepthAt(code, f.Index) == DepthAt(code, sel.Index));
+        if (!sel.Success || from == null) return code;
+        var items = new List<string>();
+        int depth = 0, start = sel.Index + sel.Length;
+        for (int i = start; i < from.Index; i++)
+        {
+            if (code[i] == '(') depth++;
+            else if (code[i] == ')') depth--;
+            else if (code[i] == ',' && depth == 0) { items.Add(code[start..i]); start = i + 1; }
+        }
+        items.Add(code[start..from.Index]);
+        var exprs = items.Select(it => Regex.Replace(Regex.Replace(it, @"\s+AS\s+\S+\s*$", "", RO), @"\s", "")).ToList();
+        string tail = Regex.Replace(ob.Groups[1].Value, $@"\b[A-Za-z_]\w*\s*\.\s*([A-Za-z_]\w*|{IdA}\d+{IdB})", m =>
+        {
+            int k = exprs.FindIndex(e => e.Equals(Regex.Replace(m.Value, @"\s", ""), StringComparison.OrdinalIgnoreCase));
+            return k >= 0 ? (k + 1).ToString() : m.Groups[1].Value;
+        }, RO);
+        return code[..ob.Groups[1].Index] + tail;
     }
 
     /// <summary>T-SQL allows statements one after another without ';' ("update .. update .."): add the ';'.</summary>
