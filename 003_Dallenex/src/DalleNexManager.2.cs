@@ -52,10 +52,10 @@ namespace Dallenex
 
                 if (UsingDaycare)
                 {
-                    // inGroup sits in the LEFT JOIN's ON clause, so it decides which reservations
-                    // show a group name, not which reservations are listed. Rows without a match
-                    // keep a null Group.
-                    query = "SELECT c.CustomerID,p.PetID,h.ResID,p.Name,c.LName,b.Breed,FORMAT(CAST(ChkIn AS DATE),'M/d/yyyy') as [Check In], FORMAT(CAST(h.ChkInTime AS DATETIME),'h:mm:ss tt') as [Time In], FORMAT(CAST(ChkOut AS DATE),'M/d/yyyy') as [Check Out], FORMAT(CAST(h.chkOutTime AS DATETIME),'h:mm:ss tt') as [Time Out],h.ExtraPet as [Extra],h.RunCode as [Run], dc.Name as [Group], p.weight as [Weight] FROM ((Customer as c INNER JOIN (Pet as p INNER JOIN BreedLookUp as b ON p.Breed=b.BreedID) ON c.CustomerID=p.CustomerID) INNER JOIN resBoarding as h ON h.PetID=p.PetID) LEFT JOIN DaycareGroups as dc ON (dc.GroupID=h.GroupID" + inGroup + ") WHERE h.chkIn>='" + dtStart.Value.Date.ToShortDateString() + "' AND h.chkIn<='" + dtEnd.Value.Date.ToShortDateString() + "'" + sortOrder(true, false, false);
+                    // inGroup is in the WHERE clause (it was in the LEFT JOIN's ON clause, where it only
+                    // blanked the group name of the other pets, which stayed listed). Rows without a
+                    // group keep a null Group.
+                    query = "SELECT c.CustomerID,p.PetID,h.ResID,p.Name,c.LName,b.Breed,FORMAT(CAST(ChkIn AS DATE),'M/d/yyyy') as [Check In], FORMAT(CAST(h.ChkInTime AS DATETIME),'h:mm:ss tt') as [Time In], FORMAT(CAST(ChkOut AS DATE),'M/d/yyyy') as [Check Out], FORMAT(CAST(h.chkOutTime AS DATETIME),'h:mm:ss tt') as [Time Out],h.ExtraPet as [Extra],h.RunCode as [Run], dc.Name as [Group], p.weight as [Weight] FROM ((Customer as c INNER JOIN (Pet as p INNER JOIN BreedLookUp as b ON p.Breed=b.BreedID) ON c.CustomerID=p.CustomerID) INNER JOIN resBoarding as h ON h.PetID=p.PetID) LEFT JOIN DaycareGroups as dc ON (dc.GroupID=h.GroupID) WHERE h.chkIn>='" + dtStart.Value.Date.ToShortDateString() + "' AND h.chkIn<='" + dtEnd.Value.Date.ToShortDateString() + "'" + inGroup + sortOrder(true, false, false);
                 }
                 else
                 {
