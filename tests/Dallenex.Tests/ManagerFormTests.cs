@@ -131,6 +131,48 @@ namespace Dallenex.Tests
             }
         }
 
+        // J4: today's daycare, grooming and outside-service bookings are listed in their views and the all-in-one
+        // view; the Check In list keeps only the chosen daycare group; grooming shows the Instructions button.
+        [Fact]
+        public void BoardListsTodaysDaycareGroomsAndServicesAndFiltersByGroup()
+        {
+            string tag = (Environment.TickCount & 0xFFFF).ToString("X"), today = Day(DateTime.Today);
+            int day = NewPet("Day" + tag), groom = NewPet("Grm" + tag), svc = NewPet("Svc" + tag), other = NewPet("Oth" + tag);
+            DataBase db = new DataBase();
+            db.Exec_Qry("INSERT INTO DaycareGroups (Name) VALUES ('Pack A" + tag + "')");
+            int packA = Scalar("SELECT MAX(GroupID) FROM DaycareGroups");
+            db.Exec_Qry("INSERT INTO DaycareGroups (Name) VALUES ('Pack B" + tag + "')");
+            foreach (int pet in new[] { day, other })
+                db.Exec_Qry("INSERT INTO resBoarding (Customer, PetID, RunID, chkIn, chkOut, ExtraPet, GroupID) VALUES (" + Scalar("SELECT CustomerID FROM Pet WHERE PetID = " + pet) + ", " + pet + ", 0, '" + today + "', '" + today + "', 0, " + (pet == day ? packA : packA + 1) + ")");
+            db.Exec_Qry("INSERT INTO KennelHistory (CustomerID, PetID, RunID, GroupID, chkInStatus, chkInDate, chkOutDate) VALUES (" + Scalar("SELECT CustomerID FROM Pet WHERE PetID = " + day) + ", " + day + ", 0, " + packA + ", 1, '" + today + "', '" + today + "')");
+            int groomer = 5000 + (Environment.TickCount & 0xFFF);
+            db.Exec_Qry("INSERT INTO Employee (Name, GroomerID, Inactive) VALUES ('Groomer " + tag + "', " + groomer + ", 0)");
+            db.Exec_Qry("INSERT INTO GroomingHistory (PetID, TrxID, ResID, GroomerID, GroomingDate, GroomingTime, groomingType, GroomingPrice, Done) VALUES (" + groom + ", 0, 1, " + groomer + ", '" + today + "', '" + today + " 10:00', 'Bath', 30, 0)");
+            db.Exec_Qry("INSERT INTO Services (ServiceName, ServiceCost, Inactive) VALUES ('Trim " + tag + "', 10, 0)");
+            db.Exec_Qry("INSERT INTO ServiceHistory (TrxID, PetID, ServiceID, svcDate, SvcTime, Price, DoneBy, SvcDone, OutSvc) VALUES (0, " + svc + ", " + Scalar("SELECT MAX(ServiceID) FROM Services") + ", '" + today + "', '" + today + " 09:00', 10, 1, 0, 1)");
+
+            using (DalleNexManager board = new DalleNexManager())
+            {
+                board.Show();
+                Application.DoEvents();
+                DataGridView grid = Field<DataGridView>(board, "grid");
+                Field<ComboBox>(board, "dCboGroup").SelectedValue = packA;
+                Click(board, "cmdIns_Click");
+                Assert.Contains("Day" + tag, Names(grid, "Name"));
+                Assert.DoesNotContain("Oth" + tag, Names(grid, "Name"));
+                Click(board, "cmdDaycare_Click");
+                Assert.Contains("Day" + tag, Names(grid, "Name"));
+                Click(board, "cmdGrooming_Click");
+                Assert.Contains("Grm" + tag, Names(grid, "Pet Name"));
+                Assert.True(Field<Button>(board, "cmdInstructions").Visible);
+                Click(board, "cmdServices_Click");
+                Assert.Contains("Svc" + tag, Names(grid, "Name"));
+                Click(board, "cmdAllInOne_Click");
+                Assert.Contains("Grm" + tag, Names(Field<DataGridView>(board, "gridGroom"), "Pet Name"));
+                Assert.Contains("Day" + tag, Names(Field<DataGridView>(board, "gridIn"), "Name"));
+            }
+        }
+
         // J5: Instructions on a listed grooming appointment stores the text typed in the dialog.
         [Fact]
         public void GroomingInstructionsAreStored()
