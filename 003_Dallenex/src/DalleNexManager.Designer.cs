@@ -1259,8 +1259,6 @@ namespace Dallenex
             // frSettings_2
             // 
             frSettings_2.BackColor = System.Drawing.SystemColors.Control;
-            frSettings_2.Controls.Add(frSettings_3);
-            frSettings_2.Controls.Add(frSettings_1);
             frSettings_2.Controls.Add(picRefresh);
             frSettings_2.Controls.Add(label4);
             frSettings_2.Controls.Add(chkInInclude_1);
@@ -1315,6 +1313,8 @@ namespace Dallenex
             // frSettings_0
             // 
             frSettings_0.BackColor = System.Drawing.SystemColors.Control;
+            frSettings_0.Controls.Add(frSettings_3);
+            frSettings_0.Controls.Add(frSettings_1);
             frSettings_0.Controls.Add(frSettings_2);
             frSettings_0.Controls.Add(lblDaysUntilMoon);
             frSettings_0.Controls.Add(lblMoonDate);

@@ -132,7 +132,7 @@ namespace Dallenex.Tests
         }
 
         // J4: today's daycare, grooming and outside-service bookings are listed in their views and the all-in-one
-        // view; the Check In list keeps only the chosen daycare group; grooming shows the Instructions button.
+        // view; the Check In list keeps only the chosen daycare group; grooming shows the Instructions button and its settings.
         [Fact]
         public void BoardListsTodaysDaycareGroomsAndServicesAndFiltersByGroup()
         {
@@ -165,6 +165,8 @@ namespace Dallenex.Tests
                 Click(board, "cmdGrooming_Click");
                 Assert.Contains("Grm" + tag, Names(grid, "Pet Name"));
                 Assert.True(Field<Button>(board, "cmdInstructions").Visible);
+                Click(board, "picTypeSettings_0_Click");                            // the grooming settings (groomer filter)
+                Assert.True(Field<GroupBox>(board, "frSettings_1").Visible);
                 Click(board, "cmdServices_Click");
                 Assert.Contains("Svc" + tag, Names(grid, "Name"));
                 Click(board, "cmdAllInOne_Click");
