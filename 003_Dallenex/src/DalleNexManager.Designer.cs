@@ -1259,8 +1259,6 @@ namespace Dallenex
             // frSettings_2
             // 
             frSettings_2.BackColor = System.Drawing.SystemColors.Control;
-            frSettings_2.Controls.Add(frSettings_3);
-            frSettings_2.Controls.Add(frSettings_1);
             frSettings_2.Controls.Add(picRefresh);
             frSettings_2.Controls.Add(label4);
             frSettings_2.Controls.Add(chkInInclude_1);
@@ -1315,6 +1313,8 @@ namespace Dallenex
             // frSettings_0
             // 
             frSettings_0.BackColor = System.Drawing.SystemColors.Control;
+            frSettings_0.Controls.Add(frSettings_3);
+            frSettings_0.Controls.Add(frSettings_1);
             frSettings_0.Controls.Add(frSettings_2);
             frSettings_0.Controls.Add(lblDaysUntilMoon);
             frSettings_0.Controls.Add(lblMoonDate);
@@ -1424,7 +1424,7 @@ namespace Dallenex
             frGroomOptions.Controls.Add(cmdInstructions);
             frGroomOptions.Font = new System.Drawing.Font("Century Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             frGroomOptions.ForeColor = System.Drawing.Color.MidnightBlue;
-            frGroomOptions.Location = new System.Drawing.Point(3, 2);
+            frGroomOptions.Location = new System.Drawing.Point(12, 95);
             frGroomOptions.Name = "frGroomOptions";
             frGroomOptions.Size = new System.Drawing.Size(269, 42);
             frGroomOptions.TabIndex = 1338;
@@ -1450,7 +1450,6 @@ namespace Dallenex
             frChkInOptions.Controls.Add(frEmployeeTipClose);
             frChkInOptions.Controls.Add(cmdCheckIn);
             frChkInOptions.Controls.Add(chkCheckInDetails);
-            frChkInOptions.Controls.Add(frGroomOptions);
             frChkInOptions.Font = new System.Drawing.Font("Century Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             frChkInOptions.ForeColor = System.Drawing.Color.MidnightBlue;
             frChkInOptions.Location = new System.Drawing.Point(6, 99);
@@ -2055,6 +2054,7 @@ namespace Dallenex
             Controls.Add(grid);
             Controls.Add(frSettings_0);
             Controls.Add(frDaycareToolbox);
+            Controls.Add(frGroomOptions);
             Controls.Add(frChkOutOptions);
             Icon = ((System.Drawing.Icon)(componentResourceManager.GetObject("$this.Icon")));
             MaximizeBox = false;
