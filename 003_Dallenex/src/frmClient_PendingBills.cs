@@ -2351,7 +2351,7 @@ namespace Dallenex
 
 
 
-                if (checkNumberofCheckedRows() > 1)
+                if (checkNumberofCheckedRows() > 0)
                 {
                     foreach (DataGridViewRow row in dgv_pendingBill.Rows)
                     {
@@ -2655,7 +2655,7 @@ namespace Dallenex
                 height = height + 25;
 
                 //Credits
-                if (checkNumberofCheckedRows() > 1)
+                if (checkNumberofCheckedRows() > 0)
                 {
                     sline = "SELECT * FROM Credits WHERE CustomerID='" + customerID + "' AND Used= '" + true + "' AND TrxID='" + TrxID.ToString() + "'";
                     DataTable dtSev = obj_Manager.GetRecordByQuery(sline);
@@ -2715,7 +2715,7 @@ namespace Dallenex
 
                 //Payments
                 double tips = 0;
-                if (checkNumberofCheckedRows() > 1)
+                if (checkNumberofCheckedRows() > 0)
                 {
                     double taxSum = 0;
                     double tax1 = 0;

@@ -664,7 +664,7 @@ namespace Dallenex
                         for (int k = 0; k < dt.Rows.Count; k++)
                         {
                             // ADD TAX FOR TO TOTAL IF TAXAPPLICABLE IS $1 FOR THE TRANSACTION ON A DIFFERENT DAY THAN CHECKOUT //
-                            selectQuery = "SELECT * FROM Taxes WHERE TrxID='" + getIntFormat(dt.Rows[k]["TrxID"]) + "' AND (TaxTimeStamp <'" + now.ToString() + "' OR TaxTimeStamp > '" + now.ToString() + "')";
+                            selectQuery = "SELECT * FROM Taxes WHERE TrxID='" + getIntFormat(dt.Rows[k]["TrxID"]) + "' AND (TaxTimeStamp <'" + now.ToString() + "' OR TaxTimeStamp >= '" + now.AddDays(1).ToString() + "')";
                             DataTable dtxt = obj_clsManager.GetRecordByQuery(selectQuery);
                             if (!string.IsNullOrWhiteSpace(obj_clsManager.sErrorCode))
                             {
