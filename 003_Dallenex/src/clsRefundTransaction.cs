@@ -62,12 +62,13 @@ namespace Dallenex
 
         /// <summary>
         /// Writes one payment entry (stp_Payment branch 0) for the refund: amount is the refunded
-        /// sum (negative), paymentID the payment type it is paid back in.
+        /// sum (negative), paid back in cash (payment type 1); paymentReason is the reason the
+        /// callers give (4, a refund, as frmClientPetCreditRefunds writes its refunds).
         /// </summary>
-        public void RefundWithCash(int TrxID, System.DateTime date, double amount, int paymentID, int employeeID, int customerID)
+        public void RefundWithCash(int TrxID, System.DateTime date, double amount, int paymentReason, int employeeID, int customerID)
         {
             clsPayment payment = new clsPayment();
-            payment.CreatePaymentEntry(TrxID, paymentID, amount, amount, 0, 0, 0, 0, customerID, System.Environment.MachineName, employeeID, "", 0);
+            payment.CreatePaymentEntry(TrxID, 1, amount, amount, paymentReason, 0, 0, 0, customerID, System.Environment.MachineName, employeeID, "", 0);
             sErrorCode = payment.sErrorCode;
         }
     }

@@ -121,6 +121,18 @@ namespace Dallenex.Tests
                 Assert.Equal(1, payments.LoadPayments());
         }
 
+        // J43: the point of sale's cash refund (it passes 4, the refund reason) is paid out in cash.
+        [Fact]
+        public void CashRefundIsPaidOutInCashWithTheRefundReason()
+        {
+            int client = NewClient();
+            new clsRefundTransaction().RefundWithCash(-1, DateTime.Now, -21.5, 4, 1, client);
+            DataRow entry = Query("SELECT Amount, PaymentID, PaymentReason FROM FinancialHistory WHERE TrxID = -1 AND CustomerID = " + client).Rows[0];
+            Assert.Equal(-21.5, Convert.ToDouble(entry["Amount"]));
+            Assert.Equal("Cash", Convert.ToString(Query("SELECT Description FROM PaymentTypes WHERE PaymentID = " + entry["PaymentID"]).Rows[0][0]));
+            Assert.Equal(4, Convert.ToInt32(entry["PaymentReason"]));
+        }
+
         // J38: two bills paid in cash as the pending bills screen pays them: the payment entries are
         // written and the bills leave the client's open bills; a part payment leaves the rest owed.
         [Fact]
