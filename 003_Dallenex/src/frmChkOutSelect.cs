@@ -27,7 +27,7 @@ namespace Dallenex
         private void frmChkOutSelect_Load(object sender, EventArgs e)
         {
             clsCheckInOut obj_CheckInOut = new clsCheckInOut();
-            DataTable dt = obj_CheckInOut.GetRecordByID(147, customerID);
+            DataTable dt = obj_CheckInOut.GetRecordByID(205, customerID);
             dgvPets.DataSource = dt;
             foreach (DataGridViewRow row in dgvPets.Rows)
             {

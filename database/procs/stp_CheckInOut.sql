@@ -56,12 +56,14 @@
 --   122  the pet's boarding reservation starting on @ChkInDate's day, not yet checked in: chkIn (+ the reservation)
 --   123  the pet's daycare reservation (a reservation with a daycare group) starting that day: chkIn
 --   124  the pet's grooming appointment that day, not done: GroomingDate
---   200  check in: a KennelHistory row for the stay (or updates stay @TrxID); returns its TrxID
+--   200  check in: a KennelHistory row for the stay with its daily rate (or updates stay @TrxID); returns its TrxID
 --   201  the belongings (luggage) of stay @TrxID
 --   202  the pet's reservations starting on @ChkInDate's day not yet checked in (resID, chkIn, ChkInTime, chkOut,
 --        chkOutTime, RunID, RunCode, GroupID, ExtraPet)
 --   203  the pet's open stay (checked in, not out): TrxID, chkInDate, runNumber
 --   204  the pet's medications (@Med 1) or diets (@Med 0): Name, type, Dosage, inst, Morning, Afternoon, Night
+--   205  the client's (@ID) pets checked in now, for the profile's check-out picker frmChkOutSelect:
+--        PetID, PetName, Run, CheckIn, TimeIn
 DROP PROCEDURE IF EXISTS stp_CheckInOut;
 DELIMITER //
 CREATE PROCEDURE stp_CheckInOut(
@@ -418,10 +420,17 @@ BEGIN
             IF EXISTS (SELECT 1 FROM KennelHistory k WHERE k.PetID = PetID AND k.chkInStatus = 1) THEN
                 SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'This pet is already checked in';
             END IF;
+            -- a boarding stay's daily rate, as check-out prices runs: the run type's rate (KennelChargeType 0 or
+            -- a run marked Override), else the pet size's rate
             INSERT INTO KennelHistory (CustomerID, PetID, RunID, runNumber, GroupID, DayboardID, chkInStatus,
-                                       chkInDate, chkInTime, chkOutDate, chkOutTime)
+                                       chkInDate, chkInTime, chkOutDate, chkOutTime, BoardingRate)
             VALUES (CustomerID, PetID, RunID, RunNumber, GroupID, DayBoardID, IFNULL(chkInStatus, 1),
-                    ChkInDate, chkInTime, ChkOutDate, chkOutTime);
+                    ChkInDate, chkInTime, ChkOutDate, chkOutTime,
+                    IF(IFNULL(GroupID, 0) > 0, 0, IFNULL(IF(IFNULL((SELECT i.KennelChargeType FROM KennelInfo i LIMIT 1), 0) = 0
+                                                           OR IFNULL((SELECT r.Override FROM Runs r WHERE r.RunID = RunID), 0) = 1,
+                                                           (SELECT r.Rate FROM Runs r WHERE r.RunID = RunID),
+                                                           (SELECT s.Rate FROM Pet p INNER JOIN PetSize s ON s.PetSizeID = p.PetSizeID
+                                                             WHERE p.PetID = PetID)), 0)));
             SELECT LAST_INSERT_ID() AS TrxID;
         END IF;
     ELSEIF `Condition` = 201 THEN
@@ -431,6 +440,10 @@ BEGIN
             INSERT INTO Luggage (TrxID, luggage) VALUES (TrxID, TRIM(Luggage))
             ON DUPLICATE KEY UPDATE luggage = TRIM(Luggage);
         END IF;
+    ELSEIF `Condition` = 205 THEN
+        SELECT p.PetID, p.Name AS PetName, k.runNumber AS Run, k.chkInDate AS CheckIn, k.chkInTime AS TimeIn
+        FROM KennelHistory k INNER JOIN Pet p ON p.PetID = k.PetID
+        WHERE k.CustomerID = ID AND k.chkInStatus = 1 ORDER BY k.TrxID;
     ELSEIF `Condition` = 203 THEN
         SELECT k.TrxID, k.chkInDate, k.chkInTime, k.runNumber, k.chkOutDate
         FROM KennelHistory k WHERE k.PetID = PetID AND k.chkInStatus = 1 ORDER BY k.TrxID DESC;

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using calraVan;
@@ -345,6 +346,32 @@ namespace Dallenex.Tests
             Call("cmdChkOut_Click");
             Assert.Equal(40, Convert.ToDouble(Row("SELECT GroomingPrice FROM GroomingHistory WHERE groomingType = 'Full groom' AND TrxID = " + s.TrxID)[0]));
             Assert.Equal(60, Convert.ToDouble(Row("SELECT GroomingAmount FROM KennelHistory WHERE TrxID = " + s.TrxID)[0]));
+        }
+
+        // J20-J37: a boarding reserved in a run type and checked in on the check-in screen is listed by the
+        // profile's check-out picker and billed at the run type's daily rate.
+        [Fact]
+        public void AStayReservedAndCheckedInByTheProgramIsPickedAndBilledAtItsRunTypesRate()
+        {
+            Stay s = new Stay { PetName = "Rex" + tag };
+            s.Client = Insert("INSERT INTO Customer (FName, LName, Email) VALUES ('Chk', '" + tag + "', '')", "SELECT CustomerID FROM Customer WHERE LName = '" + tag + "'");
+            s.Pet = Insert("INSERT INTO Pet (CustomerID, Name, PetSizeID, aggressive) VALUES (" + s.Client + ", '" + s.PetName + "', 1, 0)", "SELECT PetID FROM Pet WHERE Name = '" + s.PetName + "'");
+            int run = Insert("INSERT INTO Runs (Type, Rate) VALUES ('Suite" + tag + "', 35)", "SELECT RunID FROM Runs WHERE Type = 'Suite" + tag + "'");
+            new clsReservation().Save_Boarding(DateTime.Today, DateTime.Today.AddHours(9), DateTime.Today.AddDays(2), DateTime.Today.AddDays(2).AddHours(12),
+                "Chk " + tag, s.Client.ToString(), s.PetName, s.Pet, 0, run, 1, 0, 1);
+            using (frmMedsAndDiet checkIn = new frmMedsAndDiet(s.Client.ToString(), s.Pet, "") { ReservationType = 1 })
+                Assert.Null(checkIn.CheckInPet());
+            s.TrxID = Convert.ToInt32(Row("SELECT TrxID FROM KennelHistory WHERE PetID = " + s.Pet)[0]);
+            // two nights later
+            new DataBase().Exec_Qry("UPDATE KennelHistory SET chkInDate = '" + D(DateTime.Today.AddDays(-2)) + "', chkInTime = '" + D(DateTime.Today.AddDays(-2).AddHours(10)) + "' WHERE TrxID = " + s.TrxID);
+            using (frmChkOutSelect picker = new frmChkOutSelect(s.Client, s.Pet))
+            {
+                picker.Show();
+                DataGridView pets = (DataGridView)typeof(frmChkOutSelect).GetField("dgvPets", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(picker);
+                Assert.Equal(s.PetName, Assert.Single(pets.Rows.Cast<DataGridViewRow>(), r => !r.IsNewRow).Cells["PetName"].Value);
+            }
+            Open(s);
+            Assert.Equal(Billed(2) * 35.00, Convert.ToDouble(Text("lblBoarding")));
         }
 
         static string PdfText(string path)
