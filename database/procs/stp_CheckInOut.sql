@@ -5,7 +5,7 @@
 --  12  a client's address and phones          42  a daycare group's rates (clsDaycare's day-board)
 --  49  the client being checked out           50  how many stays the client finished before
 --  51  the client's unused credits            52  the retail sale lines of stay @ID
---  53  the groomings of pet @PetID on stay @TrxID or between @ChkInDate and @ChkOutDate, the
+--  53  the groomings of pet @PetID on stay @TrxID or, on no stay, between @ChkInDate and @ChkOutDate, the
 --      fifteen add-on slots (grSvcN, grSvcNPrice, grSvcNPriceDisc) from column 14
 --  54  a groomer                              55  the grooming add-on names, baths or grooms (@dbBOOL)
 --  57  pet @PetID's training sessions between @ChkInDate and @ChkOutDate (price at column 2)
@@ -56,7 +56,8 @@
 --   122  the pet's boarding reservation starting on @ChkInDate's day, not yet checked in: chkIn (+ the reservation)
 --   123  the pet's daycare reservation (a reservation with a daycare group) starting that day: chkIn
 --   124  the pet's grooming appointment that day, not done: GroomingDate
---   200  check in: a KennelHistory row for the stay with its daily rate (or updates stay @TrxID); returns its TrxID
+--   200  check in: a KennelHistory row for the stay with its daily rate, the pet's groomings booked for its days
+--        put on it (or updates stay @TrxID); returns its TrxID
 --   201  the belongings (luggage) of stay @TrxID
 --   202  the pet's reservations starting on @ChkInDate's day not yet checked in (resID, chkIn, ChkInTime, chkOut,
 --        chkOutTime, RunID, RunCode, GroupID, ExtraPet)
@@ -192,7 +193,7 @@ BEGIN
                g.grSvc15, g.grSvc15Price, g.grSvc15PriceDisc
           FROM GroomingHistory g
          WHERE g.PetID = PetID
-           AND (g.TrxID = TrxID OR DATE(g.GroomingDate) BETWEEN DATE(ChkInDate) AND DATE(ChkOutDate))
+           AND (g.TrxID = TrxID OR (IFNULL(g.TrxID, 0) = 0 AND DATE(g.GroomingDate) BETWEEN DATE(ChkInDate) AND DATE(ChkOutDate)))
          ORDER BY g.GroomingDate, g.GroomingID;
     ELSEIF `Condition` = 54 THEN
         SELECT r.GroomerID, r.FName, r.LName FROM Groomer r WHERE r.GroomerID = ID;
@@ -431,6 +432,10 @@ BEGIN
                                                            (SELECT r.Rate FROM Runs r WHERE r.RunID = RunID),
                                                            (SELECT s.Rate FROM Pet p INNER JOIN PetSize s ON s.PetSizeID = p.PetSizeID
                                                              WHERE p.PetID = PetID)), 0)));
+            -- the pet's groomings booked for the stay's days before it began (no stay number) become the stay's
+            UPDATE GroomingHistory g SET g.TrxID = LAST_INSERT_ID()
+             WHERE g.PetID = PetID AND IFNULL(g.TrxID, 0) = 0 AND g.Done = 0
+               AND DATE(g.GroomingDate) BETWEEN DATE(ChkInDate) AND DATE(ChkOutDate);
             SELECT LAST_INSERT_ID() AS TrxID;
         END IF;
     ELSEIF `Condition` = 201 THEN

@@ -97,6 +97,35 @@ namespace Dallenex.Tests
             }
         }
 
+        // A grooming booked for today before the pet came in is the stay's: check-out marks it done, and a
+        // second stay the same day does not bill it again.
+        [Fact]
+        public void AGroomingBookedBeforeTheStayIsTheStaysAndBilledOnce()
+        {
+            int pet = NewPet("Clover");
+            DataBase db = new DataBase();
+            db.Exec_Qry("INSERT INTO GroomingHistory (PetID, TrxID, GroomerID, GroomingDate, groomingType, GroomingPrice, BasePrice, Done) VALUES (" +
+                pet + ", 0, 1, '" + DateTime.Today.ToString("yyyy-MM-dd") + "', 'Full groom', 40, 40, 0)");
+            int groom = Scalar("SELECT MAX(GroomingID) FROM GroomingHistory");
+            clsCheckInOut obj = new clsCheckInOut();
+            string today = DateTime.Today.ToShortDateString();
+            int first;
+            using (frmMedsAndDiet form = Screen(pet, 0))
+            {
+                Assert.Null(form.CheckInPet());
+                first = form.TrxID;
+            }
+            Assert.Equal(first, Scalar("SELECT TrxID FROM GroomingHistory WHERE GroomingID = " + groom));
+            obj.Update_Records(90, first, DateTime.Now, 0);
+            Assert.Equal(1, Scalar("SELECT Done FROM GroomingHistory WHERE GroomingID = " + groom));
+            db.Exec_Qry("UPDATE KennelHistory SET chkInStatus = 0 WHERE TrxID = " + first);
+            using (frmMedsAndDiet form = Screen(pet, 0))
+            {
+                Assert.Null(form.CheckInPet());
+                Assert.Empty(obj.GetGroomingHistory(53, form.TrxID, pet, today, today).Rows);
+            }
+        }
+
         // The pet's medications and diets show on the check-in screen, apart.
         [Fact]
         public void MedicationsAndDietsAreListedApart()
