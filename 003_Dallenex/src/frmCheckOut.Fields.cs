@@ -112,6 +112,8 @@ namespace Dallenex
         {
             InitializeComponent();
             petCheckOutData = dt;
+            // The check-out reads its client from frmMenu.customer_ID; the table names the picked one.
+            if (dt.Rows.Count > 0 && dt.Columns.Contains("CustomerId")) frmMenu.customer_ID = dt.Rows[0]["CustomerId"].ToString();
 
             // As the point of sale does: payments are taken here unless the settings turn payment
             // processing off, which leaves the "Terminal not approved" notice over the payment

@@ -175,6 +175,37 @@ namespace Dallenex.Tests
             }
         }
 
+        // J4: Check Out on the board bills the client of the picked row, with no client opened before (the
+        // check-out reads frmMenu.customer_ID).
+        [Fact]
+        public void CheckOutFromTheBoardOpensThePickedClientsBill()
+        {
+            int pet = NewPet("Leave" + (Environment.TickCount & 0xFFFF).ToString("X"));
+            int customer = Scalar("SELECT CustomerID FROM Pet WHERE PetID = " + pet);
+            new DataBase().Exec_Qry("INSERT INTO KennelHistory (CustomerID, PetID, RunID, runNumber, GroupID, chkInStatus, chkInDate, chkInTime, chkOutDate, BoardingRate) VALUES (" +
+                customer + ", " + pet + ", 1, 'M3', 0, 1, '" + Day(DateTime.Today.AddDays(-1)) + "', '" + Day(DateTime.Today.AddDays(-1)) + " 10:00', '" + Day(DateTime.Today) + "', 20)");
+            frmMenu.customer_ID = "0";
+            using (DalleNexManager board = new DalleNexManager())
+            {
+                board.Show();
+                Application.DoEvents();
+                DataGridView grid = Field<DataGridView>(board, "grid");
+                Click(board, "cmdOuts_Click");
+                int row = grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToInt32(r.Cells[1].Value) == pet).Index;
+                grid.CurrentCell = grid.Rows[row].Cells["Name"];
+                board.GetType().GetMethod("grid_CellClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(board, new object[] { grid, new DataGridViewCellEventArgs(0, row) });
+                WhenOpen<frmCheckOut>(board, bill =>
+                {
+                    Assert.Equal(customer.ToString(), frmMenu.customer_ID);
+                    Assert.Equal("Tester Board", Field<Label>(bill, "lblCustomer").Text);
+                    Assert.NotEqual("0.00", Field<Label>(bill, "lblTotal").Text);
+                    bill.Close();
+                });
+                Click(board, "cmdChkOut_Click");
+                Rethrow();
+            }
+        }
+
         // J5: Instructions on a listed grooming appointment stores the text typed in the dialog.
         [Fact]
         public void GroomingInstructionsAreStored()
