@@ -236,7 +236,7 @@ namespace Dallenex
 
                 dtShowingDate = dtShowingDate.AddDays(1);
 
-                dtShowing.Text = dtShowingDate.ToString();
+                dtShowing.Text = dtShowingDate.ToShortDateString();
                 BindGrid(sectionID);
                 // Must be set after BindGrid, which overwrites dateintervalpg with 14.
                 dtstartpg = Convert.ToDateTime(dtShowing.Value.ToShortDateString());
@@ -264,7 +264,7 @@ namespace Dallenex
 
                 dtShowingDate = dtShowingDate.AddDays(-1);
 
-                dtShowing.Text = dtShowingDate.ToString ();
+                dtShowing.Text = dtShowingDate.ToShortDateString();
                 BindGrid(sectionID);
                 dtstartpg = Convert.ToDateTime(dtShowing.Value.ToShortDateString());
                 dateintervalpg = Convert.ToInt32(cmboShowing.Text);
