@@ -136,7 +136,8 @@ namespace Dallenex
                     }
                     break;
                 case "Financial History.rpt":
-                    ds = obj_Report.GetFinancialHistory(Convert.ToInt32(par1));
+                    // The Reports screen passes its dates in par1: there it is the current client's history.
+                    ds = obj_Report.GetFinancialHistory(Convert.ToInt32(fromReports ? frmMenu.customer_ID : par1));
                     if (obj_Report.sErrorCode != "") return obj_Report.sErrorCode;
                     title = "Financial History  -  " + ClientName(ds.Tables[0]);
                     lines.Add(string.Format("{0,-12}{1,-12}{2,8}{3,12}{4,10}", "Date", "Time", "Trx", "Amount", "Tip"));

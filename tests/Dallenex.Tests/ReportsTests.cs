@@ -391,6 +391,18 @@ namespace Dallenex.Tests
             Assert.False(more);
         }
 
+        // The reports screen's Financial box gives its date in par1: the history is the current client's.
+        [Fact]
+        public void FinancialHistoryFromTheReportsScreenIsTheCurrentClients()
+        {
+            Stay s = MakeStay();
+            Assert.True(Program.LoadSettings(out string error), error);
+            frmMenu.customer_ID = s.CustomerID.ToString();
+            frmReportShow_All report = new frmReportShow_All("Financial History.rpt", 92, true, true, DateTime.Today.ToShortDateString(), "", "", "", "", "", 92, "0", "", "", "", "", "", 0);
+            Assert.Equal("", Call(report, "BuildReport"));
+            Assert.Equal("Financial History  -  Anna " + s.LName, report.Title);
+        }
+
         // J106: the retail history lists the client's sales, general items by their description.
         [Fact]
         public void RetailHistoryListsTheSales()
