@@ -601,6 +601,7 @@ namespace Dallenex
             this.btnSave.FlatStyle = FlatStyle.Flat;
             this.btnSave.Location = new Point(236, 388);
             this.btnSave.Name = "btnSave";
+            this.btnSave.Text = "Save"; // its image is blank: the text shows where the pet is saved
             this.btnSave.Size = new Size(71, 57);
             this.btnSave.TabIndex = 716;
             this.btnSave.UseVisualStyleBackColor = false;
