@@ -589,6 +589,7 @@ namespace Dallenex
             this.btnClose.Size = new Size(50, 51);
             this.btnClose.TabIndex = 711;
             this.btnClose.UseVisualStyleBackColor = false;
+            this.btnClose.Text = "X"; // its image is blank: the text shows where the screen closes
             this.btnClose.Click += new EventHandler(this.btnClose_Click);
             this.btnSave.Anchor = (AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right);
             this.btnSave.BackColor = Color.Transparent;
@@ -899,7 +900,9 @@ namespace Dallenex
             this.btnaddcolor.Click += new EventHandler(this.btnaddcolor_Click);
             base.AutoScaleDimensions = new SizeF(6f, 13f);
             base.AutoScaleMode = AutoScaleMode.Font;
-            this.AutoSize = true;
+            // Not AutoSize: under Mono each field error icon is added to the form, which then grew with
+            // every check, and the fields anchored to it grew under the pictures beside them.
+            this.AutoSize = false;
             this.BackgroundImage = (Image)resources.GetObject("$this.BackgroundImage");
             base.ClientSize = new Size(528, 479);
             base.Controls.Add(this.btnaddcolor);
