@@ -44,6 +44,7 @@ namespace Dallenex.Tests
                 if (f is frmPercentageCalculator && f.Visible && tipPercent != null)
                 {
                     ((TextBox)f.GetType().GetField("txtPercent", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f)).Text = tipPercent;
+                    tipPercent = null; // answered once: a later tick may still see it closing
                     f.GetType().GetMethod("btnOK_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { f, EventArgs.Empty });
                     return;
                 }
