@@ -277,7 +277,7 @@ BEGIN
         -- reservationType: no column records it (NULL, which the screen reads as 0)
         SELECT k.TrxID, p.PetID, p.Name, p.PetSizeID, p.PetSizeID AS PetsizeID, IFNULL(p.PetTypeID, 1) AS PetTypeID,
                p.aggressive, p.TrainingRank, p.DaycareGroupID AS DayboardGroupID, p.LastGroom,
-               k.RunID, k.chkInDate, IFNULL(k.chkOutDate, CURDATE()) AS ChkOutDate, k.BoardingRate,
+               IFNULL(k.RunID, 0) AS RunID, k.chkInDate, IFNULL(k.chkOutDate, CURDATE()) AS ChkOutDate, k.BoardingRate,
                IFNULL(k.GroupID, 0) AS GroupID, k.DayboardID, k.GroomingSvc, NULL AS reservationType
           FROM Pet p INNER JOIN KennelHistory k ON k.PetID = p.PetID AND k.chkInStatus = 1
          WHERE p.PetID = ID ORDER BY k.TrxID DESC LIMIT 1;
@@ -404,7 +404,8 @@ BEGIN
         FROM resBoarding r
         WHERE r.PetID = PetID AND DATE(r.chkIn) = DATE(ChkInDate)
           AND (`Condition` <> 123 OR IFNULL(r.GroupID, 0) > 0)
-          AND NOT EXISTS (SELECT 1 FROM KennelHistory k WHERE k.PetID = r.PetID AND DATE(k.chkInDate) = DATE(r.chkIn))
+          AND NOT EXISTS (SELECT 1 FROM KennelHistory k WHERE k.PetID = r.PetID AND DATE(k.chkInDate) = DATE(r.chkIn)
+                                                 AND IFNULL(k.GroupID, 0) = IFNULL(r.GroupID, 0))
         ORDER BY r.chkIn;
     ELSEIF `Condition` = 124 THEN
         SELECT g.GroomingID, g.GroomingDate, g.GroomingTime, g.groomingType
@@ -422,12 +423,12 @@ BEGIN
                 SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'This pet is already checked in';
             END IF;
             -- a boarding stay's daily rate, as check-out prices runs: the run type's rate (KennelChargeType 0 or
-            -- a run marked Override), else the pet size's rate
+            -- a run marked Override), else the pet size's rate; a daycare stay's, its group's day rate
             INSERT INTO KennelHistory (CustomerID, PetID, RunID, runNumber, GroupID, DayboardID, chkInStatus,
                                        chkInDate, chkInTime, chkOutDate, chkOutTime, BoardingRate)
             VALUES (CustomerID, PetID, RunID, RunNumber, GroupID, DayBoardID, IFNULL(chkInStatus, 1),
                     ChkInDate, chkInTime, ChkOutDate, chkOutTime,
-                    IF(IFNULL(GroupID, 0) > 0, 0, IFNULL(IF(IFNULL((SELECT i.KennelChargeType FROM KennelInfo i LIMIT 1), 0) = 0
+                    IF(IFNULL(GroupID, 0) > 0, IFNULL((SELECT g.Rate FROM DaycareGroups g WHERE g.GroupID = GroupID), 0), IFNULL(IF(IFNULL((SELECT i.KennelChargeType FROM KennelInfo i LIMIT 1), 0) = 0
                                                            OR IFNULL((SELECT r.Override FROM Runs r WHERE r.RunID = RunID), 0) = 1,
                                                            (SELECT r.Rate FROM Runs r WHERE r.RunID = RunID),
                                                            (SELECT s.Rate FROM Pet p INNER JOIN PetSize s ON s.PetSizeID = p.PetSizeID

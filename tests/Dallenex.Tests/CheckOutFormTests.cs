@@ -374,6 +374,25 @@ namespace Dallenex.Tests
             Assert.Equal(Billed(2) * 35.00, Convert.ToDouble(Text("lblBoarding")));
         }
 
+        // A daycare day booked in a group, after a stay the same day, is checked in with its group and
+        // billed at the group's day rate, also when the stay has no run at all (RunID NULL).
+        [Fact]
+        public void ADaycareDayIsCheckedInWithItsGroupAndBilledAtTheGroupsRate()
+        {
+            Stay s = CheckIn(0, 0);
+            new DataBase().Exec_Qry("UPDATE KennelHistory SET chkInStatus = 0 WHERE TrxID = " + s.TrxID);
+            int group = Insert("INSERT INTO DaycareGroups (Name, Rate, HalfDayRate) VALUES ('Pack" + tag + "', 28, 28)", "SELECT GroupID FROM DaycareGroups WHERE Name = 'Pack" + tag + "'");
+            new clsReservation().Save_DayCare(DateTime.Today, DateTime.Today.AddHours(8), DateTime.Today, DateTime.Today.AddHours(17),
+                "Chk " + tag, s.Client.ToString(), s.PetName, s.Pet, 0, group, 1, 1);
+            using (frmMedsAndDiet checkIn = new frmMedsAndDiet(s.Client.ToString(), s.Pet, "") { ReservationType = 2 })
+                Assert.Null(checkIn.CheckInPet());
+            Assert.Equal(group, Convert.ToInt32(Row("SELECT GroupID FROM KennelHistory WHERE chkInStatus = 1 AND PetID = " + s.Pet)[0]));
+            new DataBase().Exec_Qry("UPDATE KennelHistory SET RunID = NULL WHERE PetID = " + s.Pet);
+            Open(s);
+            Assert.Equal(28.00, Convert.ToDouble(Text("lblBoarding")));
+            Assert.Equal("28.00", Text("lblSubtotal"));
+        }
+
         static string PdfText(string path)
         {
             var p = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("pdftotext", "-layout \"" + path + "\" -")
