@@ -7,18 +7,25 @@ namespace Dallenex
 {
     /// <summary>
     /// Tools > Edit Service Packages: a client's service packages still in force, and the uses
-    /// left on one set by hand (clsEditServicePackages over stp_EditServicePackages).
+    /// left on one set by hand (clsEditServicePackages over stp_EditServicePackages; the training
+    /// package editor is this screen over stp_EditTrainingPackages).
     /// </summary>
     public partial class frmTools_RecordEditing_EditServicePackages : Form
     {
         clsEditServicePackages obj_clsEditServicePackages = new clsEditServicePackages();
-        const string procName = "stp_EditServicePackages";
+        readonly string procName = "stp_EditServicePackages";
         // The package being changed; 0 while none is chosen.
         int packageTrxID;
 
         public frmTools_RecordEditing_EditServicePackages()
         {
             InitializeComponent();
+        }
+
+        protected frmTools_RecordEditing_EditServicePackages(string procName, string title) : this()
+        {
+            this.procName = procName;
+            Text = title;
         }
 
         private void frmTools_RecordEditing_EditServicePackages_Load(object sender, EventArgs e)

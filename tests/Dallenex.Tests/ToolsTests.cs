@@ -50,14 +50,23 @@ namespace Dallenex.Tests
             return form;
         }
 
+        // The type that declares a form's field or handler (the training package editor inherits
+        // the service package editor's).
+        static Type Declaring(Form form, string member)
+        {
+            Type type = form.GetType();
+            while (type.GetMember(member, BindingFlags.NonPublic | BindingFlags.Instance).Length == 0) type = type.BaseType;
+            return type;
+        }
+
         static T Get<T>(Form form, string field)
         {
-            return (T)form.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+            return (T)Declaring(form, field).GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
         }
 
         static void Click(Form form, string handler)
         {
-            form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
+            Declaring(form, handler).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
             Application.DoEvents();
         }
 
@@ -71,7 +80,7 @@ namespace Dallenex.Tests
                 {
                     dgv.ClearSelection();
                     row.Selected = true;
-                    form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance)
+                    Declaring(form, handler).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance)
                         .Invoke(form, new object[] { dgv, new DataGridViewCellEventArgs(0, row.Index) });
                     Application.DoEvents();
                     return;
