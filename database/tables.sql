@@ -1393,25 +1393,6 @@ ALTER TABLE FinancialHistory
     ADD COLUMN IF NOT EXISTS transactionId VARCHAR(100);
 -- The transaction's total as the check-out and the point of sale record it (area 12 adds it too).
 ALTER TABLE KennelHistory ADD COLUMN IF NOT EXISTS TotalAmount DOUBLE NOT NULL DEFAULT 0;
-CREATE TABLE IF NOT EXISTS PaymentTypes (
-    PaymentID   INT NOT NULL PRIMARY KEY,
-    PaymentType VARCHAR(10) NOT NULL,
-    Description VARCHAR(50)
-);
-CREATE TABLE IF NOT EXISTS CustomerDue (
-    CustomerDueTrxID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
-    CustomerID       INT,
-    TrxID            INT,
-    AmountDue        DOUBLE NOT NULL DEFAULT 0,
-    Since            DATETIME,
-    EmployeeID       INT
-);
-CREATE TABLE IF NOT EXISTS GiftCards (
-    GiftCardID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
-    Code       VARCHAR(100) NOT NULL,
-    Amount     DOUBLE NOT NULL DEFAULT 0,
-    Activated  DATETIME
-);
 -- Each daycare package use (stp_EditDayCarePackages 0 writes one; 3 reads them).
 CREATE TABLE IF NOT EXISTS DaycareUsesTrx (
     DaycareUseID   INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
@@ -1507,22 +1488,6 @@ ALTER TABLE ServiceHistory
     ADD COLUMN IF NOT EXISTS LastModified        DATETIME,
     ADD COLUMN IF NOT EXISTS LastModifiedBy      INT;
 ALTER TABLE DaycarePackageTrx ADD COLUMN IF NOT EXISTS Activated DATETIME;
--- Training packages sold to a client, and each use of a daycare package.
-CREATE TABLE IF NOT EXISTS TrainingPackagesTrx (
-    PackageTrxID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
-    CustomerID   INT,
-    PackageID    INT,
-    Uses         INT NOT NULL DEFAULT 0,
-    Expires      DATETIME
-);
-CREATE TABLE IF NOT EXISTS DaycareUsesTrx (
-    DaycareUseID   INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
-    PackageTrxID   INT NOT NULL,
-    EmployeeID     INT,
-    DaycareUseDate DATETIME,
-    Uses           INT NOT NULL DEFAULT 0,
-    AutoUse        TINYINT(1) NOT NULL DEFAULT 0
-);
 -- area 6 clients
 -- The new-client form's columns (clsCustomer.Save_Update), the date a client was added (the
 -- profile's "File Created on"), his survey entry, the date he signed the contract and his picture.
