@@ -334,7 +334,7 @@ CREATE TABLE Pet (
     SpecialInstruction TEXT,
     TrainingRank       INT NOT NULL DEFAULT 0,
     pic                VARCHAR(255),
-    Ppic               VARCHAR(255)
+    Ppic               LONGBLOB      -- the photo: the profile and the manager board read it as bytes
 );
 
 CREATE TABLE Notepads (
@@ -1365,8 +1365,6 @@ ALTER TABLE Pet
     ADD COLUMN IF NOT EXISTS DeadSince    DATETIME,
     ADD COLUMN IF NOT EXISTS Inactive     TINYINT(1) NOT NULL DEFAULT 0,
     ADD COLUMN IF NOT EXISTS AlarmNotepad TINYINT(1) NOT NULL DEFAULT 0;
--- The pet's photo is a picture: the profile and the manager board read it as bytes.
-ALTER TABLE Pet MODIFY Ppic LONGBLOB;
 -- The notepad: who wrote a line, in which colour, for which client.
 ALTER TABLE Notepads
     ADD COLUMN IF NOT EXISTS CustomerID   INT,
