@@ -385,6 +385,14 @@ namespace Dallenex
                 {
                     
                     grid.DataSource = dt;
+                    if (grid.Columns.Contains("My"))
+                    {
+                        grid.Columns.Remove("My");
+                    }
+                    if (grid.Columns.Contains("Grooms"))
+                    {
+                        grid.Columns.Remove("Grooms");
+                    }
                     // Group visibility is set per row, so with no rows it keeps its previous
                     // state. Both SELECTs in this query name a Group column, so the lookup by name
                     // finds it.

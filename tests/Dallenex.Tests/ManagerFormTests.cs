@@ -86,6 +86,24 @@ namespace Dallenex.Tests
             if (whenOpenFailure != null) throw whenOpenFailure;
         }
 
+        // Runs action, closing each message box it shows; returns the boxes' texts.
+        static string[] Boxes(Action action)
+        {
+            var texts = new System.Collections.Generic.List<string>();
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.GetType().Name == "MessageBoxForm").ToArray())
+                {
+                    texts.Add(box.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Where(f => f.FieldType == typeof(string) && f.Name.Contains("text")).Select(f => (string)f.GetValue(box)).FirstOrDefault());
+                    box.Close();
+                }
+            };
+            timer.Start();
+            try { action(); } finally { timer.Stop(); timer.Dispose(); }
+            return texts.ToArray();
+        }
+
         // J4: the board lists today's arrivals under Ins and the pets due out under Outs, sorts by name both
         // ways and by run, and the font size changes the grid.
         [Fact]
@@ -234,6 +252,54 @@ namespace Dallenex.Tests
                 Rethrow();
             }
             Assert.Equal("short nails, it's shy", new DataBase().Get_DT_Qry("SELECT GroomingInst FROM GroomingHistory WHERE GroomingID = " + groom).Rows[0][0].ToString());
+        }
+
+        // J4: sorted by run, the daycare view lists today's checked-in daycare pet (the daycare union
+        // sorts by KennelHistory's RunNumber, not resBoarding's RunCode).
+        [Fact]
+        public void DaycareViewSortedByRunListsTheCheckedInPet()
+        {
+            string tag = (Environment.TickCount & 0xFFFF).ToString("X"), today = Day(DateTime.Today);
+            int pet = NewPet("Run" + tag);
+            DataBase db = new DataBase();
+            db.Exec_Qry("INSERT INTO DaycareGroups (Name) VALUES ('Pack R" + tag + "')");
+            db.Exec_Qry("INSERT INTO KennelHistory (CustomerID, PetID, RunID, GroupID, chkInStatus, chkInDate, chkOutDate) VALUES (" + Scalar("SELECT CustomerID FROM Pet WHERE PetID = " + pet) + ", " + pet + ", 0, " + Scalar("SELECT MAX(GroupID) FROM DaycareGroups") + ", 1, '" + today + "', '" + today + "')");
+            using (DalleNexManager board = new DalleNexManager())
+            {
+                board.Show();
+                Application.DoEvents();
+                Field<RadioButton>(board, "optSort_3").Checked = true;
+                Assert.Empty(Boxes(() => Click(board, "cmdDaycare_Click")));
+                Assert.Contains("Run" + tag, Names(Field<DataGridView>(board, "grid"), "Name"));
+            }
+        }
+
+        // J4, J28: after the grooming view, a row picked under Outs gives the board its client and pet
+        // (the grooming view's Done column no longer stays in front of the Outs columns).
+        [Fact]
+        public void OutsRowAfterTheGroomingViewPicksItsClientAndPet()
+        {
+            string tag = (Environment.TickCount & 0xFFFF).ToString("X"), today = Day(DateTime.Today);
+            int groom = NewPet("Grm" + tag), leaving = NewPet("Out" + tag);
+            int customer = Scalar("SELECT CustomerID FROM Pet WHERE PetID = " + leaving);
+            DataBase db = new DataBase();
+            db.Exec_Qry("INSERT INTO KennelHistory (CustomerID, PetID, RunID, runNumber, GroupID, chkInStatus, chkInDate, chkOutDate) VALUES (" + customer + ", " + leaving + ", 3, 'M4', 0, 1, '" + Day(DateTime.Today.AddDays(-1)) + "', '" + today + "')");
+            int groomer = 6000 + (Environment.TickCount & 0xFFF);
+            db.Exec_Qry("INSERT INTO Employee (Name, GroomerID, Inactive) VALUES ('Groomer " + tag + "', " + groomer + ", 0)");
+            db.Exec_Qry("INSERT INTO GroomingHistory (PetID, TrxID, ResID, GroomerID, GroomingDate, GroomingTime, groomingType, GroomingPrice, Done) VALUES (" + groom + ", 0, 1, " + groomer + ", '" + today + "', '" + today + " 10:00', 'Bath', 30, 0)");
+            using (DalleNexManager board = new DalleNexManager())
+            {
+                board.Show();
+                Application.DoEvents();
+                DataGridView grid = Field<DataGridView>(board, "grid");
+                Click(board, "cmdGrooming_Click");
+                Click(board, "cmdOuts_Click");
+                int row = grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["Name"].Value) == "Out" + tag).Index;
+                grid.CurrentCell = grid.Rows[row].Cells["Name"];
+                Assert.Empty(Boxes(() => board.GetType().GetMethod("grid_CellClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(board, new object[] { grid, new DataGridViewCellEventArgs(0, row) })));
+                Assert.Equal(customer, Field<int>(board, "CustomerID"));
+                Assert.Equal(leaving, Field<int>(board, "PetID"));
+            }
         }
     }
 }
