@@ -83,7 +83,7 @@ namespace dalraNia
             return GetSet(Parameters(4, 0, CustomerID, null, null));
         }
 
-        /// <summary>The checked-in pets whose stay covers a day of the range, by run.</summary>
+        /// <summary>The checked-in pets in by the range's end, whatever their planned check-out, by run.</summary>
         public DataTable GetPetsInFacility(DateTime From, DateTime To)
         {
             return GetTable(Parameters(5, 0, 0, From, To));

@@ -6,7 +6,7 @@
 --   2  GetGroomerWorksheet: pet @PetID's grooms on the day of @ChkIn, with pet, owner and groomer
 --   3  GetFinancialHistory (data set): the client @CustomerID, then his payments by date
 --   4  GetRetailHistory (data set): the client @CustomerID, then his retail sales by date
---   5  GetPetsInFacility: the checked-in pets whose stay covers a day from @ChkIn to @ChkOut
+--   5  GetPetsInFacility: the checked-in pets in by @ChkOut (still in whatever their planned check-out)
 --   6  GetCardRecord: pet @PetID's current stay, else his reservation arriving on the day of
 --      @ChkIn, with owner, run and dates
 --   7  GetMedDiet: pet @PetID's medications and diets
@@ -63,7 +63,6 @@ BEGIN
           LEFT JOIN BreedLookUp b ON b.BreedID = p.Breed
          WHERE k.chkInStatus = 1
            AND DATE(k.chkInDate) <= DATE(ChkOut)
-           AND (k.chkOutDate IS NULL OR DATE(k.chkOutDate) >= DATE(ChkIn))
          ORDER BY k.runNumber, c.LName, p.Name;
     ELSEIF `Condition` = 6 THEN
         SELECT * FROM (

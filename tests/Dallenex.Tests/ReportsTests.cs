@@ -227,15 +227,16 @@ namespace Dallenex.Tests
             }
         }
 
-        // Pets in facility: a stay counts when it covers a day of the range, not after it ends.
+        // J106, pets in facility: a pet still checked in is in from its check-in day on, also past its
+        // planned check-out date (Bella's is Day+2), not before it came in.
         [Fact]
-        public void PetsInFacilityLeavesOutStaysOutsideTheRange()
+        public void PetsInFacilityKeepsACheckedInPetPastItsCheckOutDate()
         {
             Stay s = MakeStay();
             DataTable after = new clsReport().GetPetsInFacility(s.Day.AddDays(3), s.Day.AddDays(5));
             List<string> pets = after.Rows.Cast<DataRow>().Select(r => r["PetName"].ToString()).ToList();
             Assert.Contains(s.Rex, pets);
-            Assert.DoesNotContain(s.Bella, pets);
+            Assert.Contains(s.Bella, pets);
             Assert.DoesNotContain(new clsReport().GetPetsInFacility(s.Day.AddDays(-3), s.Day.AddDays(-1)).Rows.Cast<DataRow>(), r => r["LName"].ToString() == s.LName);
         }
 
