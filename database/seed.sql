@@ -252,6 +252,5 @@ INSERT IGNORE INTO SurveyIncome (IncomeID, IncomeLevel) VALUES
     (1, 'Under 50,000'), (2, '50,000 - 100,000'), (3, 'Over 100,000');
 INSERT IGNORE INTO ClientStatus (StatusID, StatDesc, Alert, Color) VALUES
     (1, 'Active', 0, NULL), (2, 'Inactive', 0, NULL), (3, 'Do not book', 1, 'Red');
-INSERT IGNORE INTO PetShots (PetShotID, PetTypeID, Shot1, Shot2, Shot3, Shot4, Shot5) VALUES
-    (1, 1, 'Rabies', 'DHPP', 'Bordetella', 'Not Used', 'Not Used'),
-    (2, 2, 'Rabies', 'FVRCP', 'Not Used', 'Not Used', 'Not Used');
+INSERT IGNORE INTO Vaccines (ID, One, Two, Three, Four, Five) VALUES
+    (1, 'Rabies', 'DHPP', 'Bordetella', 'Not Used', 'Not Used');

@@ -924,15 +924,6 @@ ALTER TABLE Products
     ADD COLUMN IF NOT EXISTS Code       VARCHAR(50),
     ADD COLUMN IF NOT EXISTS Commission DOUBLE NOT NULL DEFAULT 0;
 
--- Client statuses (Customer.StatusID).
-CREATE TABLE IF NOT EXISTS CustomerStatus (
-    StatusID  INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
-    StatDesc  VARCHAR(100),
-    Color     VARCHAR(100),
-    Alert     TINYINT(1) NOT NULL DEFAULT 0,
-    BlackFont TINYINT(1) NOT NULL DEFAULT 0
-);
-
 CREATE TABLE IF NOT EXISTS Holidays (
     HolidayID   INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
     HolidayName VARCHAR(250),
@@ -1525,7 +1516,7 @@ CREATE TABLE IF NOT EXISTS Referrals (
     Added         DATETIME
 );
 -- area 6 clients: the client profile. A client's status (with an alert colour), sticky notes
--- (Type 0 a client's, 1 a pet's), the shots a pet type uses, and the pet columns the profile reads
+-- (Type 0 a client's, 1 a pet's) and the pet columns the profile reads
 -- (its type, when it was added, deceased, the notepad alarm, its daycare group, shot dates).
 CREATE TABLE IF NOT EXISTS ClientStatus (
     StatusID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
@@ -1545,15 +1536,6 @@ CREATE TABLE IF NOT EXISTS StickyNotes (
     StickyUpdated DATETIME,
     PosX          INT NOT NULL DEFAULT 0,
     PosY          INT NOT NULL DEFAULT 0
-);
-CREATE TABLE IF NOT EXISTS PetShots (
-    PetShotID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
-    PetTypeID INT,
-    Shot1     VARCHAR(50),
-    Shot2     VARCHAR(50),
-    Shot3     VARCHAR(50),
-    Shot4     VARCHAR(50),
-    Shot5     VARCHAR(50)
 );
 ALTER TABLE Pet
     ADD COLUMN IF NOT EXISTS PetTypeID      INT,

@@ -371,6 +371,12 @@ namespace Dallenex
             btnVet.Size = new Size(60, 24);
             btnVet.Text = "Vets";
             frGrl1.Controls.Add(btnVet);
+            btnVetAndVac = new Button();
+            btnVetAndVac.Name = "btnVetAndVac";
+            btnVetAndVac.Location = new Point(162, 16);
+            btnVetAndVac.Size = new Size(66, 24);
+            btnVetAndVac.Text = "Vaccines";
+            frGrl1.Controls.Add(btnVetAndVac);
             label35.Name = "label35";
             label35.Location = new Point(108, 46);
             label35.Size = new Size(75, 15);
@@ -411,7 +417,7 @@ namespace Dallenex
             frGrl1.Controls.Add(dtExpired3);
             cmboVet.Name = "cmboVet";
             cmboVet.Location = new Point(48, 17);
-            cmboVet.Size = new Size(180, 21);
+            cmboVet.Size = new Size(110, 21);
             cmboVet.DropDownStyle = ComboBoxStyle.DropDownList;
             frGrl1.Controls.Add(cmboVet);
             dtExpired2.Name = "dtExpired2";
@@ -857,6 +863,7 @@ namespace Dallenex
             btnRecords.Click += btnRecords_Click;
             btnNotePad.Click += btnNotePad_Click;
             btnVet.Click += btnVet_Click;
+            btnVetAndVac.Click += btnVetAndVac_Click;
             txtWeight.KeyPress += txtWeight_KeyPress;
             txtWeight.TextChanged += txtWeight_TextChanged;
             optBoardingAppsDetails.CheckedChanged += optBoardingAppsDetails_CheckedChanged;
@@ -1183,6 +1190,7 @@ namespace Dallenex
         private System.Windows.Forms.PictureBox pictureBox4;
         private System.Windows.Forms.GroupBox frGrl1;
         private System.Windows.Forms.Button btnVet;
+        private System.Windows.Forms.Button btnVetAndVac;
         private System.Windows.Forms.Label label35;
         private System.Windows.Forms.Label label37;
         private System.Windows.Forms.MaskedTextBox dtExpired5;

@@ -33,6 +33,7 @@ namespace Dallenex
         private void btnSave_Click(object sender, EventArgs e)
         {
             dgvStatus.EndEdit();
+            BindingContext[dtStatus].EndCurrentEdit();
             foreach (DataRow row in dtStatus.Rows)
             {
                 if (row.RowState == DataRowState.Added && row["StatDesc"].ToString().Trim() != "")

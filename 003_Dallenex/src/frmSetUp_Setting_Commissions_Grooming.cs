@@ -35,6 +35,7 @@ namespace Dallenex
         private void btnSave_Click(object sender, EventArgs e)
         {
             dgvGroomers.EndEdit();
+            BindingContext[dtGroomers].EndCurrentEdit();
             foreach (DataRow row in dtGroomers.Rows)
             {
                 if (row.RowState != DataRowState.Modified) continue;

@@ -35,6 +35,7 @@ namespace Dallenex
         private void btnSave_Click(object sender, EventArgs e)
         {
             dgvTrainers.EndEdit();
+            BindingContext[dtTrainers].EndCurrentEdit();
             foreach (DataRow row in dtTrainers.Rows)
             {
                 if (row.RowState != DataRowState.Modified) continue;

@@ -47,6 +47,8 @@ namespace Dallenex
         {
             dgvRuns.EndEdit();
             dgvPetSize.EndEdit();
+            BindingContext[dtRuns].EndCurrentEdit();
+            BindingContext[dtPetSize].EndCurrentEdit();
             objMultiPet.Update_Checks(chkUseAdvancedMultiple.Checked, chkOnly.Checked);
             foreach (DataRow row in dtRuns.Rows)
             {

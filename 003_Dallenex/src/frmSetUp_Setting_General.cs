@@ -14,6 +14,7 @@ namespace Dallenex
         clsFeatures objFeatures = new clsFeatures();
         clsUI objUI = new clsUI();
         DataRow uiRow;
+        DataRow featureRow;
 
         public frmSetUp_Setting_General()
         {
@@ -43,12 +44,23 @@ namespace Dallenex
             chkpPetID.Checked = SetupInput.IsTrue(uiRow["pPetID"]);
             int language = Convert.ToInt32(SetupInput.Number(uiRow["LanguageBill"]));
             cmboLanguageBill.SelectedIndex = language >= 0 && language < cmboLanguageBill.Items.Count ? language : 0;
+            chkPOSgrltems.Checked = SetupInput.IsTrue(uiRow["POSgrltems"]);
+            chkPOSpricelevels.Checked = SetupInput.IsTrue(uiRow["POSpricelevels"]);
+            chkDateFormat.Checked = SetupInput.IsTrue(uiRow["DateFormat"]);
+            txtStateMax.Text = SetupInput.Number(uiRow["StateMax"]).ToString();
+            DataSet features = objFeatures.GetRecord1();
+            if (features == null || features.Tables.Count == 0 || features.Tables[0].Rows.Count == 0) return;
+            featureRow = features.Tables[0].Rows[0];
+            chkCashBack.Checked = SetupInput.IsTrue(featureRow["CashBack"]);
+            chkCoupons.Checked = SetupInput.IsTrue(featureRow["Coupons"]);
+            chkSecurityCheck.Checked = SetupInput.IsTrue(featureRow["SecurityCheck"]);
+            chkDisableCashDrawer.Checked = SetupInput.IsTrue(featureRow["DisableCashDrawer"]);
         }
 
         private void btnSave_Click(object sender, EventArgs e)
         {
             // Without the options row there is nothing to change.
-            if (uiRow == null) return;
+            if (uiRow == null || !SetupInput.AreNumbers(txtStateMax)) return;
             int mainSearch = Convert.ToInt32(SetupInput.Number(uiRow["MainSearch"]));
             bool feature3 = SetupInput.IsTrue(uiRow["Feature3"]);
             objFeatures.updateUI(chkBoarding.Checked, chkGrooming.Checked, chkDaycare.Checked, chkMobileGrooming.Checked, chkDayboard.Checked,
@@ -57,9 +69,15 @@ namespace Dallenex
             // The options this screen does not show are sent back as they were read.
             objUI.Save_Update(chkDisableCreditCard.Checked, Flag("ForceAddress"), (float)Value("PetAge"), Flag("cMembership"), Flag("cEmail"), Flag("cContracts"),
                 chkpPetID.Checked, Flag("StayReason"), chkCustomerAddSurvey.Checked, chkShowIncomeSurvey.Checked, Flag("CellTexts"), Flag("UseClock"),
-                Flag("POSgrltems"), Flag("POSpricelevels"), Flag("ChkOutEmail"), Flag("ShowSoldBy"), chkManualDiscounts.Checked, chkChkOutDiscounts.Checked,
+                chkPOSgrltems.Checked, chkPOSpricelevels.Checked, Flag("ChkOutEmail"), Flag("ShowSoldBy"), chkManualDiscounts.Checked, chkChkOutDiscounts.Checked,
                 cmboLanguageBill.SelectedIndex < 0 ? 0 : cmboLanguageBill.SelectedIndex, (int)Value("ZipCodeMax"), (int)Value("AreaCodeMax"), (int)Value("PhoneMax"),
-                (int)Value("CellAreaMax"), (int)Value("CellMax"), (int)Value("StateMax"), Flag("DateFormat"));
+                (int)Value("CellAreaMax"), (int)Value("CellMax"), (int)SetupInput.Number(txtStateMax.Text.Trim()), chkDateFormat.Checked);
+            if (featureRow != null)
+            {
+                // The features this screen does not show are sent back as they were read.
+                objFeatures.updateFeatures(IsSet("TrainingOptions"), IsSet("Search_CustomerID"), IsSet("Search_PetID"), IsSet("Search_Breed"), chkCashBack.Checked,
+                    chkCoupons.Checked, IsSet("AutoEmailConfirmations"), chkSecurityCheck.Checked, chkDisableCashDrawer.Checked, IsSet("DisablePetWeight"), IsSet("AutoSMSConfirmation"));
+            }
             clsLoadBasicInfo.Get_Basic_Info();
             this.Close();
         }
@@ -67,6 +85,11 @@ namespace Dallenex
         bool Flag(string column)
         {
             return uiRow.Table.Columns.Contains(column) && SetupInput.IsTrue(uiRow[column]);
+        }
+
+        bool IsSet(string column)
+        {
+            return featureRow.Table.Columns.Contains(column) && SetupInput.IsTrue(featureRow[column]);
         }
 
         double Value(string column)

@@ -40,6 +40,8 @@ namespace Dallenex
         {
             dgvHolidays.EndEdit();
             dgvSeasons.EndEdit();
+            BindingContext[dtHolidays].EndCurrentEdit();
+            BindingContext[dtSeasons].EndCurrentEdit();
             foreach (DataRow row in dtHolidays.Rows)
             {
                 if (row.RowState != DataRowState.Added && row.RowState != DataRowState.Modified) continue;

@@ -44,6 +44,7 @@ namespace Dallenex
         private void btnSave_Click(object sender, EventArgs e)
         {
             dgvLayout.EndEdit();
+            BindingContext[dtLayout].EndCurrentEdit();
             objLayOut.Update_Section(txtSection1.Text.Trim(), txtSection2.Text.Trim(), txtSection3.Text.Trim(), txtSection4.Text.Trim(), txtSection5.Text.Trim(), daycareFee);
             foreach (DataRow row in dtLayout.Rows)
             {

@@ -43,6 +43,8 @@ namespace Dallenex
         {
             dgvTypes.EndEdit();
             dgvDoses.EndEdit();
+            BindingContext[dtTypes].EndCurrentEdit();
+            BindingContext[dtDoses].EndCurrentEdit();
             // Conditions: 0 adds a type, 1 adds a dose, 15 changes a type, 16 changes a dose.
             foreach (DataRow row in dtTypes.Rows)
             {

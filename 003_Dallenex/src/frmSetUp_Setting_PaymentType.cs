@@ -34,6 +34,7 @@ namespace Dallenex
         private void btnSave_Click(object sender, EventArgs e)
         {
             dgvPaymentType.EndEdit();
+            BindingContext[dtPaymentType].EndCurrentEdit();
             foreach (DataRow row in dtPaymentType.Rows)
             {
                 if (row.RowState == DataRowState.Added && row["PaymentType"].ToString().Trim() != "")

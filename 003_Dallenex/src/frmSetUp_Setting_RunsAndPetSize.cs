@@ -42,6 +42,8 @@ namespace Dallenex
         {
             dgvRuns.EndEdit();
             dgvPetSize.EndEdit();
+            BindingContext[dtRuns].EndCurrentEdit();
+            BindingContext[dtPetSize].EndCurrentEdit();
             // Conditions: 0 adds a run, 1 changes one; 3 adds a pet size, 4 changes one.
             foreach (DataRow row in dtRuns.Rows)
             {

@@ -26,7 +26,8 @@ namespace Dallenex
 
         private void LoadGrid()
         {
-            dtSurvey = objSurvey.FillGrid();
+            // Condition 7 lists every source; the client survey's 0 offers the active ones only.
+            dtSurvey = new clsSurvey().GetSurveyID(7);
             dgvSurvey.DataSource = dtSurvey;
             dgvSurvey.Columns["SourceID"].Visible = false;
         }
@@ -34,6 +35,7 @@ namespace Dallenex
         private void btnSave_Click(object sender, EventArgs e)
         {
             dgvSurvey.EndEdit();
+            BindingContext[dtSurvey].EndCurrentEdit();
             foreach (DataRow row in dtSurvey.Rows)
             {
                 if (row.RowState == DataRowState.Added && row["SourceDesc"].ToString().Trim() != "")

@@ -47,7 +47,7 @@ namespace Dallenex
                 object given = r["SHOT" + (i + 1) + "GIVEN"];
                 object expires = r[expiry[i]];
                 string status = expires == DBNull.Value ? "" : (Convert.ToDateTime(expires).Date < DateTime.Today ? "Expired" : "Current");
-                if (name == "" && given == DBNull.Value && expires == DBNull.Value) continue;
+                if ((name == "" || name == "Not Used") && given == DBNull.Value && expires == DBNull.Value) continue;
                 grid.Rows.Add(name == "" ? "Vaccine " + (i + 1) : name,
                     given == DBNull.Value ? "" : Convert.ToDateTime(given).ToShortDateString(),
                     expires == DBNull.Value ? "" : Convert.ToDateTime(expires).ToShortDateString(), status);

@@ -5,9 +5,9 @@
 --   2  GetPetRecord: one pet of his, with its type, breed, size and sex names
 --  16  FillReservation: the pet's upcoming boardings, daycare, groomings (a count each), its
 --      training today, training done today, and upcoming services
---  22  GetRecordByPetType: the shots a pet type uses ("Not Used" for an unused one)
+--  22  GetRecordByPetType: the vaccine names (Setup > Vaccines; "Not Used" for an unused one)
 --  23  GetRecordByPetID: the pet's daycare group and shot dates
---  99  GetPetShotByPetTypeAndPetID: the pet's shot dates, then its type's shot names
+--  99  GetPetShotByPetTypeAndPetID: the pet's shot dates, then the vaccine names
 --  24  GetCustomerRecord: the client's rewards, referrals, visits, boardings, groomings,
 --      cancellations, owed (open pending bills), one row (the deposit is then read) and his
 --      unused credits
@@ -82,11 +82,12 @@ BEGIN
         SELECT t.TrainingDate FROM TrainingTrx t WHERE 1 = 0;
         SELECT h.SvcTrxID FROM ServiceHistory h WHERE h.PetID = vPet AND h.svcDate >= CURDATE() AND h.SvcDone = 0;
     ELSEIF `Condition` = 22 THEN
-        SELECT s.PetShotID, s.PetTypeID, s.Shot1, s.Shot2, s.Shot3, s.Shot4, s.Shot5 FROM PetShots s WHERE s.PetTypeID = PetTypeID;
+        SELECT v.ID AS PetShotID, PetTypeID, v.One AS Shot1, v.Two AS Shot2, v.Three AS Shot3, v.Four AS Shot4, v.Five AS Shot5
+          FROM Vaccines v WHERE v.ID = 1 AND PetTypeID IS NOT NULL;
     ELSEIF `Condition` = 99 THEN
         SELECT p.Shot1, p.SHOT1GIVEN, p.Shot2, p.SHOT2GIVEN, p.Shot3, p.SHOT3GIVEN,
                p.Shot4, p.SHOT4GIVEN, p.Shot5, p.SHOT5GIVEN FROM Pet p WHERE p.PetID = vPet;
-        SELECT s.Shot1, s.Shot2, s.Shot3, s.Shot4, s.Shot5 FROM PetShots s WHERE s.PetTypeID = PetTypeID;
+        SELECT v.One AS Shot1, v.Two AS Shot2, v.Three AS Shot3, v.Four AS Shot4, v.Five AS Shot5 FROM Vaccines v WHERE v.ID = 1;
     ELSEIF `Condition` = 23 THEN
         SELECT p.DaycareGroupID, p.Shot1, p.SHOT1GIVEN, p.Shot2, p.SHOT2GIVEN, p.Shot3, p.SHOT3GIVEN,
                p.Shot4, p.SHOT4GIVEN, p.Shot5, p.SHOT5GIVEN FROM Pet p WHERE p.PetID = vPet;
@@ -174,8 +175,8 @@ BEGIN
           FROM Pet p WHERE p.PetID = vPet;                                                       -- 34
         SELECT p.Shot1, p.SHOT1GIVEN, p.Shot2, p.SHOT2GIVEN, p.Shot3, p.SHOT3GIVEN, p.Shot4, p.SHOT4GIVEN,
                p.Shot5, p.SHOT5GIVEN FROM Pet p WHERE p.PetID = vPet;                             -- 35
-        SELECT s.Shot1, s.Shot2, s.Shot3, s.Shot4, s.Shot5 FROM PetShots s JOIN Pet p ON p.PetTypeID = s.PetTypeID
-         WHERE p.PetID = vPet;                                                                   -- 36
+        SELECT v.One AS Shot1, v.Two AS Shot2, v.Three AS Shot3, v.Four AS Shot4, v.Five AS Shot5 FROM Vaccines v
+         JOIN Pet p ON p.PetID = vPet WHERE v.ID = 1;                                            -- 36
         SELECT n.StickyNoteID, n.Line1, n.Line2, n.Line3, n.StickyUpdated, IFNULL(CONCAT(e.LName, ', ', e.FName), '') AS EmpName
           FROM StickyNotes n LEFT JOIN Employee e ON e.EmployeeID = n.ByEmployee
          WHERE n.ID = vPet AND n.`Type` = 1 ORDER BY n.StickyUpdated DESC LIMIT 1;               -- 37

@@ -16,21 +16,21 @@ CREATE PROCEDURE stp_ClientStatus(
 )
 BEGIN
     IF `Condition` = 0 THEN
-        SELECT s.StatusID, s.StatDesc FROM CustomerStatus s ORDER BY s.StatusID;
+        SELECT s.StatusID, s.StatDesc FROM ClientStatus s ORDER BY s.StatusID;
     ELSEIF `Condition` = 1 THEN
-        INSERT INTO CustomerStatus (StatDesc, Color, Alert, BlackFont)
+        INSERT INTO ClientStatus (StatDesc, Color, Alert, BlackFont)
         VALUES (StatDesc, Color, COALESCE(Alert, 0), COALESCE(BlackFont, 0));
     ELSEIF `Condition` = 2 THEN
         SELECT s.StatusID, s.StatDesc, s.Color,
                CASE WHEN s.Alert = 1 THEN 'Y' ELSE 'N' END AS Alert,
                CASE WHEN s.BlackFont = 1 THEN 'Y' ELSE 'N' END AS BlackFont
-          FROM CustomerStatus s ORDER BY s.StatusID;
+          FROM ClientStatus s ORDER BY s.StatusID;
     ELSEIF `Condition` = 3 THEN
-        UPDATE CustomerStatus s
+        UPDATE ClientStatus s
            SET s.StatDesc = StatDesc, s.Color = Color, s.Alert = COALESCE(Alert, 0), s.BlackFont = COALESCE(BlackFont, 0)
          WHERE s.StatusID = StatusID;
     ELSEIF `Condition` = 4 THEN
-        DELETE FROM CustomerStatus WHERE CustomerStatus.StatusID = StatusID;
+        DELETE FROM ClientStatus WHERE ClientStatus.StatusID = StatusID;
     END IF;
 END //
 DELIMITER ;

@@ -67,7 +67,7 @@ BEGIN
            AND (`Condition` <> 6 OR p.Code LIKE CONCAT(IFNULL(Code, ''), '%'))
          ORDER BY p.Name;
     ELSEIF `Condition` = 1 THEN
-        SELECT PaymentID, PaymentType FROM PaymentTypes ORDER BY PaymentID;
+        SELECT PaymentID, PaymentType FROM PaymentTypes WHERE Inactive = 0 ORDER BY PaymentID;
         SELECT LevelID, LevelName FROM Levels ORDER BY LevelID;
         SELECT e.EmployeeID, e.Name FROM Employee e WHERE e.Inactive = 0 ORDER BY e.Name;
     ELSEIF `Condition` = 2 THEN
@@ -121,7 +121,7 @@ BEGIN
         SELECT f.Coupons FROM Features f ORDER BY f.FeaturesID LIMIT 1;
         SELECT ps.ReceiptPrinter FROM PrinterSettings ps ORDER BY ps.PrinterSettingsID LIMIT 1;
         SELECT c.TaxExempt FROM Customer c WHERE c.CustomerID = CustomerID;
-        SELECT PaymentID, PaymentType FROM PaymentTypes ORDER BY PaymentID;
+        SELECT PaymentID, PaymentType FROM PaymentTypes WHERE Inactive = 0 ORDER BY PaymentID;
         SELECT LevelID, LevelName FROM Levels ORDER BY LevelID;
         SELECT e.EmployeeID, e.Name FROM Employee e WHERE e.Inactive = 0 ORDER BY e.Name;
         SELECT p.ProductID, p.Code, p.Name AS `Product Name`, p.Quantity AS Qty, p.Price,

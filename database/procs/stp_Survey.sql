@@ -1,7 +1,7 @@
 -- stp_Survey: "how did you hear about us" (clsSetup_Survey and frmSetUp_Setting_Survey; clsSurvey
 -- and frmSurvey).
---   0  FillGrid / FillCmboSurvey: the sources (SourceID, SourceDesc, Inactive as Y / N), then the
---      income levels (IncomeID, IncomeLevel)
+--   0  FillCmboSurvey: the sources still offered (SourceID, SourceDesc, Inactive as Y / N), then
+--      the income levels (IncomeID, IncomeLevel)
 --   1  insertGrid: add a source
 --   2  UpdateGrid: change a source and whether it is still offered
 --   3  InsertSuvey: an entry for @SourceID by employee @AddedBy for client @CustomerID (0: the
@@ -9,6 +9,7 @@
 --   4  FillVetReferal: the clients who can have referred him (CustomerID, Last Name, First Name),
 --      then the vets (VetID, Name)
 --   5  GetSurveyID: the latest entry's SurveyEntryID
+--   7  GetSurveyID (frmSetUp_Setting_Survey): every source, retired ones too
 DROP PROCEDURE IF EXISTS stp_Survey;
 DELIMITER //
 CREATE PROCEDURE stp_Survey(
@@ -20,9 +21,9 @@ CREATE PROCEDURE stp_Survey(
     IN Inactive     TINYINT(1)
 )
 BEGIN
-    IF `Condition` = 0 THEN
+    IF `Condition` IN (0, 7) THEN
         SELECT s.SourceID, s.SourceDesc, CASE WHEN s.Inactive = 1 THEN 'Y' ELSE 'N' END AS Inactive
-          FROM SurveySources s ORDER BY s.SourceID;
+          FROM SurveySources s WHERE `Condition` = 7 OR s.Inactive = 0 ORDER BY s.SourceID;
         SELECT i.IncomeID, i.IncomeLevel FROM SurveyIncome i ORDER BY i.IncomeID;
     ELSEIF `Condition` = 1 THEN
         INSERT INTO SurveySources (SourceDesc, Inactive) VALUES (SourceDesc, 0);

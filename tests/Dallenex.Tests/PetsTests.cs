@@ -137,10 +137,10 @@ namespace Dallenex.Tests
             Assert.Equal(breed2, Convert.ToInt32(mine.Rows[0]["Breed"]));
             Assert.Equal("31", mine.Rows[0]["weight"].ToString());
 
-            // The profile's pet panel reads the same dates, with the names of the type's shots.
+            // The profile's pet panel reads the same dates, with the vaccine names Setup > Vaccines keeps.
             DataSet panel = new clsClientProfile().GetPetShotByPetTypeAndPetID(99, id, 1);
             Assert.Equal(expired.Date, Convert.ToDateTime(panel.Tables[0].Rows[0]["Shot1"]).Date);
-            Assert.Equal(new clsManager().GetRecordByQuery("SELECT Shot1 FROM PetShots WHERE PetTypeID = 1").Rows[0][0], panel.Tables[1].Rows[0]["Shot1"]);
+            Assert.Equal(new clsManager().GetRecordByQuery("SELECT One FROM Vaccines WHERE ID = 1").Rows[0][0], panel.Tables[1].Rows[0]["Shot1"]);
 
             using (frmVetAndVaccancies form = new frmVetAndVaccancies(customerID.ToString(), id))
             {

@@ -95,6 +95,34 @@ namespace Dallenex.Tests
             return name + " " + Guid.NewGuid().ToString("N").Substring(0, 6);
         }
 
+        // A new client (as Clients > Add adds one) with a dog whose fourth shot has dates.
+        static int ClientWithPet()
+        {
+            int id;
+            using (frmClient_AddNew form = new frmClient_AddNew(null))
+            {
+                Ctl<TextBox>(form, "txtFName").Text = "Gail";
+                Ctl<TextBox>(form, "txtLName").Text = Unique("Walker").Replace(" ", "");
+                Ctl<TextBox>(form, "txtHPhone").Text = "555-7788";
+                id = form.SaveClient();
+            }
+            new calraVan.DataBase().Exec_Qry("INSERT INTO Pet (CustomerID, Name, PetTypeID, SexID, PetSizeID, weight, Added, DOB, Shot4, SHOT4GIVEN) VALUES ("
+                + id + ", 'Bella', 1, 1, 1, '20', NOW(), '2021-05-01', '2025-06-01', '2024-06-01')");
+            return id;
+        }
+
+        // The point of sale as Tools > Point of sale opens it for a new client.
+        static frmTools_PointOfSale PointOfSale()
+        {
+            Login.employee_ID = 1;
+            frmMenu.customer_ID = ClientWithPet().ToString();
+            frmMenu.CustomerEmail = "";
+            frmTools_PointOfSale pos = new frmTools_PointOfSale();
+            pos.Show();
+            Application.DoEvents();
+            return pos;
+        }
+
         static object Tax(bool exempt, int incomeAccount, double amount)
         {
             Type taxes = typeof(clsLoadBasicInfo).Assembly.GetType("dalraNia.cls_Taxes");
@@ -207,6 +235,78 @@ namespace Dallenex.Tests
             form.Close();
         }
 
+        // Issue 23 item 1: a change typed into the row that is current when the screen opens, saved
+        // without leaving the row, is kept (the bound row was left in edit and skipped).
+        [Fact]
+        public void EditToTheFirstRowSavedWithoutLeavingItIsKept()
+        {
+            Form form = Open<frmSetUp_Setting_ClientStatus>();
+            DataGridView view = Ctl<DataGridView>(form, "dgvStatus");
+            object before = Grid(form, "dgvStatus").Rows[0]["Color"];
+            view.CurrentCell = view.Rows[0].Cells["Color"];
+            view.BeginEdit(true);
+            view.EditingControl.Text = "Purple";
+            Click(form, "btnSave_Click");
+            form.Close();
+
+            form = Open<frmSetUp_Setting_ClientStatus>();
+            DataRow first = Grid(form, "dgvStatus").Rows[0];
+            Assert.Equal("Purple", first["Color"]);
+            first["Color"] = before;
+            Click(form, "btnSave_Click");
+            form.Close();
+        }
+
+        // Issue 23 item 2: a status added in Setup > Client status is offered on the client profile.
+        [Fact]
+        public void ClientStatusIsOfferedOnTheProfile()
+        {
+            string status = Unique("VIP");
+            Form form = Open<frmSetUp_Setting_ClientStatus>();
+            Click(form, "btnAddStatus_Click");
+            DataTable grid = Grid(form, "dgvStatus");
+            grid.Rows[grid.Rows.Count - 1]["StatDesc"] = status;
+            Click(form, "btnSave_Click");
+            form.Close();
+
+            using (frmClientProfile profile = new frmClientProfile(ClientWithPet().ToString(), 0, null, 0))
+            {
+                profile.Show();
+                DataRow offered = ((DataTable)Ctl<ComboBox>(profile, "DatCboStatus").DataSource).Select("StatDesc = '" + status + "'").Single();
+                new clsClientstatus().GridDelete(Convert.ToInt32(offered["StatusID"]));
+            }
+        }
+
+        // Issue 23 item 3: a vaccine named in Setup > Vaccines is the name the profile shows on a pet's
+        // shots, and the profile's Vaccines button opens the pet's Vet and Vaccinations screen.
+        [Fact]
+        public void VaccineNameIsShownOnThePetsShots()
+        {
+            var before = Snapshot<frmSetUp_Setting_Vaccines>();
+            Form form = Open<frmSetUp_Setting_Vaccines>();
+            Type(form, "txtShot4", "Leptospirosis");
+            Click(form, "btnSave_Click");
+
+            string seen = null;
+            using (Timer timer = new Timer { Interval = 50 })
+            using (frmClientProfile profile = new frmClientProfile(ClientWithPet().ToString(), 0, null, 0))
+            {
+                profile.Show();
+                Assert.Equal("Leptospirosis", Ctl<Label>(profile, "lblName4").Text);
+                timer.Tick += (s, e) =>
+                {
+                    Form shots = Application.OpenForms.OfType<frmVetAndVaccancies>().FirstOrDefault();
+                    if (shots == null) return;
+                    seen = ((DataTable)Ctl<DataGridView>(shots, "dGridShots").DataSource).Select("Expires <> ''").Single()["Vaccine"].ToString();
+                    shots.Close();
+                };
+                timer.Start();
+                Ctl<Button>(profile, "btnVetAndVac").PerformClick();
+            }
+            Assert.Equal("Leptospirosis", seen);
+            Restore<frmSetUp_Setting_Vaccines>(before);
+        }
+
         // J61
         [Fact]
         public void SwitchingGroomingOffIsSeenByTheOtherScreens()
@@ -233,6 +333,78 @@ namespace Dallenex.Tests
                 Ctl<CheckBox>(form, "chkGrooming").Checked = before;
                 Ctl<CheckBox>(form, "chkDisablePaymentProcess").Checked = false;
                 Click(form, "btnSave_Click");
+            }
+        }
+
+        // Issue 23 item 4: a payment type or survey source set Inactive in Setup is no longer offered
+        // by the point of sale or the new-client survey; the setup screens still list it.
+        [Fact]
+        public void InactiveChoicesAreNotOffered()
+        {
+            string type = Unique("Cheque"), source = Unique("Radio");
+            Form form = Open<frmSetUp_Setting_PaymentType>();
+            Click(form, "btnAddPaymentType_Click");
+            Grid(form, "dgvPaymentType").Rows[Grid(form, "dgvPaymentType").Rows.Count - 1]["PaymentType"] = type;
+            Click(form, "btnSave_Click");
+            DataRow row = Grid(form, "dgvPaymentType").Select("PaymentType = '" + type + "'").Single();
+            row["Inactive"] = "Y";
+            Click(form, "btnSave_Click");
+            form.Close();
+
+            form = Open<frmSetUp_Setting_Survey>();
+            Click(form, "btnAddSurvey_Click");
+            Grid(form, "dgvSurvey").Rows[Grid(form, "dgvSurvey").Rows.Count - 1]["SourceDesc"] = source;
+            Click(form, "btnSave_Click");
+            Grid(form, "dgvSurvey").Select("SourceDesc = '" + source + "'").Single()["Inactive"] = "Y";
+            Click(form, "btnSave_Click");
+            Assert.Single(Grid(form, "dgvSurvey").Select("SourceDesc = '" + source + "' AND Inactive = 'Y'"));
+            form.Close();
+
+            using (frmTools_PointOfSale pos = PointOfSale())
+            {
+                DataTable offered = (DataTable)Ctl<ComboBox>(pos, "cmboPayment").DataSource;
+                Assert.NotEmpty(offered.Rows);
+                Assert.Empty(offered.Select("PaymentID = " + row["PaymentID"]));
+            }
+            using (frmSurvey survey = new frmSurvey())
+            {
+                survey.Show();
+                DataTable offered = (DataTable)Ctl<ComboBox>(survey, "cmboSurvey").DataSource;
+                Assert.NotEmpty(offered.Select("SourceDesc = 'Vet'"));
+                Assert.Empty(offered.Select("SourceDesc = '" + source + "'"));
+            }
+        }
+
+        // Issue 23 item 5: the general options the other screens read are set here: the point of
+        // sale's price levels and coupons, and the password check on reprinting and deleting bills.
+        [Fact]
+        public void GeneralOptionsReachThePointOfSale()
+        {
+            var before = Snapshot<frmSetUp_Setting_General>();
+            try
+            {
+                Form form = Open<frmSetUp_Setting_General>();
+                Ctl<CheckBox>(form, "chkPOSpricelevels").Checked = true;
+                Ctl<CheckBox>(form, "chkCoupons").Checked = true;
+                Ctl<CheckBox>(form, "chkSecurityCheck").Checked = true;
+                Type(form, "txtStateMax", "3");
+                Click(form, "btnSave_Click");
+
+                form = Open<frmSetUp_Setting_General>();
+                Assert.True(Ctl<CheckBox>(form, "chkPOSpricelevels").Checked);
+                Assert.True(Ctl<CheckBox>(form, "chkSecurityCheck").Checked);
+                Assert.Equal("3", Ctl<TextBox>(form, "txtStateMax").Text);
+                form.Close();
+                Assert.True(Convert.ToBoolean(new clsManager().GetRecordByQuery("SELECT SecurityCheck FROM Features").Rows[0]["SecurityCheck"]));
+                using (frmTools_PointOfSale pos = PointOfSale())
+                {
+                    Assert.True(Ctl<Panel>(pos, "pnlRetail").Visible);
+                    Assert.True(Ctl<CheckBox>(pos, "chkCoupanAndPromotion").Visible);
+                }
+            }
+            finally
+            {
+                Restore<frmSetUp_Setting_General>(before);
             }
         }
 
