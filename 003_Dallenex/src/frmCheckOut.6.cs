@@ -307,9 +307,9 @@ namespace Dallenex
                 bool createDue = true;
                 if (balance > 0.0)
                 {
-                    // The bill before payments and deposits (lblBalance already has them off,
-                    // lblTotal the deposits), since both are taken off below.
-                    remaining = Convert.ToDouble(this.lblTotal.Text) + Math.Abs(Convert.ToDouble(depositsText));
+                    // The bill and tip before payments and deposits (lblBalance already has them
+                    // off, lblTotal the deposits; payments hold the tip), since both are taken off below.
+                    remaining = Convert.ToDouble(this.lblTotal.Text) + Math.Abs(Convert.ToDouble(depositsText)) + Convert.ToDouble(this.lblTipAmount.Text);
                     if (this.payments.Count > 0 && Convert.ToDouble(this.payments[0].amount) > 0)
                     {
                         double openAmount = 0.0;
@@ -445,13 +445,13 @@ namespace Dallenex
                 if (balance > 0.0)
                 {
                     index = 0;
-                    while (index < this.Deposits[0].count)
+                    while (index < this.Deposits.Count)
                     {
                         // With a balance due, selected deposits not yet linked to a transaction
-                        // are attached to the pet at the same position.
+                        // are attached to the first pet's stay, as without one.
                         if ((Deposits[index].TrxID < 0 & Deposits[index].toBeUsed) && (Deposits[index].TrxID < 0 & Deposits[index].toBeUsed))
                         {
-                            this.obj_CheckInOut.Update_FinancialHistory(0x5b, this.Pets[index].TrxID, this.Deposits[index].FinancialHistoryTrx, "");
+                            this.obj_CheckInOut.Update_FinancialHistory(0x5b, this.Pets[0].TrxID, this.Deposits[index].FinancialHistoryTrx, "");
                         }
                         index++;
                     }
@@ -529,7 +529,7 @@ namespace Dallenex
                     else if (sum > 0.0)
                     {
                         index = 0;
-                        while (index < this.Deposits[0].count)
+                        while (index < this.Deposits.Count)
                         {
                             if (this.Deposits[index].toBeUsed)
                             {

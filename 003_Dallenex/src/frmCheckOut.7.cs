@@ -412,9 +412,6 @@ namespace Dallenex
                     deposits = deposits.TrimStart(new char[] { '-' });
                     if (Convert.ToDouble(lblSubtotal.Text) + Convert.ToDouble(lblTax.Text) + Convert.ToDouble(lblTax2.Text) >= Convert.ToDouble(deposits) & Convert.ToDouble(deposits) != 0)
                     {
-                        clsManager dataHelper = new clsManager();
-                        string _query = "update FinancialHistory set Amount=0 where (TrxID=-4 OR TrxID=-5) AND CustomerID=" + Convert.ToInt32(frmMenu.customer_ID).ToString() + " and FinancialHistoryTrx=((SELECT MAX(FinancialHistoryTrx) FROM FinancialHistory where (TrxID=-4 OR TrxID=-5) AND CustomerID=" + Convert.ToInt32(frmMenu.customer_ID).ToString() + "))";
-                        dataHelper.GetRecordByQuery(_query);
                         obj_Payment.CreatePaymentEntryWithChkoutTime(Pets[0].TrxID, Convert.ToInt32(cmboPayment.SelectedValue), 0, Math.Round(amount, 2), 2, Convert.ToDouble(lblTipAmount.Text), TipEmployeeID, 0, Convert.ToInt32(frmMenu.customer_ID), "CheckOut", Login.employee_ID, TransactionID, 0, tTime);
                     }
                     else

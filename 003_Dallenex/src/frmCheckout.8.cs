@@ -244,9 +244,6 @@ namespace Dallenex
                     tot = tot.TrimStart('-');
                     if ((Convert.ToDouble(lblSubtotal.Text) + Convert.ToDouble(lblTax.Text) + Convert.ToDouble(lblTax2.Text) >= Convert.ToDouble(tot)) && Convert.ToDouble(tot) != 0)
                     {
-                        clsManager man = new clsManager();
-                        string querydeposit = "update FinancialHistory set Amount=0 where (TrxID=-4 OR TrxID=-5) AND CustomerID=" + Convert.ToInt32(frmMenu.customer_ID).ToString() + " and FinancialHistoryTrx=((SELECT MAX(FinancialHistoryTrx) FROM FinancialHistory where (TrxID=-4 OR TrxID=-5) AND CustomerID=" + Convert.ToInt32(frmMenu.customer_ID).ToString() + "))";
-                        man.GetRecordByQuery(querydeposit);
                         obj_Payment.CreatePaymentEntryWithChkoutTime(Pets[0].TrxID, Convert.ToInt32(cmboPayment.SelectedValue), 0.0, Math.Round(PaymentAmount, 2), 2, Convert.ToDouble(this.lblTipAmount.Text), TipEmployeeID, 0, Convert.ToInt32(frmMenu.customer_ID), "CheckOut", Login.employee_ID, TransactionID, 0, tTime);
                     }
                     else

@@ -405,8 +405,8 @@ namespace Dallenex
         private void Credits(int i, double CreditAmount, string CreditDesc)
         {
             // The stored category is one higher than the index: boarding (0) is saved as 1 and
-            // retail (8) as 9.
-            obj_CreditsAndRefunds.Insert_Credits(Convert.ToInt32(CustomerID), CreditAmount, DateTime.Now.ToString(), CreditDesc, false, Login.employee_ID, 0, 0, i + 1);
+            // retail (8) as 9. A credit is kept negative, the client's money, as check-out takes it.
+            obj_CreditsAndRefunds.Insert_Credits(Convert.ToInt32(CustomerID), -CreditAmount, DateTime.Now.ToString(), CreditDesc, false, Login.employee_ID, 0, 0, i + 1);
         }
 
         /// <summary>

@@ -394,6 +394,67 @@ namespace Dallenex.Tests
             Assert.Equal("28.00", Text("lblSubtotal"));
         }
 
+        // J32/J34: a tip from the calculator left unpaid with the rest of the bill is in the
+        // pending bill, which is the balance the screen shows.
+        [Fact]
+        public void ThePendingBillIsTheBalanceShownTipIncluded()
+        {
+            Stay s = CheckIn(2, 50.00);
+            Open(s);
+            Call("lblTipEmployee_Click");
+            Control<ComboBox>("cboTipEmployee").SelectedValue = 1;
+            Call("cmdSave_Click");
+            tipPercent = "10";
+            Call("button4_Click");
+            Pay("CA", "50");
+            string balance = Text("lblBalance");
+            Call("cmdChkOut_Click");
+            Assert.Equal(balance, Convert.ToDouble(Row("SELECT AmountDue FROM CustomerDue WHERE TrxID = " + s.TrxID)[0]).ToString("0.00"));
+        }
+
+        // J42/J33: a credit given on the credits screen lowers the client's next bill, and the
+        // profile's credit list shows it as the check-out does.
+        [Fact]
+        public void ACreditGivenOnTheCreditsScreenLowersTheNextBill()
+        {
+            Stay s = CheckIn(2, 50.00);
+            using (var credits = new frmClientPetCreditRefunds(s.Client, s.Pet))
+            {
+                credits.Show();
+                Application.DoEvents();
+                Func<string, TextBox> box = n => (TextBox)typeof(frmClientPetCreditRefunds).GetField(n, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(credits);
+                box("txtDiscounts0").Text = "20";
+                box("txtDesc").Text = "Late pick-up";
+                typeof(frmClientPetCreditRefunds).GetMethod("cmdPayment_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(credits, new object[] { credits, EventArgs.Empty });
+            }
+            Open(s);
+            Assert.Equal((Billed(2) * 50.00 - 20).ToString("0.00"), Text("lblSubtotal"));
+            using (var list = new frmClientProfileCredits())
+                Assert.Equal(Convert.ToDouble(Text("lblCredits")), list.LoadCredits());
+        }
+
+        // J33/J44/J45/J47: a deposit taken on the profile and used at check-out is tied to the stay
+        // with its amount: it leaves the pending deposits and the stay's payments meet its bill.
+        [Fact]
+        public void ADepositUsedAtCheckOutIsTiedToTheStayWithItsAmount()
+        {
+            Stay s = CheckIn(2, 30.00);
+            using (var deposit = new frmClient_Deposits("Chk, " + tag))
+                Assert.True(deposit.SaveDeposit(s.Client, "50", 1));
+            int trx = Convert.ToInt32(Row("SELECT FinancialHistoryTrx FROM FinancialHistory WHERE CustomerID = " + s.Client)[0]);
+            Open(s);
+            Assert.Equal("-50.00", Text("lblDeposits"));
+            double bill = Convert.ToDouble(Text("lblTotal")) + 50;
+            Pay("CA", Text("lblTotal"));
+            Call("cmdChkOut_Click");
+            DataRow used = Row("SELECT TrxID, Amount FROM FinancialHistory WHERE FinancialHistoryTrx = " + trx);
+            Assert.Equal(s.TrxID, Convert.ToInt32(used["TrxID"]));
+            Assert.Equal(50, Convert.ToDouble(used["Amount"]));
+            using (var pending = new frmClient_PendingDeposits(s.Client.ToString()))
+                Assert.Equal(0, pending.LoadDeposits());
+            Assert.Equal(bill, Convert.ToDouble(Row("SELECT SUM(Amount) FROM FinancialHistory WHERE TrxID = " + s.TrxID)[0]), 2);
+        }
+
         static string PdfText(string path)
         {
             var p = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("pdftotext", "-layout \"" + path + "\" -")

@@ -171,7 +171,8 @@ namespace Dallenex.Tests
             Assert.Empty(messages);
         }
 
-        // J42: a 20.00 grooming credit needs a reason, then is saved for the client.
+        // J42: a 20.00 grooming credit needs a reason, then is saved for the client (negative, the
+        // client's money, as check-out and the point of sale keep credits).
         [Fact]
         public void CreditNeedsAReasonThenIsSaved()
         {
@@ -189,9 +190,9 @@ namespace Dallenex.Tests
                 Call(credits, "cmdPayment_Click");
             }
             DataRow credit = Query("SELECT CreditAmount, CreditType, Used FROM Credits WHERE CustomerID = " + client).Rows[0];
-            Assert.Equal(20.0, Convert.ToDouble(credit["CreditAmount"]));
+            Assert.Equal(-20.0, Convert.ToDouble(credit["CreditAmount"]));
             Assert.Equal(3, Convert.ToInt32(credit["CreditType"]));
-            Assert.Equal(20.0, Profile(client, 8));
+            Assert.Equal(-20.0, Profile(client, 8));
         }
 
         // J43: a cash refund of 20.00 grooming pays back the amount with the kennel's tax rates.
