@@ -445,13 +445,13 @@ namespace Dallenex
                 if (balance > 0.0)
                 {
                     index = 0;
-                    while (index < this.Deposits.Count)
+                    while (index <= this.Deposits[0].count)
                     {
                         // With a balance due, selected deposits not yet linked to a transaction
-                        // are attached to the first pet's stay, as without one.
+                        // are attached to the pet at the same position.
                         if ((Deposits[index].TrxID < 0 & Deposits[index].toBeUsed) && (Deposits[index].TrxID < 0 & Deposits[index].toBeUsed))
                         {
-                            this.obj_CheckInOut.Update_FinancialHistory(0x5b, this.Pets[0].TrxID, this.Deposits[index].FinancialHistoryTrx, "");
+                            this.obj_CheckInOut.Update_FinancialHistory(0x5b, this.Pets[index].TrxID, this.Deposits[index].FinancialHistoryTrx, "");
                         }
                         index++;
                     }
@@ -529,7 +529,7 @@ namespace Dallenex
                     else if (sum > 0.0)
                     {
                         index = 0;
-                        while (index < this.Deposits.Count)
+                        while (index <= this.Deposits[0].count)
                         {
                             if (this.Deposits[index].toBeUsed)
                             {
