@@ -740,6 +740,7 @@ namespace Dallenex
                     System.Windows.Forms.MessageBox.Show(this, "Changes is: " + lblChange.Text, "Information",
                     MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
+                lblChange.Text = "0.00";
             }
 
 

@@ -345,7 +345,7 @@ namespace Dallenex
                     dgv_pointofSale.Rows[index].Cells[(int)enum_POS.Tax1temp].Value = tax1temp;
                     dgv_pointofSale.Rows[index].Cells[(int)enum_POS.Tax2temp].Value = tax2temp;
                     dgv_pointofSale.Rows[index].Cells[(int)enum_POS.SaleDetailID].Value = 0;
-                    dgv_pointofSale.Rows[index].Cells[(int)enum_POS.ProductID].Value = dgv_POSInventory.SelectedRows[0].Cells["ProductID"].Value;
+                    dgv_pointofSale.Rows[index].Cells[(int)enum_POS.ProductID].Value = productId;
                     dgv_pointofSale.Rows[index].Cells[(int)enum_POS.Tax2].Value = false;
                     dgv_pointofSale.Rows[index].Cells[(int)enum_POS.Tax1Ratio].Value = txtItemPrice.Text;
                     dgv_pointofSale.Rows[index].Cells[(int)enum_POS.CostPrice].Value = money;

@@ -648,6 +648,7 @@ namespace Dallenex
             isWalking = false;
             Paid = false;
             SavedDiscounts = 0;
+            payments.Clear();
             pendingBill();
             customerID = Convert.ToInt32(frmMenu.customer_ID);
             pnlCC.Visible = false;

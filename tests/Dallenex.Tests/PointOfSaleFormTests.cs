@@ -93,6 +93,13 @@ namespace Dallenex.Tests
 
         void AddToSale(int productID, int quantity = 1)
         {
+            Select(productID);
+            Control<ComboBox>("cmboQuantity").SelectedItem = quantity.ToString();
+            Call("btnAddItemSale_Click");
+        }
+
+        void Select(int productID)
+        {
             DataGridView inventory = Control<DataGridView>("dgv_POSInventory");
             inventory.ClearSelection();
             foreach (DataGridViewRow row in inventory.Rows)
@@ -103,8 +110,6 @@ namespace Dallenex.Tests
                     break;
                 }
             }
-            Control<ComboBox>("cmboQuantity").SelectedItem = quantity.ToString();
-            Call("btnAddItemSale_Click");
         }
 
         static double Rate(string column)
@@ -275,6 +280,49 @@ namespace Dallenex.Tests
             Assert.Equal(100, Convert.ToInt32(points.Rows[0]["Points"]));
             Assert.Equal("R" + tag, points.Rows[0]["PromotionID"]);
             Assert.Contains(messages, m => m.StartsWith("Rewards Promotion X" + tag + " has Expired"));
+        }
+
+        // J48: a code typed into the product code box sells that product, whichever row of the
+        // inventory list is selected.
+        [Fact]
+        public void ScannedCodeIsSoldAsItsOwnProduct()
+        {
+            int client = NewClient();
+            int nails = NewProduct("Nails", 40.00, false);
+            int rope = NewProduct("Rope", 12.00, false);
+            Open(client, "Pos " + tag);
+            Select(nails);
+
+            Control<TextBox>("txtProductCode").Text = "R" + tag;
+            Control<MaskedTextBox>("txtPaymentAmount").Text = "12.00";
+            Call("btnProcessPay_Click");
+
+            Assert.Equal(rope, Convert.ToInt32(Query("SELECT ProductID FROM Sales WHERE CustomerID = " + client).Rows[0][0]));
+            Assert.Equal(9, Convert.ToInt32(Query("SELECT Quantity FROM Products WHERE ProductID = " + rope).Rows[0][0]));
+            Assert.Equal(10, Convert.ToInt32(Query("SELECT Quantity FROM Products WHERE ProductID = " + nails).Rows[0][0]));
+        }
+
+        // J48: after a sale paid with change, the next sale in the same window needs its own full
+        // payment and shows no change.
+        [Fact]
+        public void NextSaleInTheSameWindowNeedsItsOwnPayment()
+        {
+            int client = NewClient();
+            int crate = NewProduct("Crate", 40.00, false);
+            int ball = NewProduct("Ball", 12.00, false);
+            Open(client, "Pos " + tag);
+            AddToSale(crate);
+            Control<MaskedTextBox>("txtPaymentAmount").Text = "50.00";
+            Call("btnProcessPay_Click");
+            Assert.Contains("Changes is: 10.00", messages);
+
+            AddToSale(ball);
+            Control<MaskedTextBox>("txtPaymentAmount").Text = "10.00";
+            Call("btnProcessPay_Click");
+
+            Assert.Equal("2.00", Text("lblBalance"));
+            Assert.Equal("0.00", Text("lblChange"));
+            Assert.Empty(Query("SELECT * FROM Sales WHERE Paid = 1 AND ProductID = " + ball).Rows);
         }
     }
 }
