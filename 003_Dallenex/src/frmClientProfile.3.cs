@@ -630,7 +630,7 @@ namespace Dallenex
         private bool IsCustomerValid()
         {
             /// validation Process..
-            foreach (Control _control in this.Controls)
+            foreach (Control _control in gbContactInfo.Controls)
             {
                 if (errorProvider.GetError(_control) != "")
                 {

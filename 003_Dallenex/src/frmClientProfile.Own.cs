@@ -56,7 +56,7 @@ namespace Dallenex
         /// <summary>
         /// The error marks of the client and pet fields. Mono's ErrorProvider.GetError adds an icon
         /// window to the parent of every control it is asked about, so IsCustomerValid's loop over
-        /// this.Controls would never end; this keeps the errors set and has the provider only show them.
+        /// the contact fields would never end; this keeps the errors set and has the provider only show them.
         /// </summary>
         class FieldErrors
         {

@@ -232,8 +232,10 @@ namespace Dallenex
                 }
 
 
-                // The form is hidden, not closed, before the modal new-client form opens.
+                // The form is hidden before the modal new-client form opens, and given its result so it
+                // counts as closed: Mono enables the windows its ShowDialog disabled only on a close.
                 this.Hide();
+                this.DialogResult = DialogResult.OK;
 
                 // Existing customers already have a record, so the new-client form is skipped.
                 if (!this.addingForExistingCustomer)

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Reflection;
 using System.Windows.Forms;
@@ -9,7 +10,7 @@ using Xunit;
 
 namespace Dallenex.Tests
 {
-    // Clients, the profile (J9). Left out of the test project until frmClientProfile joins the build.
+    // Clients: adding one (J8) and the profile (J9). Left out of the test project until frmClientProfile joins the build.
     public class ClientsFormTests
     {
         public ClientsFormTests()
@@ -26,6 +27,35 @@ namespace Dallenex.Tests
         static void Invoke(object owner, string method, params object[] args)
         {
             owner.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(owner, args);
+        }
+
+        // Runs a handler while a timer answers what it opens: message boxes get OK (their texts are
+        // kept), and every other form shown is handed once to answer, from the message loop.
+        static List<string> Answering(Action run, Action<Form> answer = null)
+        {
+            List<string> texts = new List<string>();
+            HashSet<Form> seen = new HashSet<Form>();
+            using (Timer timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (sender, e) =>
+                {
+                    foreach (Form f in Application.OpenForms)
+                    {
+                        if (!f.Visible || !seen.Add(f)) continue;
+                        if (f.GetType().Name == "MessageBoxForm")
+                        {
+                            texts.Add(Convert.ToString(f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f)));
+                            f.DialogResult = DialogResult.OK;
+                        }
+                        else if (answer != null)
+                            f.BeginInvoke(new Action(() => answer(f)));
+                        return;
+                    }
+                };
+                timer.Start();
+                run();
+            }
+            return texts;
         }
 
         static int AddClient(string last, string street)
@@ -73,6 +103,55 @@ namespace Dallenex.Tests
             db.Exec_Qry("INSERT INTO FinancialHistory (CustomerID, TrxID, Amount, `Date`) VALUES (" + id + ", 0, 99, NOW())");
             db.Exec_Qry("INSERT INTO FinancialHistory (CustomerID, TrxID, Amount, `Date`) VALUES (" + id + ", -5, 30, NOW())");
             Assert.Equal(30, profile.latestDesposit());
+        }
+    
+
+        // J8: with the survey on, a client added through it leaves the client screen usable.
+        [Fact]
+        public void ClientAddedThroughTheSurveyLeavesTheClientScreenUsable()
+        {
+            Login.Security_ID = 1;
+            string last = "Survey" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            using (frmClient_Master master = new frmClient_Master())
+            {
+                master.Show();
+                // Setup > General: "Survey when adding a client", as the screen's Load reads it.
+                typeof(frmClient_Master).GetField("customerSurvey", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(master, true);
+                Answering(() => Invoke(master, "btnAddClient_Click", master, EventArgs.Empty), form =>
+                {
+                    if (form is frmSurvey)
+                    {
+                        Field<ComboBox>(form, "cmboSurvey").SelectedValue = 3;
+                        Invoke(form, "btnSave_Click", form, EventArgs.Empty);
+                    }
+                    else if (form is frmClient_AddNew)
+                    {
+                        Field<TextBox>(form, "txtFName").Text = "Sue";
+                        Field<TextBox>(form, "txtLName").Text = last;
+                        Field<TextBox>(form, "txtHPhone").Text = "555-4411";
+                        Invoke(form, "btnSave_Click", form, EventArgs.Empty);
+                    }
+                });
+
+                Assert.True(master.Enabled);
+                Assert.Single(new DataBase().Get_DT_Qry("SELECT s.SourceID FROM SurveyEntries s JOIN Customer c ON c.CustomerID = s.CustomerID WHERE s.SourceID = 3 AND c.LName = '" + last + "'").Rows);
+            }
+        }
+
+        // J9: a wrong e-mail gets its error mark and Save refuses it.
+        [Fact]
+        public void ProfileRefusesAWrongEmail()
+        {
+            int id = AddClient("Email" + Guid.NewGuid().ToString("N").Substring(0, 8), "2 Elm St");
+            using (frmClientProfile profile = new frmClientProfile(id.ToString(), 0, null, 0))
+            {
+                Invoke(profile, "frmClientProfile_Load", profile, EventArgs.Empty);
+                Field<MaskedTextBox>(profile, "txtEmail").Text = "not-an-email";
+                Invoke(profile, "txtEmail_Leave", profile, EventArgs.Empty);
+
+                Assert.Equal(new[] { "Please fix below errors" }, Answering(() => Invoke(profile, "btnClientSave_Click", profile, EventArgs.Empty)));
+                Assert.Equal("", new DataBase().Get_DT_Qry("SELECT Email FROM Customer WHERE CustomerID = " + id).Rows[0][0]);
+            }
         }
     }
 }
