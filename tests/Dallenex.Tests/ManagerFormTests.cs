@@ -47,7 +47,7 @@ namespace Dallenex.Tests
             int customer = Scalar("SELECT MAX(CustomerID) FROM Customer");
             db.Exec_Qry("INSERT INTO BreedLookUp (Breed) VALUES ('Board " + name + "')");     // the board's lists join the breed
             int breed = Scalar("SELECT MAX(BreedID) FROM BreedLookUp");
-            db.Exec_Qry("INSERT INTO Pet (CustomerID, Name, Breed) VALUES (" + customer + ", '" + name + "', " + breed + ")");
+            db.Exec_Qry("INSERT INTO Pet (CustomerID, Name, Breed, PetSizeID) VALUES (" + customer + ", '" + name + "', " + breed + ", 1)");
             return Scalar("SELECT MAX(PetID) FROM Pet");
         }
 
@@ -58,20 +58,22 @@ namespace Dallenex.Tests
 
         // Runs action on the first open form of type T once the modal loop that opens it is running. A failure in
         // action, or any other modal form (a message box) still open after 10 s, closes the open dialogs so the
-        // test fails instead of blocking; the failure is rethrown by Rethrow().
+        // test fails instead of blocking; the failure, or T not opening at all, is rethrown by Rethrow(), which
+        // also stops the timer so that it can't close a later test's forms.
         static Exception whenOpenFailure;
+        static Timer whenOpenTimer;
         static void WhenOpen<T>(Form owner, Action<T> action) where T : Form
         {
-            whenOpenFailure = null;
+            whenOpenFailure = new Exception(typeof(T).Name + " did not open");
             DateTime until = DateTime.Now.AddSeconds(10);
-            Timer timer = new Timer { Interval = 50 };
+            Timer timer = whenOpenTimer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
                 T form = Application.OpenForms.OfType<T>().FirstOrDefault();
                 if ((form == null || !form.Visible) && DateTime.Now < until) return;
                 timer.Stop();
                 timer.Dispose();
-                try { if (form == null) throw new Exception(typeof(T).Name + " did not open"); action(form); }
+                try { if (form == null) throw new Exception(typeof(T).Name + " did not open"); action(form); whenOpenFailure = null; }
                 catch (Exception ex)
                 {
                     whenOpenFailure = ex;
@@ -83,6 +85,8 @@ namespace Dallenex.Tests
 
         static void Rethrow()
         {
+            whenOpenTimer.Stop();
+            whenOpenTimer.Dispose();
             if (whenOpenFailure != null) throw whenOpenFailure;
         }
 
