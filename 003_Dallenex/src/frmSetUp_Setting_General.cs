@@ -23,7 +23,7 @@ namespace Dallenex
 
         private void frmSetUp_Setting_General_Load(object sender, EventArgs e)
         {
-            cmboLanguageBill.Items.AddRange(new object[] { "English", "Spanish" });
+            cmboLanguageBill.Items.AddRange(new object[] { "English", "French", "German", "Portuguese", "Spanish", "Italian" });
             DataTable dt = objUI.FillGrid();
             if (dt == null || dt.Rows.Count == 0) return;
             uiRow = dt.Rows[0];

@@ -666,6 +666,7 @@ namespace Dallenex
                     }
                 }
 
+                GetTrainingPackageInfoByPackageId();
                 // A TrainingPakID of -1 means no training package is in the sale.
                 if (TrainingPakID != -1)
                 {

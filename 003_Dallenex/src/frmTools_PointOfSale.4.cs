@@ -321,6 +321,7 @@ namespace Dallenex
 						obj_Payment.InsertDaycarePackageTrx(ServicePakID[k].id, Convert.ToInt32(frmMenu.customer_ID), ServicePakID[k].Uses, Convert.ToInt32(Login.employee_ID), t, DateTime.Now, 6);
 					}
 				}
+				GetTrainingPackageInfoByPackageId();
 				if (TrainingPakID != -1)
 				{
 					obj_Payment.InsertDaycarePackageTrx(TrainingPakID, Convert.ToInt32(frmMenu.customer_ID), Convert.ToInt32(Login.employee_ID));
@@ -391,6 +392,7 @@ namespace Dallenex
 		{
 			clsManager clsManager = new clsManager();
 			DataTable dataTable = new DataTable();
+			DaycarePakID.Clear();
 			for (int i = 0; i < dgv_pointofSale.Rows.Count; i++)
 			{
 				DaycarePakList daycarePakList = new DaycarePakList();
@@ -410,6 +412,7 @@ namespace Dallenex
 		{
 			clsManager clsManager = new clsManager();
 			DataTable dataTable = new DataTable();
+			ServicePakID.Clear();
 			for (int i = 0; i < dgv_pointofSale.Rows.Count; i++)
 			{
 				ServicePakList servicePakList = new ServicePakList();
@@ -421,6 +424,20 @@ namespace Dallenex
 					servicePakList.id = Convert.ToInt32(dataTable.Rows[0]["PackageId"]);
 					servicePakList.Uses = Convert.ToInt32(dataTable.Rows[0]["uses"]);
 					ServicePakID.Add(servicePakList);
+				}
+			}
+		}
+
+		private void GetTrainingPackageInfoByPackageId()
+		{
+			TrainingPakID = -1;
+			DataTable dataTable = new clsTraningPackages().FillGrid();
+			for (int i = 0; i < dgv_pointofSale.Rows.Count; i++)
+			{
+				int num = Convert.ToInt32(dgv_pointofSale.Rows[i].Cells[11].Value);
+				if (dataTable.Select("PackageId = " + num).Length > 0)
+				{
+					TrainingPakID = num;
 				}
 			}
 		}

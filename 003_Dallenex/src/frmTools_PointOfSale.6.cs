@@ -730,6 +730,7 @@ namespace Dallenex
                             Convert.ToInt32(Login.employee_ID), t, DateTime.Now, 6 /* Service paknname= 6*/);
                 }
 
+                GetTrainingPackageInfoByPackageId();
                 // -1 means no training package is in the sale.
                 if (TrainingPakID != -1)
                 {

@@ -5,12 +5,12 @@
 --   2  takes @Quantity of @ProductID out of stock
 --   3  a tax entry (Taxes) for a sale or a pending bill (@isDue)
 --   4  a daycare package's settings (Expires: days it stays valid)
---   5  a daycare package sold to a client (DaycarePackageTrx), 6 a service package (ServicePackagesTrx)
+--   5  a daycare package sold to a client (DaycarePackageTrx), 6 a service package (ServicePackagesTrx),
+--      7 a training package (TrainingPackagesTrx, with the package's lessons)
 --   8  an approved card charge (CardTransactions)
 --  10  the card payments already processed on a stay (@TrxID) by the client (no row when none)
 --  11  the newest daycare package sale (PackageTrxId)
 --  12  the sale lines of a stay (@TrxID), as the point of sale lists them in check-in mode
--- (7, a training package, is not here: the point of sale never sets a training package.)
 DROP PROCEDURE IF EXISTS stp_Payment;
 DELIMITER //
 CREATE PROCEDURE stp_Payment(
@@ -90,6 +90,9 @@ BEGIN
     ELSEIF `Condition` = 6 THEN
         INSERT INTO ServicePackagesTrx (CustomerID, PackageID, Uses, Expires)
         VALUES (CustomerID, PackageID, IFNULL(Uses, 0), Expires);
+    ELSEIF `Condition` = 7 THEN
+        INSERT INTO TrainingPackagesTrx (CustomerID, PackageID, Uses)
+        SELECT CustomerID, t.PackageId, t.Uses FROM TrainingPackages t WHERE t.PackageId = PackageID;
     ELSEIF `Condition` = 8 THEN
         INSERT INTO CardTransactions (TerminalName, Amount, isDebit, EmployeeID, CardTransactionDateTime, CustName,
                                       ccNumber, ccType, ccAuth, GatewayType, GatewayTrnxID)

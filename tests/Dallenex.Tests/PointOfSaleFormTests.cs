@@ -253,6 +253,7 @@ namespace Dallenex.Tests
             NewProduct("Daycare10", 180.00, false, id: package);
             new DataBase().Exec_Qry("INSERT INTO DaycarePackages (PackageId, Name, uses, Expires, HalfDays) VALUES ("
                 + package + ", 'Ten days " + tag + "', 10, 60, 0)");
+            int rope = NewProduct("Rope", 12.90, false);
             Open(client, "Pos " + tag);
 
             AddToSale(package);
@@ -263,6 +264,33 @@ namespace Dallenex.Tests
             Assert.Single(sold.Rows);
             Assert.Equal(10, Convert.ToInt32(sold.Rows[0]["Uses"]));
             Assert.Equal(DateTime.Today.AddDays(60), Convert.ToDateTime(sold.Rows[0]["Expires"]).Date);
+
+            // Issue 28: the next sale in the same window records no package again.
+            AddToSale(rope);
+            Control<MaskedTextBox>("txtPaymentAmount").Text = "20.00";
+            Call("btnProcessPay_Click");
+            Assert.Single(Query("SELECT * FROM DaycarePackageTrx WHERE CustomerID = " + client).Rows);
+        }
+
+        // Issue 28: a training package sold at the point of sale gives the client its lessons, which
+        // check-out then offers (stp_CheckInOut 58).
+        [Fact]
+        public void TrainingPackageSoldAtThePointOfSaleGivesTheClientItsLessons()
+        {
+            int client = NewClient();
+            int package = 900000 + new Random().Next(99999);
+            NewProduct("Puppy6", 120.00, false, id: package);
+            new clsTraningPackages().Save_Trianing(package, "Puppy class " + tag, 120, 6);
+            Open(client, "Pos " + tag);
+
+            AddToSale(package);
+            Control<MaskedTextBox>("txtPaymentAmount").Text = "120.00";
+            Call("btnProcessPay_Click");
+
+            DataTable sold = new clsCheckInOut().GetRecordByID(58, client);
+            Assert.Single(sold.Rows);
+            Assert.Equal(package, Convert.ToInt32(sold.Rows[0]["PackageID"]));
+            Assert.Equal(6, Convert.ToInt32(sold.Rows[0]["Uses"]));
         }
             [Fact]
         public void RewardPromotionGivesTheClientItsPointsUnlessItHasExpired()

@@ -376,7 +376,8 @@ namespace Dallenex.Tests
         }
 
         // Issue 23 item 5: the general options the other screens read are set here: the point of
-        // sale's price levels and coupons, and the password check on reprinting and deleting bills.
+        // sale's price levels, coupons and bill language, and the password check on reprinting and
+        // deleting bills.
         [Fact]
         public void GeneralOptionsReachThePointOfSale()
         {
@@ -388,6 +389,7 @@ namespace Dallenex.Tests
                 Ctl<CheckBox>(form, "chkCoupons").Checked = true;
                 Ctl<CheckBox>(form, "chkSecurityCheck").Checked = true;
                 Type(form, "txtStateMax", "3");
+                Ctl<ComboBox>(form, "cmboLanguageBill").SelectedItem = "Spanish";
                 Click(form, "btnSave_Click");
 
                 form = Open<frmSetUp_Setting_General>();
@@ -400,6 +402,10 @@ namespace Dallenex.Tests
                 {
                     Assert.True(Ctl<Panel>(pos, "pnlRetail").Visible);
                     Assert.True(Ctl<CheckBox>(pos, "chkCoupanAndPromotion").Visible);
+                    // Issue 28: the bill language chosen is the one the receipt's words come in.
+                    ComboBox language = Ctl<ComboBox>(pos, "cmboLanguage");
+                    Assert.Equal("Spanish", language.Text);
+                    Assert.Equal("Producto", new clsSelectLanguage().TRANS_Product(language.SelectedIndex));
                 }
             }
             finally
