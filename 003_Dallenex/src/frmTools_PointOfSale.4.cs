@@ -314,6 +314,7 @@ namespace Dallenex
 						}
 					}
 				}
+				GetServicePackageInfoByPackageId();
 				if (ServicePakID.Count > 0)
 				{
 					for (int k = 0; k < ServicePakID.Count; k++)

@@ -253,11 +253,13 @@ namespace Dallenex.Tests
             NewProduct("Daycare10", 180.00, false, id: package);
             new DataBase().Exec_Qry("INSERT INTO DaycarePackages (PackageId, Name, uses, Expires, HalfDays) VALUES ("
                 + package + ", 'Ten days " + tag + "', 10, 60, 0)");
-            int rope = NewProduct("Rope", 12.90, false);
+            int nails = NewProduct("Nails4", 30.00, false, id: package + 1), rope = NewProduct("Rope", 12.90, false);
+            new DataBase().Exec_Qry("INSERT INTO servicePackages (PackageId, Name, uses) VALUES (" + nails + ", 'Nails " + tag + "', 4)");
             Open(client, "Pos " + tag);
 
             AddToSale(package);
-            Control<MaskedTextBox>("txtPaymentAmount").Text = "180.00";
+            AddToSale(nails);
+            Control<MaskedTextBox>("txtPaymentAmount").Text = "210.00";
             Call("btnProcessPay_Click");
 
             DataTable sold = Query("SELECT Uses, Expires FROM DaycarePackageTrx WHERE CustomerID = " + client + " AND PackageID = " + package);
@@ -265,11 +267,17 @@ namespace Dallenex.Tests
             Assert.Equal(10, Convert.ToInt32(sold.Rows[0]["Uses"]));
             Assert.Equal(DateTime.Today.AddDays(60), Convert.ToDateTime(sold.Rows[0]["Expires"]).Date);
 
-            // Issue 28: the next sale in the same window records no package again.
+            Assert.Single(Query("SELECT * FROM ServicePackagesTrx WHERE Uses = 4 AND CustomerID = " + client).Rows);
+
+            // Issue 28: the next sale in the same window, here paid with card payments off, records
+            // no package again.
+            typeof(frmTools_PointOfSale).GetField("disableCreditCard", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(pos, true);
             AddToSale(rope);
             Control<MaskedTextBox>("txtPaymentAmount").Text = "20.00";
             Call("btnProcessPay_Click");
+            Assert.Single(Query("SELECT * FROM Sales WHERE CustomerID = " + client + " AND ProductID = " + rope).Rows);
             Assert.Single(Query("SELECT * FROM DaycarePackageTrx WHERE CustomerID = " + client).Rows);
+            Assert.Single(Query("SELECT * FROM ServicePackagesTrx WHERE CustomerID = " + client).Rows);
         }
 
         // Issue 28: a training package sold at the point of sale gives the client its lessons, which
