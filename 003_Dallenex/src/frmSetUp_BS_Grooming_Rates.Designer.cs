@@ -42,6 +42,7 @@ namespace Dallenex
             this.dgvRates.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvRates.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
             this.dgvRates.SelectionChanged += new System.EventHandler(this.dgvRates_SelectionChanged);
+            this.dgvRates.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvRates_SelectionChanged);
             // lblType
             this.lblType.Location = new System.Drawing.Point(10, 220);
             this.lblType.Name = "lblType";

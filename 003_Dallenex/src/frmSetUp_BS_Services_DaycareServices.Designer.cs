@@ -37,6 +37,7 @@ namespace Dallenex
             this.dgvServices.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvServices.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
             this.dgvServices.SelectionChanged += new System.EventHandler(this.dgvServices_SelectionChanged);
+            this.dgvServices.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvServices_SelectionChanged);
             // lblService
             this.lblService.Location = new System.Drawing.Point(10, 260);
             this.lblService.Name = "lblService";

@@ -63,6 +63,7 @@ namespace Dallenex
             this.dgvServices.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvServices.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
             this.dgvServices.SelectionChanged += new System.EventHandler(this.dgvServices_SelectionChanged);
+            this.dgvServices.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvServices_SelectionChanged);
             // lblName
             this.lblName.Location = new System.Drawing.Point(10, 350);
             this.lblName.Name = "lblName";
@@ -122,6 +123,7 @@ namespace Dallenex
             this.dgvBundle.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvBundle.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
             this.dgvBundle.SelectionChanged += new System.EventHandler(this.dgvBundle_SelectionChanged);
+            this.dgvBundle.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvBundle_SelectionChanged);
             // lblAdd
             this.lblAdd.Location = new System.Drawing.Point(420, 350);
             this.lblAdd.Name = "lblAdd";

@@ -33,6 +33,19 @@ namespace Dallenex.Tests
             return dt.Rows.Cast<DataRow>().Single(r => r[column].ToString() == value);
         }
 
+        // A mouse click on a row of a grid, as the user makes it (the grid has the focus).
+        static void ClickRow(Form form, string grid, int row)
+        {
+            DataGridView dgv = Control<DataGridView>(form, grid);
+            form.Activate();
+            dgv.Focus();
+            Application.DoEvents();
+            System.Drawing.Rectangle cell = dgv.GetCellDisplayRectangle(dgv.Columns["Name"].Index, row, false);
+            MouseEventArgs click = new MouseEventArgs(MouseButtons.Left, 1, cell.X + 2, cell.Y + 2, 0);
+            foreach (string name in new[] { "OnMouseDown", "OnMouseUp" })
+                typeof(DataGridView).GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dgv, new object[] { click });
+        }
+
         // J75: a daycare group entered on the screen is saved with its rates and listed again.
         [Fact]
         public void DaycareGroupEnteredOnTheScreenIsSavedWithItsRates()
@@ -50,6 +63,27 @@ namespace Dallenex.Tests
                 Assert.Equal(25.5, Convert.ToDouble(row["Rate"]));
                 Assert.Equal(15.0, Convert.ToDouble(row["HalfDayRate"]));
                 Assert.Equal(0.0, Convert.ToDouble(row["perHour"]));
+            }
+        }
+
+        // J75: a click on the first row (current since the grid was bound) loads that group, and
+        // Save changes it rather than adding one. The "!" puts this test's groups first.
+        [Fact]
+        public void DaycareGroupClickedInTheFirstRowIsLoadedAndSaved()
+        {
+            new clsBasicS_DayGroupAndCharges().insertGrid(Unique("!First"), "30", "0", 0, "20");
+            using (frmSetUp_BS_Daycare_GroupAndCharges form = new frmSetUp_BS_Daycare_GroupAndCharges())
+            {
+                form.Show();
+                DataTable groups = (DataTable)Control<DataGridView>(form, "dgvGroups").DataSource;
+                DataRow first = groups.Rows[0];
+                ClickRow(form, "dgvGroups", 0);
+                Assert.Equal(first["Name"].ToString(), Control<TextBox>(form, "txtName").Text);
+                Control<TextBox>(form, "txtRate").Text = "31.5";
+                Press(form, "btnSave_Click");
+                groups = (DataTable)Control<DataGridView>(form, "dgvGroups").DataSource;
+                Assert.Equal(31.5, Convert.ToDouble(Row(groups, "GroupID", first["GroupID"].ToString())["Rate"]));
+                Assert.Single(groups.Rows.Cast<DataRow>(), r => r["Name"].ToString() == first["Name"].ToString());
             }
         }
 
@@ -254,6 +288,29 @@ namespace Dallenex.Tests
             DataRow row = training.FillOptionGrid(id).Rows.Cast<DataRow>().Single();
             Assert.Equal("Sit and stay", row["Name"].ToString());
             Assert.Equal(15.0, Convert.ToDouble(row["Rate"]));
+        }
+
+        // J77: a click on a lone group's row (already the current row) loads it, so Add option
+        // stores the option for it.
+        [Fact]
+        public void LoneTrainingGroupClickedTakesAnOption()
+        {
+            string name = Unique("Puppy basics");
+            clsBasicS_TrainingGroups training = new clsBasicS_TrainingGroups();
+            training.insertTrainingGroup(1, name, "120", "8");
+            using (frmSetUp_BS_Training_GroupsAndOptions form = new frmSetUp_BS_Training_GroupsAndOptions())
+            {
+                form.Show();
+                Control<TextBox>(form, "txtSearch").Text = name;
+                ClickRow(form, "dgvGroups", 0);
+                Assert.Equal(name, Control<TextBox>(form, "txtName").Text);
+                Control<TextBox>(form, "txtOption").Text = "Sit";
+                Press(form, "btnAddOption_Click");
+                DataTable options = (DataTable)Control<DataGridView>(form, "dgvOptions").DataSource;
+                Assert.Equal("Sit", options.Rows.Cast<DataRow>().Single()["Name"].ToString());
+            }
+            int id = Convert.ToInt32(Row(training.SearchFillGrid(name), "Name", name)["GroupID"]);
+            Assert.Equal("Sit", training.FillOptionGrid(id).Rows.Cast<DataRow>().Single()["Name"].ToString());
         }
 
         // J77: a class scheduled for a group takes the trainer, date, rate and limit; it can be
