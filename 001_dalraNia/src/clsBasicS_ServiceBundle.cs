@@ -56,9 +56,8 @@ namespace dalraNia
             else
             { SBun = false; }
 
-            // @ServiceName is sized 20 here but 100 in the other methods, so names longer than 20
-            // characters are cut when updating.
-            cmd.Parameters.Add(new SqlParameter("@ServiceName", SqlDbType.NVarChar,20, ParameterDirection.Input, false, ((System.Byte)(0)), ((System.Byte)(0)), "", DataRowVersion.Default, SName));
+            // @ServiceName is sized 100 here, as in the other methods.
+            cmd.Parameters.Add(new SqlParameter("@ServiceName", SqlDbType.NVarChar,100, ParameterDirection.Input, false, ((System.Byte)(0)), ((System.Byte)(0)), "", DataRowVersion.Default, SName));
             cmd.Parameters.Add(new SqlParameter("@ServiceCost", SqlDbType.Real, 4, ParameterDirection.Input, false, ((System.Byte)(0)), ((System.Byte)(0)), "", DataRowVersion.Default, SCost));
             cmd.Parameters.Add(new SqlParameter("@Bundle", SqlDbType.Bit, 1, ParameterDirection.Input, false, ((System.Byte)(0)), ((System.Byte)(0)), "", DataRowVersion.Default, SBun));
             cmd.Parameters.Add(new SqlParameter("@AddOns", SqlDbType.Int, 4, ParameterDirection.Input, false, ((System.Byte)(0)), ((System.Byte)(0)), "", DataRowVersion.Default, Adons));
