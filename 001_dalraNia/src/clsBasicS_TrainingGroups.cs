@@ -45,9 +45,15 @@ namespace dalraNia
                 }
 
             };
-            cmd.ExecuteNonQuery();
-            // This Close runs only when ExecuteNonQuery does not throw.
-            objDB.SConnection.Close();
+            try
+            {
+                cmd.ExecuteNonQuery();
+            }
+            finally
+            {
+                // This Close runs whether or not ExecuteNonQuery throws.
+                objDB.SConnection.Close();
+            }
         }
 
         /// <summary>
