@@ -57,6 +57,8 @@ public class clsBasicService_AllServices
             calraVan.DataBase objDB = new calraVan.DataBase();
 
             objDB.SConnection.Open();
+            try
+            {
             SqlCommand cmd2 = new SqlCommand("[sp_BasicService_AllServices]", objDB.SConnection);
 
 
@@ -116,10 +118,13 @@ public class clsBasicService_AllServices
 
             cmd2.Parameters.Add(new SqlParameter("@inactive", SqlDbType.Bit, 1, ParameterDirection.Input, false, ((System.Byte)(0)), ((System.Byte)(0)), "", DataRowVersion.Default, In));
             cmd2.Parameters.Add(new SqlParameter("@serviceID", SqlDbType.Int, 4, ParameterDirection.Input, false, ((System.Byte)(0)), ((System.Byte)(0)), "", DataRowVersion.Default, id));
-            // If this throws, the Close below never runs and the connection stays open, because
-            // there is no try or using block.
+            // If this throws, the finally block below still closes the connection.
             cmd2.ExecuteNonQuery();
-            objDB.SConnection.Close();
+            }
+            finally
+            {
+                objDB.SConnection.Close();
+            }
 
         }
 
@@ -128,6 +133,8 @@ public class clsBasicService_AllServices
             calraVan.DataBase objDB = new calraVan.DataBase();
 
             objDB.SConnection.Open();
+            try
+            {
             SqlCommand cmd2 = new SqlCommand("[sp_BasicService_AllServices]", objDB.SConnection);
             cmd2.CommandType = CommandType.StoredProcedure;
 
@@ -146,7 +153,11 @@ public class clsBasicService_AllServices
             cmd2.Parameters.Add(new SqlParameter("@serviceLimit", SqlDbType.Int, 4, ParameterDirection.Input, false, ((System.Byte)(0)), ((System.Byte)(0)), "", DataRowVersion.Default, limit));
             cmd2.Parameters.Add(new SqlParameter("@orderID", SqlDbType.Int, 4, ParameterDirection.Input, false, ((System.Byte)(0)), ((System.Byte)(0)), "", DataRowVersion.Default, order));
             cmd2.ExecuteNonQuery();
-            objDB.SConnection.Close();
+            }
+            finally
+            {
+                objDB.SConnection.Close();
+            }
         }
 
         /// <summary>
