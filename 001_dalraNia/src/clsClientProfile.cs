@@ -676,9 +676,9 @@ namespace dalraNia
             DataBase objcalraVan = new DataBase();
             SqlCommand cmd = new SqlCommand();
             cmd.Parameters.Add(new SqlParameter("@PetID", SqlDbType.Int, 4, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Default, PetID));
-            // PrefGroomer is added only when it is 0; any other value is not sent, and the
+            // PrefGroomer is added only when it is not 0; a 0 is not sent, and the
             // procedure falls back to its own default for it.
-            if(PrefGroomer == 0)
+            if(PrefGroomer != 0)
             {
                 cmd.Parameters.Add(new SqlParameter("@PrefGroomer", SqlDbType.Int, 4, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Default, PrefGroomer));
             }
