@@ -129,7 +129,8 @@ namespace dalraNia
                     break;
                 case "MC":
                     iCCNumber = Convert.ToInt32(CCNumber.Substring(0, 2));
-                    if ((new[] {51, 52, 53, 54, 55}.Contains(iCCNumber)) && (CCNumber.Length == 16))
+                    iCCNumber_1 = Convert.ToInt32(CCNumber.Substring(0, 4));
+                    if ((new[] {51, 52, 53, 54, 55}.Contains(iCCNumber) || (iCCNumber_1 >= 2221 && iCCNumber_1 <= 2720)) && (CCNumber.Length == 16))
                         isValid = true;
                     break;
                 case "AX":
@@ -175,6 +176,7 @@ namespace dalraNia
             // This default message stays in place if the terminal is never reached.
             clsCreditCard.EMVResponce = "EMV is not called, Make Sure you have correct Login Details";
             clsCreditCard.EMVTransStatus = false;
+            clsCreditCard.TransectionStatus = false;
             string EMVUser = "";
             string EMVPassword = "";
             string customerName = fname;
@@ -222,7 +224,7 @@ namespace dalraNia
                 clsCreditCard.EMVTransStatus = false;
                 System.Windows.Forms.MessageBox.Show("No EMV Login details found");
             }
-            // Returns the shared static status, which only an approved transaction updates.
+            // Returns the shared static status, which is reset on each call and set only on approval.
             return clsCreditCard.TransectionStatus;
         }
 
