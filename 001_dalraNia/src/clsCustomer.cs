@@ -149,7 +149,7 @@ namespace dalraNia
 
             SqlCommand objCommand = new SqlCommand();
             objCommand.Parameters.Add(new SqlParameter("@TrxID", SqlDbType.Int, 4, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Proposed, trxID_New));
-            objCommand.Parameters.Add(new SqlParameter("@Amount", SqlDbType.Int, 4, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Proposed, amount));
+            objCommand.Parameters.Add(new SqlParameter("@Amount", SqlDbType.Float, 16, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Proposed, amount));
             // Only the date part of dt reaches the server because the type is Date.
             objCommand.Parameters.Add(new SqlParameter("@Date2", SqlDbType.Date, 50, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Proposed, dt));
             objCommand.Parameters.Add(new SqlParameter("@FinancialHistoryTrx", SqlDbType.Int, 4, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Proposed, FinancialHistoryTrx));

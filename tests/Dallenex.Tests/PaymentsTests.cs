@@ -202,6 +202,22 @@ namespace Dallenex.Tests
             Assert.Equal(30.00, Convert.ToDouble(Query("SELECT Amount FROM FinancialHistory WHERE TrxID = " + bill).Rows[0][0]), 2);
         }
 
+        // A deposit partly used at the point of sale keeps the cents of the part used.
+        [Fact]
+        public void DepositPartlyUsedAtThePointOfSaleKeepsTheCentsOfThePartUsed()
+        {
+            int client = NewClient();
+            int bill = NewBill(client, NewPet(client), 30.00);
+            new clsPayment().CreatePaymentEntry(-4, 1, 50, 50, 0, 0, 0, 0, client, "T", 1, "", 0);
+            var customer = new clsCustomer();
+            int fh = Convert.ToInt32(customer.useDepositCreditFromAllAvailable(client, 6).Rows[0]["FinancialHistoryTrx"]);
+
+            customer.UpdateFinancialHistory(bill, 12.75, DateTime.Now, fh, 11);
+            Assert.Equal("", customer.sErrorCode);
+
+            Assert.Equal(12.75, Convert.ToDouble(Query("SELECT Amount FROM FinancialHistory WHERE FinancialHistoryTrx = " + fh).Rows[0][0]), 2);
+        }
+
         // J40: the statement reads the stay, the pet's name and the client's e-mail.
         [Fact]
         public void StatementReadsTheStayPetAndEmail()
