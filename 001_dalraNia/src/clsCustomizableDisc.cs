@@ -132,10 +132,16 @@ namespace dalraNia
             SqlParameter _custom2Limit = sqlCmd.Parameters.Add("@custom2_Limit", SqlDbType.TinyInt);
             _custom2Limit.Value = cmbo2;
 
-            // An exception here skips the Close below and leaves the connection open until it is
-            // collected.
-            sqlCmd.ExecuteNonQuery();
-            db.SConnection.Close();
+            // An exception here still reaches the Close below, so the connection is not left open
+            // until it is collected.
+            try
+            {
+                sqlCmd.ExecuteNonQuery();
+            }
+            finally
+            {
+                db.SConnection.Close();
+            }
         }
 
         public void reterieveData()
