@@ -134,7 +134,7 @@ namespace dalraNia
             double hours = 0;
             double subToCompute = 0;
             if (totalTimeInHours == null)
-                hours = getDateDiffinDays(timeIn, timeOut);
+                hours = (timeOut - timeIn).TotalHours;
             else
                 hours = Convert.ToDouble(totalTimeInHours);
 

@@ -142,5 +142,32 @@ namespace Dallenex.Tests
             Assert.Equal(9, Convert.ToDouble(row["BoardDiscount"]));
             Assert.Equal(9, Convert.ToDouble(row["ModifierAmount"]));
         }
+
+        // A daycare day charged by the hour is billed for the hours the pet stayed.
+        [Fact]
+        public void ADaycareDayChargedByTheHourIsBilledForTheHoursStayed()
+        {
+            Assert.True(Program.LoadSettings(out string error), error);
+            int group = Insert("INSERT INTO DaycareGroups (Name, Rate, HalfDayRate, perHour) VALUES ('Hourly" + tag + "', 30, 18, 5)",
+                "SELECT GroupID FROM DaycareGroups WHERE Name = 'Hourly" + tag + "'");
+            DataRow rules = clsLoadBasicInfo.dsGlobalLoad.Tables[4].Rows[0];
+            try
+            {
+                rules["DefaultPerHour"] = true;
+                rules["AfterHoursChargeDay"] = 8;
+                rules["PerHourRound"] = 0;
+                clsDaycare daycare = new clsDaycare { DayboardID = group };
+
+                double total = daycare.DayboardTotal(DateTime.Today, DateTime.Today, DateTime.Today.AddHours(9),
+                    DateTime.Today.AddHours(12.5), DateTime.Today.AddHours(12));
+
+                Assert.Equal(3.5, daycare.numHours, 2);
+                Assert.Equal(17.50, total, 2);
+            }
+            finally
+            {
+                Assert.True(Program.LoadSettings(out error), error);
+            }
+        }
     }
 }
