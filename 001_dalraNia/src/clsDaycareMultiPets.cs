@@ -51,6 +51,8 @@ namespace dalraNia
         {
             DataBase db = new DataBase();
             db.SConnection.Open();
+            try
+            {
             SqlCommand sqlCmd = new SqlCommand("[sp_DaycareMultiPetDisc]", db.SConnection);
             sqlCmd.CommandType = CommandType.StoredProcedure;
             sqlCmd.Parameters.Add(new SqlParameter("@Condition", System.Data.SqlDbType.Int, 4, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "", System.Data.DataRowVersion.Proposed, 0));
@@ -68,7 +70,11 @@ namespace dalraNia
             SqlParameter _daycare3Pets = sqlCmd.Parameters.Add("@daycare3Pets", SqlDbType.Float);
             _daycare3Pets.Value = amount2;
             sqlCmd.ExecuteNonQuery();
-            db.SConnection.Close();
+            }
+            finally
+            {
+                db.SConnection.Close();
+            }
         }
 
         public void reterieveData()
