@@ -62,10 +62,9 @@ namespace dalraNia
                 }
                 if (tot != 0)
                 {
-                    // As the branches stand, cID is always customer_ID, whatever par_CustomerID
-                    // holds.
+                    // cID is par_CustomerID when it is positive, otherwise customer_ID.
                     int cID;
-                    if (par_CustomerID != 0)
+                    if (par_CustomerID == 0)
                     {
                         cID = customer_ID;
                     }
