@@ -64,8 +64,8 @@ namespace dalraNia
 
 
         /// <summary>
-        /// Reads through a SqlDataReader on a connection it opens itself. Neither the reader nor
-        /// the connection is closed here.
+        /// Reads through a SqlDataReader on a connection it opens itself. Both the reader and
+        /// the connection are closed once the first row has been read.
         /// </summary>
         public void reterieveData()
         {
@@ -87,6 +87,8 @@ namespace dalraNia
                 _chkIncludeBath = objReader["GroomingDiscountIncludeBaths"].ToString();
               
             }
+            objReader.Close();
+            ObjConnection.SConnection.Close();
         }
         /// <summary>
         /// Reads the same Condition 1 branch as reterieveData, but returns the whole table through
