@@ -36,7 +36,7 @@ namespace dalraNia
         /// <summary>
         /// Returns 0 after a deduction, 1 when the balance is lower than the amount, and 2 when no
         /// card matches the code. A card whose Activated value is empty goes through the dated
-        /// update, which passes the dt field as the activation date.
+        /// update, which records the current time as the activation date.
         /// </summary>
         public int SubstractAmount(string Giftcare_Code, double AmountToSubstract)
         {
@@ -49,7 +49,10 @@ namespace dalraNia
                 else if (Activated != "")
                     UpdateGiftCard(AmountToSubstract, GiftCardID);
                 else
+                {
+                    dt = DateTime.Now;
                     UpdateGiftCard(AmountToSubstract, GiftCardID, dt);
+                }
 
                 amount = amount - AmountToSubstract;
             }
@@ -110,7 +113,7 @@ namespace dalraNia
 
             if (dt.Rows.Count > 0)
             {
-                GiftCardID = Convert.ToInt16(dt.Rows[0]["GiftCardID"]);
+                GiftCardID = Convert.ToInt32(dt.Rows[0]["GiftCardID"]);
                 code = Convert.ToString(dt.Rows[0]["code"]);
                 amount = Convert.ToDouble(dt.Rows[0]["amount"]);
                 // The balance is copied into the static RetAmount so it can be read without this
