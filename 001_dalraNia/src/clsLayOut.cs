@@ -185,9 +185,8 @@ namespace dalraNia
 			DataBase objDataBase = new DataBase();
 			SqlCommand objSP = new SqlCommand();
 
-			// RunCode is sized 5 here but 15 in Save_RunLayOut, so a code longer than five
-			// characters can be cut on update.
-			objSP.Parameters.Add(new SqlParameter("@RunCode", (SqlDbType)(SqlDbType.NVarChar), 5, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Default, runNumber));
+			// RunCode is sized 15 here, the same as in Save_RunLayOut.
+			objSP.Parameters.Add(new SqlParameter("@RunCode", (SqlDbType)(SqlDbType.NVarChar), 15, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Default, runNumber));
 			objSP.Parameters.Add(new SqlParameter("@RunID", (SqlDbType)(SqlDbType.Int), 4, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Default, run));
 			objSP.Parameters.Add(new SqlParameter("@SectionID", (SqlDbType)(SqlDbType.Int), 4, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Default, section));
 			objSP.Parameters.Add(new SqlParameter("@LayoutPosition", (SqlDbType)(SqlDbType.Int), 4, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Default, position));
@@ -222,7 +221,7 @@ namespace dalraNia
 			DataBase objDataBase = new DataBase();
 			SqlCommand objSP = new SqlCommand();
 
-			objSP.Parameters.Add(new SqlParameter("@RunCode", (SqlDbType)(SqlDbType.NVarChar), 5, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Default, RunCode));
+			objSP.Parameters.Add(new SqlParameter("@RunCode", (SqlDbType)(SqlDbType.NVarChar), 15, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Default, RunCode));
 			objSP.Parameters.Add(new SqlParameter("@ChkinDate", (SqlDbType)(SqlDbType.DateTime), 12, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Proposed, Chkin));  
 			objSP.Parameters.Add(new SqlParameter("@ChkOutDate", (SqlDbType)(SqlDbType.DateTime), 12, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Proposed, ChkOut));
 			objSP.Parameters.Add(new SqlParameter("@Condition", (SqlDbType)(SqlDbType.Int), 4, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Default, 12));

@@ -490,6 +490,25 @@ namespace Dallenex.Tests
             Restore<frmSetUp_Setting_LayOut>(sections);
         }
 
+        // J63: moving a placed run on the layout keeps its whole run code.
+        [Fact]
+        public void LayoutMoveKeepsTheRunCode()
+        {
+            string code = "M" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            new clsLayOut().Save_RunLayOut(code, 2, 1, "7", 0, 7);
+            Form form = Open<frmSetUp_Setting_LayOut>();
+            DataRow placed = Grid(form, "dgvLayout").Select("RunCode = '" + code + "'").Single();
+            int id = Convert.ToInt32(placed["KennelRunID"]);
+            placed["LayoutPosition"] = 8;
+            Click(form, "btnSave_Click");
+            form.Close();
+
+            DataRow row = new clsLayOut().FillGrids().Tables[0].Select("KennelRunID = " + id).Single();
+            new clsLayOut().DeleteLayout(id);
+            Assert.Equal(code, row["RunCode"].ToString());
+            Assert.Equal(8, Convert.ToInt32(row["LayoutPosition"]));
+        }
+
         // J64
         [Fact]
         public void BillTextIsKept()
