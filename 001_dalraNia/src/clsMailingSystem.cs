@@ -122,7 +122,7 @@ namespace dalraNia
                     Record.State = (dr["State"]) == null ? "" : dr["State"].ToString();
                     Record.Zip = (dr["Zip"]) == null ? "" : dr["Zip"].ToString();
                     Record.Name = (dr["Name"]) == null ? "" : dr["Name"].ToString();
-                    Record.CustomerID = (dr["CustomerID"]) == null ? 0 : Convert.ToInt32(dr["CustomerID"].ToString());
+                    Record.CustomerID = (dr["CustomerID"]) == null || dr["CustomerID"] == DBNull.Value ? 0 : Convert.ToInt32(dr["CustomerID"].ToString());
 
                     // The Pic column is read only for the rbReservationTaken condition, since the
                     // other result sets are not shown to carry it and indexing a missing column
