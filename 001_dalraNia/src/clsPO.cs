@@ -31,7 +31,7 @@ namespace dalraNia
 
             Cmd.Parameters.Add(new SqlParameter("@Condition", SqlDbType.Int, 4, ParameterDirection.Input,
     false, 0, 0, string.Empty, DataRowVersion.Proposed, Condition));
-            Cmd.Parameters.Add(new SqlParameter("@Search", SqlDbType.NVarChar, 4, ParameterDirection.Input,
+            Cmd.Parameters.Add(new SqlParameter("@Search", SqlDbType.NVarChar, 0, ParameterDirection.Input,
     false, 0, 0, string.Empty, DataRowVersion.Proposed, Search));
 
 
