@@ -301,12 +301,14 @@ namespace dalraNia
         List<cls_Shots> shots = new List<cls_Shots>();
         /// <summary>
         /// Loads the shot rows for one pet into the shots list and takes the picture from the first
-        /// row. It only appends, so calling it again on the same instance leaves the earlier rows
-        /// at index 0, and those are what checkShots reads.
+        /// row. Each call replaces the rows from any earlier call, so checkShots reads the pet
+        /// loaded last.
         /// </summary>
         public void SetPetShotRecordByPetID(int PetID)
         {
             DataTable dtShots = GetPetShotsByPetID(PetID);
+            shots.Clear();
+            setpetshots = false;
             if(dtShots.Rows.Count>0)
             {
                 PetPic = dtShots.Rows[0]["pic"].ToString();
