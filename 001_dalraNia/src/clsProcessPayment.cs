@@ -145,9 +145,9 @@ namespace dalraNia
                     else
                     {
                         Console.WriteLine("Failed Transaction.");
-                        // This branch runs only when transactionResponse is null, so reading its
-                        // errors throws.
-                        if (response.transactionResponse.errors != null)
+                        // This branch runs only when transactionResponse is null, so its errors
+                        // are read only when it is present.
+                        if (response.transactionResponse != null && response.transactionResponse.errors != null)
                         {
                             Console.WriteLine("Error Code: " + response.transactionResponse.errors[0].errorCode);
                             message = response.transactionResponse.errors[0].errorText;
