@@ -294,7 +294,7 @@ namespace dalraNia
             cmd.Parameters.Add(new SqlParameter("@PaymentID", SqlDbType.Int, 4, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Default, PaymentID));
             if (!string.IsNullOrEmpty(PaymentTimeStamp))
             {
-                cmd.Parameters.Add(new SqlParameter("@PaymentTimeStamp", SqlDbType.DateTime, 12, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Default, DBNull.Value));
+                cmd.Parameters.Add(new SqlParameter("@PaymentTimeStamp", SqlDbType.DateTime, 12, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Default, PaymentTimeStamp));
             }
             // DepositDue is a string sent as Float. It must parse as a number when the command
             // runs; for example "25.50" gives 25.5.
