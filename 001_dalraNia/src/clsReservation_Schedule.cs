@@ -85,7 +85,7 @@ namespace dalraNia
             calraVan.DataBase cls = new calraVan.DataBase();
             System.Data.SqlClient.SqlCommand cmd = new System.Data.SqlClient.SqlCommand();
 
-            cmd.Parameters.Add(new System.Data.SqlClient.SqlParameter("@GroomingID", SqlDbType.Int, 4, System.Data.ParameterDirection.Input, false, 0, 0, "", System.Data.DataRowVersion.Proposed, GroomerID));
+            cmd.Parameters.Add(new System.Data.SqlClient.SqlParameter("@GroomerID", SqlDbType.Int, 4, System.Data.ParameterDirection.Input, false, 0, 0, "", System.Data.DataRowVersion.Proposed, GroomerID));
 
             // Condition 4 returns the working days for the groomer passed in.
             cmd.Parameters.Add(new System.Data.SqlClient.SqlParameter("@Condition", SqlDbType.Int, 4, System.Data.ParameterDirection.Input, false, 0, 0, "", System.Data.DataRowVersion.Proposed, 4));
