@@ -704,7 +704,7 @@ namespace dalraNia
                     sReturn = "Salida";
                     break;
                 case 5: // =Italian
-                    sReturn = "Entrata";
+                    sReturn = "Uscita";
                     break;
             }
             return sReturn;
