@@ -131,7 +131,6 @@ namespace dalraNia
                 Subject = "K9kloud Login Credentials";
                 clsMailingSystemConverter mailconvert = new clsMailingSystemConverter();
                 result = mailconvert.SendMailWithSandGridAsHTML(Subject, Template, Userobj.Email);
-                result = true;
             }
             catch (Exception)
             {
@@ -212,7 +211,6 @@ namespace dalraNia
                 myCmd.CommandText = "update customer set k9kloudAccess =1, K9kloudPassword = '" + K9kloudPassword.Replace("'", "''") + "' where CustomerID=" + Customerid.ToString();
                 ret = clsDataBase.Exec_Qry(myCmd.CommandText);
                 strErrorCode = clsDataBase.sErrorCode.Trim();
-                ret = true;
             }
             catch (Exception)
             {
