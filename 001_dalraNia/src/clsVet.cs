@@ -135,6 +135,7 @@ namespace dalraNia
             // Which action runs depends entirely on condiotion; passing a read branch here would
             // not delete anything.
             dbDelete.Exec_Int_SP("stp_Vet", cmdDelete);
+            this.strErrorCode = dbDelete.sErrorCode.Trim();
 
            
 
