@@ -170,9 +170,14 @@ namespace dalraNia
                 objDog.FindReplacment = objDog.KennelWebsite;
                 FindAndReplace(objDog, aRangeList.obj[i][0]);
 
-                // The HTML body is built from the template file on disk, not from the document
-                // filled above.
-                string htmlBody = objClsMailingSystemConverter.ConvertToHtml(TemplatePath);
+                // The HTML body is built from a temporary copy of the document filled above.
+                string filledPath = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid().ToString() + System.IO.Path.GetExtension(TemplatePath));
+                object filledName = filledPath;
+                aNewDoc.SaveAs(ref filledName);
+                aNewDoc.Close();
+                LocalApp.Quit();
+                string htmlBody = objClsMailingSystemConverter.ConvertToHtml(filledPath);
+                File.Delete(filledPath);
                 // A null Email throws here, before any mail is sent for this customer.
                 if (Item.Email.Trim() != string.Empty)
                     objClsMailingSystemConverter.SendEmail(Subject, htmlBody, Item.Email);
@@ -293,6 +298,19 @@ namespace dalraNia
         }
 
         /// <summary>
+        /// Replaces the first match of findText left in the active document, whole words only.
+        /// </summary>
+        private void FindAndReplaceFirst(Microsoft.Office.Interop.Word.Application doc, object findText, object replaceWithText)
+        {
+            object missing = Type.Missing;
+            object matchCase = false;
+            object matchWholeWord = true;
+            object wrap = Microsoft.Office.Interop.Word.WdFindWrap.wdFindContinue;
+            object replaceOne = Microsoft.Office.Interop.Word.WdReplace.wdReplaceOne;
+            doc.ActiveDocument.Content.Find.Execute(ref findText, ref matchCase, ref matchWholeWord, ref missing, ref missing, ref missing, ref missing, ref wrap, ref missing, ref replaceWithText, ref replaceOne, ref missing, ref missing, ref missing, ref missing);
+        }
+
+        /// <summary>
         /// Opens the label template and, for each customer, replaces the first-found placeholders
         /// in the document, so later customers only fill placeholders that are still present.
         /// </summary>
@@ -320,28 +338,28 @@ namespace dalraNia
 
                 Item.FindText = "CustomerName".ToString();
                 Item.FindReplacment = Item.FName;
-                FindAndReplace(oWord1, Item.FindText, Item.FindReplacment);
+                FindAndReplaceFirst(oWord1, Item.FindText, Item.FindReplacment);
                 Item.FindText = "CustomerLName".ToString();
                 Item.FindReplacment = Item.LName;
-                FindAndReplace(oWord1, Item.FindText, Item.FindReplacment);
+                FindAndReplaceFirst(oWord1, Item.FindText, Item.FindReplacment);
                 Item.FindText = "CustomerStreet".ToString();
                 Item.FindReplacment = Item.Street;
-                FindAndReplace(oWord1, Item.FindText, Item.FindReplacment);
+                FindAndReplaceFirst(oWord1, Item.FindText, Item.FindReplacment);
                 Item.FindText = "CustomerCity".ToString();
                 Item.FindReplacment = Item.City;
-                FindAndReplace(oWord1, Item.FindText, Item.FindReplacment);
+                FindAndReplaceFirst(oWord1, Item.FindText, Item.FindReplacment);
                 Item.FindText = "CustomerState".ToString();
                 Item.FindReplacment = Item.State;
-                FindAndReplace(oWord1, Item.FindText, Item.FindReplacment);
+                FindAndReplaceFirst(oWord1, Item.FindText, Item.FindReplacment);
                 Item.FindText = "CustomerZip".ToString();
                 Item.FindReplacment = Item.Zip;
-                FindAndReplace(oWord1, Item.FindText, Item.FindReplacment);
+                FindAndReplaceFirst(oWord1, Item.FindText, Item.FindReplacment);
                 Item.FindText = "CustomerTitle".ToString();
                 Item.FindReplacment = Item.Title;
-                FindAndReplace(oWord1, Item.FindText, Item.FindReplacment);
+                FindAndReplaceFirst(oWord1, Item.FindText, Item.FindReplacment);
                 Item.FindText = "SpecialOffer".ToString();
                 Item.FindReplacment = SpecialOffer;
-                FindAndReplace(oWord1, Item.FindText, Item.FindReplacment);
+                FindAndReplaceFirst(oWord1, Item.FindText, Item.FindReplacment);
 
                 i++;
             }

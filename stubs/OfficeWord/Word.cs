@@ -44,6 +44,7 @@ namespace Microsoft.Office.Interop.Word
             [Optional] ref object p13, [Optional] ref object p14, [Optional] ref object p15, [Optional] ref object p16,
             [Optional] ref object p17, [Optional] ref object p18);
         void Close([Optional] ref object SaveChanges, [Optional] ref object Format, [Optional] ref object Route);
+        void SaveAs([Optional] ref object FileName);
     }
 
     [ComImport, Guid("b5d89c8b-15dc-4565-a1c4-c8462d6d372b"), CoClass(typeof(WordNotInstalled))]
@@ -100,5 +101,5 @@ namespace Microsoft.Office.Interop.Word
     public enum WdFindWrap { wdFindContinue }
     public enum WdOrientation { wdOrientLandscape }
     public enum WdParagraphAlignment { wdAlignParagraphLeft }
-    public enum WdReplace { wdReplaceAll }
+    public enum WdReplace { wdReplaceOne, wdReplaceAll }
 }
