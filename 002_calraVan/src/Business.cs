@@ -118,8 +118,8 @@ namespace calraVan
                 SDataAdapter.SelectCommand = SCmd;
 
                 SConnection.Open();
-                // SDataSet is a field that is never cleared, so each call adds another table to
-                // it; Tables[0] stays the result of the first query run on this instance.
+                // A new data set on each call, so Tables[0] holds the result of this query.
+                SDataSet = new DataSet();
                 SDataAdapter.Fill(SDataSet);
                 if (SDataSet != null && SDataSet.Tables.Count > 0)
                 {
@@ -155,9 +155,9 @@ namespace calraVan
                 SDataAdapter.SelectCommand = SCmd;
 
                 SConnection.Open();
-                // Fill adds to the shared SDataSet, so the returned set holds the tables of every
-                // earlier call on this instance as well as this one, and callers share that one
-                // object.
+                // A new data set on each call, so results of earlier queries do not carry over.
+                // The returned set is also stored in SDataSet and is replaced by the next call.
+                SDataSet = new DataSet();
                 SDataAdapter.Fill(SDataSet);
                 this.strErrorCode = "";
             }
