@@ -272,7 +272,7 @@ namespace Dallenex
                     // example, only box 2 checked gives " AND h.GroupID=0  AND (h.GroupID>0 OR
                     // h.RunID>0) ", which keeps only pets with a run and no group.
                     if (chkInInclude_4.Checked && petFilter!=" " && !string.IsNullOrEmpty(petFilter))
-                    { petFilter += " OR (h.GroupID=0 AND h.RunID=0) "; }
+                    { petFilter = " AND ((1=1" + petFilter + ") OR (h.GroupID=0 AND h.RunID=0)) "; }
                     else if (chkInInclude_4.Checked)
                     { petFilter = " AND h.GroupID=0 AND h.RunID=0 "; }
                     else
@@ -306,12 +306,12 @@ namespace Dallenex
 
                 if (isAllInOne)
                 {
-                    // Only a non-empty result is bound to gridOut and has its columns hidden. The
+                    // The result is bound to gridOut; a non-empty one has its columns hidden. The
                     // hidden set leaves just columns 3 and 4, pet name and last name.
+                    lblPetsInTotal.Text = dt.Rows.Count + "  Pets In";
+                    gridOut.DataSource = dt;
                     if (dt.Rows.Count > 0)
                     {
-                        lblPetsInTotal.Text = dt.Rows.Count + "  Pets In";
-                        gridOut.DataSource = dt;
                         gridOut.Columns[0].Visible = false;
                         gridOut.Columns[1].Visible = false;
                         gridOut.Columns[2].Visible = false;
@@ -366,20 +366,20 @@ namespace Dallenex
                                
                            
                         }
-                        if (!isPetsInKennel)
-                        {
-                            frLeyend_0.Text = petsIn + " Checking In";
-                            lblBoardingIn.Text = highlightedWhite + " Boarding";
-                            lblDaycareIn.Text = daycarePets + " Daycare";
-                        }
-                        else
-                        {
-                            lblDaycare.Text = daycarePets + " Daycare";
-                            lblLeaving.Text = highlightedGreen + " Board Leaving";
-                            frLeyend_1.Text = dt.Rows.Count + " Pets In";
-
-                        }
                     } //End foreach
+                    if (!isPetsInKennel)
+                    {
+                        frLeyend_0.Text = petsIn + " Checking In";
+                        lblBoardingIn.Text = highlightedWhite + " Boarding";
+                        lblDaycareIn.Text = daycarePets + " Daycare";
+                    }
+                    else
+                    {
+                        lblDaycare.Text = daycarePets + " Daycare";
+                        lblLeaving.Text = highlightedGreen + " Board Leaving";
+                        frLeyend_1.Text = dt.Rows.Count + " Pets In";
+
+                    }
                 }
                 else
                 {
@@ -432,7 +432,7 @@ namespace Dallenex
                     }
                     else
                     {
-                        grid.Columns["TrxID"].Visible = false;
+                        grid.Columns[cboCheckOut.SelectedIndex == 2 ? "ResID" : "TrxID"].Visible = false;
                     }
 
                     lblManagerResults.Text = dt.Rows.Count.ToString();
@@ -492,10 +492,10 @@ namespace Dallenex
 
                 if (isAllInOne )
                 {
+                    lblGroomsInTotal.Text = dt.Rows.Count + "  Grooms In";
+                    gridGroom.DataSource = dt;
                     if (dt.Rows.Count > 0)
                     {
-                        lblGroomsInTotal.Text = dt.Rows.Count + "  Grooms In";
-                        gridGroom.DataSource = dt;
                         // Hiding these leaves Pet Name, Last Name, ResID and Weight visible. The
                         // indexes follow the SELECT order, so adding or moving a selected column
                         // shifts them.
@@ -545,11 +545,10 @@ namespace Dallenex
                                 row.Cells[18].Style.BackColor = highlightcolor2;
                             
                         }
-                        // These are set inside the loop, so with no rows the labels keep their
-                        // earlier counts.
-                        lblGroomUnfinishedNo.Text = courtIntime + "  Unfinished";
-                        lblGroomFinishedNo.Text = courtCount + " Done";
                     }
+                    // These are set after the loop, so with no rows the labels show zero counts.
+                    lblGroomUnfinishedNo.Text = courtIntime + "  Unfinished";
+                    lblGroomFinishedNo.Text = courtCount + " Done";
                 }
                 else
                 {
@@ -577,7 +576,11 @@ namespace Dallenex
 
                         lblManagerResults.Text = dt.Rows.Count.ToString();
 
-                        int doneGrooms = 0, unfinishedGrooms = 1;
+                        int doneGrooms = 0, unfinishedGrooms = 0;
+                        foreach (DataRow dr in dt.Rows)
+                        {
+                            if (Convert.ToBoolean(dr["Done"])) { doneGrooms++; } else { unfinishedGrooms++; }
+                        }
                        
                         if (UsingGrid == 4)
                         {
@@ -619,7 +622,7 @@ namespace Dallenex
                                     Color highlightcolor = ColorTranslator.FromHtml("#C0FFC0");
                                     row.Cells["GroomingType"].Style.BackColor = highlightcolor;
                                 }
-                                else if (Convert.ToInt32(row.Cells["ResID"].Value) == 0)
+                                else if (!string.IsNullOrEmpty(Convert.ToString(row.Cells["ResID"].Value)) && Convert.ToInt32(row.Cells["ResID"].Value) == 0)
                                 {
                                     Color highlightcolor = ColorTranslator.FromHtml("#C0FFFF");
                                     row.Cells["GroomingType"].Style.BackColor = highlightcolor;

@@ -278,6 +278,26 @@ namespace Dallenex.Tests
             }
         }
 
+        // J4: the grooming view lists a groom booked with no reservation id (ResID NULL) instead of failing with an
+        // error box.
+        [Fact]
+        public void GroomingViewListsAGroomWithNoResID()
+        {
+            string tag = (Environment.TickCount & 0xFFFF).ToString("X"), today = Day(DateTime.Today);
+            int groom = NewPet("NoRes" + tag);
+            int groomer = 7000 + (Environment.TickCount & 0xFFF);
+            DataBase db = new DataBase();
+            db.Exec_Qry("INSERT INTO Employee (Name, GroomerID, Inactive) VALUES ('Groomer " + tag + "', " + groomer + ", 0)");
+            db.Exec_Qry("INSERT INTO GroomingHistory (PetID, TrxID, GroomerID, GroomingDate, GroomingTime, groomingType, GroomingPrice, Done) VALUES (" + groom + ", 0, " + groomer + ", '" + today + "', '" + today + " 11:00', 'Bath', 25, 0)");
+            using (DalleNexManager board = new DalleNexManager())
+            {
+                board.Show();
+                Application.DoEvents();
+                Assert.Empty(Boxes(() => Click(board, "cmdGrooming_Click")));
+                Assert.Contains("NoRes" + tag, Names(Field<DataGridView>(board, "grid"), "Pet Name"));
+            }
+        }
+
         // J4, J28: after the grooming view, a row picked under Outs gives the board its client and pet
         // (the grooming view's Done column no longer stays in front of the Outs columns).
         [Fact]
