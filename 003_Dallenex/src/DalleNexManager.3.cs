@@ -425,6 +425,7 @@ namespace Dallenex
                                 Action updateUI = LoadPics;
                                 BeginInvoke(updateUI);
                             }));
+                            oThread.Start();
                         }
                         catch (Exception)
                         {
