@@ -550,8 +550,8 @@ namespace Dallenex
                 {
                     if (this.RecieptPrinterName != "")
                     {
-                        pdoc.Print();
                         pdoc.PrinterSettings.PrinterName = this.RecieptPrinterName;
+                        pdoc.Print();
                         pdoc.Dispose();
                     }
                     else

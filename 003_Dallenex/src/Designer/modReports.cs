@@ -452,8 +452,8 @@ namespace Dallenex.Designer
                 }
                 else if (RecieptPrinterName != "")
                 {
-                    pdoc.Print();
                     pdoc.PrinterSettings.PrinterName = RecieptPrinterName;
+                    pdoc.Print();
                     pdoc.Dispose();
                 }
                 else
@@ -538,7 +538,7 @@ namespace Dallenex.Designer
                     {
                         line = line + Math.Floor(((double)(int)DateAndTime.DateDiff(DateInterval.Day, Convert.ToDateTime(recordByQuery.Rows[0]["DOB"]), System.DateTime.Today) / 365.0 - Math.Floor((double)((int)DateAndTime.DateDiff(DateInterval.Day, Convert.ToDateTime(recordByQuery.Rows[0]["DOB"]), System.DateTime.Today) / 365))) * 10.0) + " m";
                     }
-                    graphics.DrawString("Age:      " + sp_1 + line, new Font("Calibri (Body)", 15f, FontStyle.Bold), new SolidBrush(Color.Black), startX, 80 + offset);
+                    graphics.DrawString("Age:      " + sp_1 + line, new Font("Calibri (Body)", 15f, FontStyle.Bold), new SolidBrush(Color.Black), startX, startY + offset);
                     offset += 20;
                     offset -= 20;
                     graphics.DrawString(sp_1 + "Name:     " + sp_1 + Convert.ToString(recordByQuery.Rows[0]["EName"]), new Font("Calibri (Body)", 15f, FontStyle.Bold), new SolidBrush(Color.Black), startX + rightColumn, startY + offset);
@@ -700,11 +700,11 @@ namespace Dallenex.Designer
                     offset += 20;
                     gridDate = System.DateTime.Today;
                     // printGrid takes the offset by value, so the grid does not move offset here.
-                    // The 125 added before the special instructions leaves room for it.
+                    // The 125 added after it leaves room for it.
                     printGrid(gridDate, 1, graphics, startX, startY, offset);
+                    offset += 125;
                     if (Convert.ToString(recSet.Rows[0]["SpecialInstruction"]) != "")
                     {
-                        offset += 125;
                         line = Convert.ToString(recSet.Rows[0]["SpecialInstruction"]);
                         graphics.DrawString(Environment.NewLine + line, new Font("Calibri (Body)", 12f), new SolidBrush(Color.Black), startX, startY + offset);
                         offset += 20;
@@ -870,38 +870,37 @@ namespace Dallenex.Designer
         /// <summary>
         /// Builds "num. Name" followed by M, A and E for the feeding slots, the dose in angle
         /// brackets, and " As Needed" or " on" a date. The slot letters, the dosage check and the
-        /// date test all read the first row of recSet. Only the number, the name and the dose text
-        /// come from the arguments. Example: num 2, name "Rice", first row with Morning and Night
-        /// set, dose "1 cup" gives "2. Rice M E &lt;1 cup&gt;".
+        /// As Needed test come from the arguments, and the date is read from row num - 1 of recSet.
+        /// Example: num 2, name "Rice", m and e set, dose "1 cup" gives "2. Rice M E &lt;1 cup&gt;".
         /// </summary>
         private string PopulateMedDiet(string Name, bool m, bool a, bool e, int num, string dose, DataTable recSet, bool asNeeded)
         {
             string result = num + ". " + Name;
-            if (Convert.ToBoolean(recSet.Rows[0]["Morning"]))
+            if (m)
             {
                 result += " M";
             }
-            if (Convert.ToBoolean(recSet.Rows[0]["Afternoon"]))
+            if (a)
             {
                 result += " A";
             }
-            if (Convert.ToBoolean(recSet.Rows[0]["Night"]))
+            if (e)
             {
                 result += " E";
             }
-            if (Convert.ToString(recSet.Rows[0]["Dosage"]).Trim() != "")
+            if (dose.Trim() != "")
             {
                 result = result + " <" + dose + ">";
             }
-            // " As Needed" is added only when a GiveDate is present and none of the three slots is
+            // " As Needed" is added only when no GiveDate is present and none of the three slots is
             // set. Otherwise any GiveDate is printed as " on" plus the short date.
-            if (!(recSet.Rows[0]["GiveDate"] == DBNull.Value) && !Convert.ToBoolean(recSet.Rows[0]["Morning"]) && !Convert.ToBoolean(recSet.Rows[0]["Afternoon"]) && !Convert.ToBoolean(recSet.Rows[0]["Night"]))
+            if (asNeeded && !m && !a && !e)
             {
                 result += " As Needed";
             }
-            else if (Convert.ToString(recSet.Rows[0]["GiveDate"]) != "")
+            else if (!asNeeded)
             {
-                result = result + " on " + K9DateFormat_Short(Convert.ToDateTime(recSet.Rows[0]["GiveDate"]));
+                result = result + " on " + K9DateFormat_Short(Convert.ToDateTime(recSet.Rows[num - 1]["GiveDate"]));
             }
             else
             {
@@ -952,8 +951,8 @@ namespace Dallenex.Designer
             }
             else if (RecieptPrinterName != "")
             {
-                pdoc.Print();
                 pdoc.PrinterSettings.PrinterName = RecieptPrinterName;
+                pdoc.Print();
                 pdoc.Dispose();
             }
             else
@@ -1034,7 +1033,8 @@ namespace Dallenex.Designer
                 }
                 found = false;
                 // With several reservations or grooms, found is set when a row's date equals
-                // StartDate exactly, time of day included. The fields drawn below come from row 0.
+                // StartDate exactly, time of day included. The matching row is moved to row 0, which
+                // the fields drawn below come from.
                 if (!_runCards.checkedIn && petRecord.Rows.Count > 1)
                 {
                     int rowIndex = 0;
@@ -1060,6 +1060,13 @@ namespace Dallenex.Designer
                     if (petRecord.Rows.Count == 0)
                     {
                         rowIndex = 0;
+                    }
+                    if (found && rowIndex > 0)
+                    {
+                        DataRow match = petRecord.NewRow();
+                        match.ItemArray = petRecord.Rows[rowIndex].ItemArray;
+                        petRecord.Rows.RemoveAt(rowIndex);
+                        petRecord.Rows.InsertAt(match, 0);
                     }
                 }
                 Offset -= 25;
@@ -1421,7 +1428,9 @@ namespace Dallenex.Designer
                     }
                 }
 
-                if (_runCards.isChart)
+                // lookup still holds the stay or reservation found above; with neither, no
+                // transfers are listed.
+                if (_runCards.isChart && lookup.Rows.Count > 0)
                 {
                     // A positive trxID is a checked-in stay and matches RunTransfers.TrxID. Zero
                     // or negative is negated back into a ResID, so -57 queries ResID=57.
