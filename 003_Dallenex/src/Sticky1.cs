@@ -70,9 +70,10 @@ public class Sticky1
 			else
 				AddPetSticky("");
 			}
-		catch (Exception)
+		catch (Exception ex)
 			{
 			this.Cursor = Cursors.Arrow;
+			MessageBox.Show("The sticky note could not be saved: " + ex.Message, "Sticky Note", MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 		this.Cursor = Cursors.Arrow;
 		}
