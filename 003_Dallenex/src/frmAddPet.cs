@@ -154,7 +154,13 @@ namespace Dallenex
                 new frmClientProfile().Refresh();
                 Dallenex.frmAddPet.AddPet = true;
             }
-            // The dialog closes whether or not the save succeeded. AddPet is set only on success.
+            else
+            {
+                base.Cursor = Cursors.Arrow;
+                MessageBox.Show("Pet could not be saved", "Information Message", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                return;
+            }
+            // The dialog closes only after a successful save. AddPet is set only on success.
             this.Close();
             base.Cursor = Cursors.Arrow;
         }

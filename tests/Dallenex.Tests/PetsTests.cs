@@ -91,6 +91,47 @@ namespace Dallenex.Tests
             Assert.NotEqual(DBNull.Value, new clsManager().GetRecordByQuery("SELECT Added FROM Pet WHERE PetID = " + frmAddPet.LastInsertedPetID).Rows[0]["Added"]); // the profile shows it as "File Created on"
         }
 
+        // J10: a save the procedure refuses (a name of blanks) keeps Add Pet open with what was
+        // typed, and says so.
+        [Fact]
+        public void AddPet_RefusedSave_KeepsTheDialogOpen()
+        {
+            int breed = Breed("Pug" + Tag());
+            string colourName = "Fawn" + Tag();
+            new clsPetColor().Save_Update(colourName, 1);
+            cleanups.Add(() => new clsPetColor().Save_Update(colourName, 3));
+            frmAddPet.AddPet = false;
+            using (frmAddPet form = new frmAddPet(customerID.ToString()))
+            {
+                form.Show();
+                Field<MaskedTextBox>(form, "txtPetName").Text = "   ";
+                Field<ComboBox>(form, "txtPetType").SelectedValue = 1;
+                Field<ComboBox>(form, "txtbreed").SelectedValue = breed;
+                ComboBox colour = Field<ComboBox>(form, "txtColor");
+                colour.SelectedIndex = colour.Items.Count > 1 ? 1 : 0;
+                Field<ComboBox>(form, "txtDesc").SelectedIndex = 1;
+                ComboBox size = Field<ComboBox>(form, "txtPetSizeDesc");
+                if (size.Items.Count > 1) size.SelectedIndex = 1;
+                Field<MaskedTextBox>(form, "txtWeight").Text = "24";
+                int shown = 0;
+                using (Timer timer = new Timer { Interval = 50 })
+                {
+                    timer.Tick += (sender, e) =>
+                    {
+                        foreach (Form f in Application.OpenForms)
+                            if (f.Visible && f.GetType().Name == "MessageBoxForm") { shown++; f.DialogResult = DialogResult.OK; return; }
+                    };
+                    timer.Start();
+                    Invoke(form, "btnSave_Click", form, EventArgs.Empty);
+                }
+                Assert.Equal(1, shown);
+                Assert.False(form.IsDisposed);
+                Assert.Equal("24", Field<MaskedTextBox>(form, "txtWeight").Text);
+                Assert.False(frmAddPet.AddPet);
+            }
+            Assert.Equal(0, new clsPet().GetTopPetByCustomerID(customerID).Rows.Count);
+        }
+
         // J10 rule: a pet needs a name; the procedure refuses an empty one and the class reports it.
         [Fact]
         public void SaveMaster_EmptyName_IsRefused()
