@@ -79,6 +79,20 @@ namespace Dallenex
 
 			// The handler never sets HasMorePages, so every print job is exactly one page.
 			pdoc.PrintPage += new System.Drawing.Printing.PrintPageEventHandler(this.pdoc_PrintAll);
+
+			if (doPrint)
+			{
+				try
+				{
+					if (!string.IsNullOrEmpty(RecieptPrinterName))
+						pdoc.PrinterSettings.PrinterName = RecieptPrinterName;
+					pdoc.Print();
+				}
+				catch (Exception xgen)
+				{
+					MessageBox.Show(xgen.Message, "Error Message", MessageBoxButtons.OK, MessageBoxIcon.Error);
+				}
+			}
 		}
 
 		/// <summary>
