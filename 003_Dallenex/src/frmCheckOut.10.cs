@@ -179,6 +179,7 @@ namespace Dallenex
                         // transaction number is per pet.
                         gfx.DrawString(objLanguage.TRANS_Start(lang) + " " + dgv_PetInfo.Rows[0].Cells["CheckIn"].Value.ToString() + "  " + extra + objLanguage.TRANS_End(lang) + " " + lblChkOutDate.Text + " : " + lblChkOutTime.Text + "    Trx No. " + Pets[i1].TrxID.ToString(), fontBody, XBrushes.Black, yDist, xDist + lnSpc);
                         lnSpc += 20;
+                        info2 = "";
                         gfx.DrawString(info2 + info3, fontBody, XBrushes.Black, yDist, xDist + lnSpc);
                         lnSpc += 20;
                         info1 = "";
@@ -781,9 +782,9 @@ namespace Dallenex
                         // again pairing grid rows with Pets by index.
                         if (Pets[count].grooming > 0)
                         {
-                            // Only appointments after the check-out date count. The descending
-                            // order makes row 0 the latest future date found.
-                            rrr = "SELECT GroomingDate, GroomingTime FROM GroomingHistory WHERE PetID = '" + dgv_PetInfo.Rows[count].Cells["PetID"].Value.ToString().Replace("'", "''") + "' AND GroomingDate>'" + checkingOutDate.ToString() + "' ORDER BY GroomingDate DESC";
+                            // Only appointments after the check-out date count. The ascending
+                            // order makes row 0 the earliest future date found.
+                            rrr = "SELECT GroomingDate, GroomingTime FROM GroomingHistory WHERE PetID = '" + dgv_PetInfo.Rows[count].Cells["PetID"].Value.ToString().Replace("'", "''") + "' AND GroomingDate>'" + checkingOutDate.ToString() + "' ORDER BY GroomingDate ASC";
                             DataTable groomTable = obj_clsManager.GetRecordByQuery(rrr);
                             if (!string.IsNullOrWhiteSpace(obj_clsManager.sErrorCode))
                                 System.Windows.Forms.MessageBox.Show(obj_clsManager.sErrorCode, "Error Message", MessageBoxButtons.OK, MessageBoxIcon.Hand);
