@@ -294,7 +294,7 @@ namespace Dallenex
 						checkOut = Pets[i].kennel_chkOut_Time;
 						// & binds tighter than |, and && is lowest, so this reads (A & B) && (C &
 						// grooming-or-bath & D) && (!(ChargeSaturdays & Saturday) | (ChargeSundays
-						// & Monday & numDays > 0)). The Sunday/Monday term is an alternative only
+						// & Sunday & numDays > 0)). The Sunday term is an alternative only
 						// to the Saturday exclusion, not to the whole test.
 						if (checkOutTime > checkOut &
 						Pets[i].Daycare == false &&
@@ -304,7 +304,7 @@ namespace Dallenex
 						!(Convert.ToBoolean(dt_KennelInfo.Rows[0]["ChargeSaturdays"]) &
 						checkingOutDate.DayOfWeek == DayOfWeek.Saturday) |
 						Convert.ToBoolean(dt_KennelInfo.Rows[0]["ChargeSundays"]) &
-						checkingOutDate.DayOfWeek == DayOfWeek.Monday & Pets[i].numDays > 0)
+						checkingOutDate.DayOfWeek == DayOfWeek.Sunday & Pets[i].numDays > 0)
 						{
 							g.DrawString("Late check out exception because " + dgv_PetInfo.Rows[i].Cells["PetName"].Value.ToString() + ", " + frmMenu.customer_FUllName + " was groomed during the stay",
 								new Font("Calibri (Body)", 8), new SolidBrush(Color.Black), right, left + depth);
@@ -420,8 +420,8 @@ namespace Dallenex
 							{
 								g.DrawString("     " + dt5.Rows[j]["Name"]?.ToString() + "            " + Convert.ToDateTime(dt5.Rows[j]["SaleDateTime"]) + "            Qty: " +
 									dt5.Rows[j]["Quantity"].ToString() + "   " + (objLanguage.TRANS_Cost(Language))?.ToString() + ":" // Cost
-									+ getFormatedValue(dt5.Rows[j]["price"].ToString() + "            Discount: " +
-									dt5.Rows[j]["Discount"].ToString()),
+									+ getFormatedValue(dt5.Rows[j]["price"].ToString()) + "            Discount: " +
+									dt5.Rows[j]["Discount"].ToString(),
 									new Font("Calibri (Body)", 8), new SolidBrush(Color.Black), right, left + depth);
 								totalDiscount = totalDiscount + Convert.ToDecimal(dt5.Rows[j]["Discount"]);
 								depth = depth + 20;
@@ -966,9 +966,9 @@ namespace Dallenex
 				{
 					if (Pets[i].grooming > 0)
 					{
-						// Results are sorted descending, so Rows[0] is the latest future
-						// appointment after checkout, not the nearest one.
-						cInvoice = "SELECT GroomingDate, GroomingTime FROM GroomingHistory WHERE PetID = '" + dgv_PetInfo.Rows[i].Cells["PetID"].Value.ToString().Replace("'", "''") + "' AND GroomingDate>'" + checkingOutDate.ToString() + "' ORDER BY GroomingDate DESC";
+						// Results are sorted ascending, so Rows[0] is the nearest future
+						// appointment after checkout.
+						cInvoice = "SELECT GroomingDate, GroomingTime FROM GroomingHistory WHERE PetID = '" + dgv_PetInfo.Rows[i].Cells["PetID"].Value.ToString().Replace("'", "''") + "' AND GroomingDate>'" + checkingOutDate.ToString() + "' ORDER BY GroomingDate ASC";
 						DataTable dt7 = obj_clsManager.GetRecordByQuery(cInvoice);
 						if (!string.IsNullOrWhiteSpace(obj_clsManager.sErrorCode))
 						{
