@@ -109,23 +109,23 @@ namespace Dallenex
                                 {
                                     runID1extra += 1;
                                 }
-                                else if (runID2 == 0 | runID2 == Convert.ToInt32(_dtRes.Rows[o]["runID"]))
+                            }
+                            else if (runID2 == 0 | runID2 == Convert.ToInt32(_dtRes.Rows[o]["runID"]))
+                            {
+                                runID2 = Convert.ToInt32(_dtRes.Rows[o]["runID"]);
+                                runID2count += 1;
+                                if (Convert.ToBoolean(_dtRes.Rows[o]["ExtraPet"]))
                                 {
-                                    runID2 = Convert.ToInt32(_dtRes.Rows[o]["runID"]);
-                                    runID2count += 1;
-                                    if (Convert.ToBoolean(_dtRes.Rows[o]["ExtraPet"]))
-                                    {
-                                        runID2extra += 1;
-                                    }
+                                    runID2extra += 1;
                                 }
-                                else if (runID3 == 0 | runID3 == Convert.ToInt32(_dtRes.Rows[o]["runID"]))
+                            }
+                            else if (runID3 == 0 | runID3 == Convert.ToInt32(_dtRes.Rows[o]["runID"]))
+                            {
+                                runID3 = Convert.ToInt32(_dtRes.Rows[o]["runID"]);
+                                runID3count += 1;
+                                if (Convert.ToBoolean(_dtRes.Rows[o]["ExtraPet"]))
                                 {
-                                    runID3 = Convert.ToInt32(_dtRes.Rows[o]["runID"]);
-                                    runID3count += 1;
-                                    if (Convert.ToBoolean(_dtRes.Rows[o]["ExtraPet"]))
-                                    {
-                                        runID3extra += 1;
-                                    }
+                                    runID3extra += 1;
                                 }
                             }
                         }
@@ -323,7 +323,7 @@ namespace Dallenex
                     _ = frm.ShowDialog();
                 }
 
-                if (TimeSpan.Compare(tTime.TimeOfDay, Pets[i].kennel_chkOut_Time.TimeOfDay) == 1 & Pets[i].Daycare == false && Convert.ToBoolean(dt_KennelInfo.Rows[0]["ChargeSaturdays"]) & (checkingOutDate.DayOfWeek == DayOfWeek.Saturday) | Convert.ToBoolean(dt_KennelInfo.Rows[0]["ChargeSundays"]) & (checkingOutDate.DayOfWeek == DayOfWeek.Monday) | !(Convert.ToBoolean(dt_KennelInfo.Rows[0]["NoBoardIfGroomed"]) & (Pets[i].grooming > 0 | Pets[i].baths > 0) & Pets[i].grBoardDiscountDay))
+                if (TimeSpan.Compare(tTime.TimeOfDay, Pets[i].kennel_chkOut_Time.TimeOfDay) == 1 & Pets[i].Daycare == false && Convert.ToBoolean(dt_KennelInfo.Rows[0]["ChargeSaturdays"]) & (checkingOutDate.DayOfWeek == DayOfWeek.Saturday) | Convert.ToBoolean(dt_KennelInfo.Rows[0]["ChargeSundays"]) & (checkingOutDate.DayOfWeek == DayOfWeek.Sunday) | !(Convert.ToBoolean(dt_KennelInfo.Rows[0]["NoBoardIfGroomed"]) & (Pets[i].grooming > 0 | Pets[i].baths > 0) & Pets[i].grBoardDiscountDay))
                 {
                     NoDays += 1;
                 }
@@ -363,12 +363,12 @@ namespace Dallenex
                             {
                                 if (NoHours > Convert.ToDouble(dt_DaycareSetUp.Rows[0]["AfterHoursChargeDay"]) & Convert.ToDouble(dt_DaycareSetUp.Rows[0]["AfterHoursChargeDay"]) > 0)
                                 {
-                                    obj_CheckInOut.Update_KennelHistory(Convert.ToInt32(enumerator.updateRunTransfer), Convert.ToInt32(dtSetUp.Rows[0]["TrxID"]), Convert.ToInt32(dtSetUp.Rows[0]["rate"]));
+                                    obj_CheckInOut.Update_KennelHistory(Convert.ToInt32(enumerator.updateRunTransfer), TrxIDS, Convert.ToInt32(dtSetUp.Rows[0]["rate"]));
                                     NoHours = 0;
                                 }
                                 else
                                 {
-                                    obj_CheckInOut.Update_KennelHistory(Convert.ToInt32(enumerator.updateRunTransfer), Convert.ToInt32(dtSetUp.Rows[0]["TrxID"]), Convert.ToInt32(dtSetUp.Rows[0]["rate"]));
+                                    obj_CheckInOut.Update_KennelHistory(Convert.ToInt32(enumerator.updateRunTransfer), TrxIDS, Convert.ToInt32(dtSetUp.Rows[0]["rate"]));
                                     if (NoHours < Convert.ToDouble(dt_DaycareSetUp.Rows[0]["MinHours"]))
                                     {
                                         NoHours = Convert.ToDouble(dt_DaycareSetUp.Rows[0]["MinHours"]);
@@ -416,7 +416,7 @@ namespace Dallenex
                 // The last argument is false for daycare pets and true for boarding pets.
                 if (Pets[i].Daycare & Convert.ToBoolean(dt_DaycareSetUp.Rows[0]["DefaultPerHour"]))
                 {
-                    if (Convert.ToDouble(dtSetUp.Rows[0]["perHour"]) > 0 & NoHours > 0)
+                    if (dtSetUp.Rows.Count > 0 && Convert.ToDouble(dtSetUp.Rows[0]["perHour"]) > 0 & NoHours > 0)
                     {
                         Pets[i].boarding = BoardingTotal(i, Convert.ToDateTime(_dtPets.Rows[0]["chkInDate"]), DateTime.Parse(lblChkOutDate.Text), NoDays, NoHours, Convert.ToDouble(dtSetUp.Rows[0]["perHour"]), Pets[i].chkInTime, DateTime.Parse(lblChkOutTime.Text), Convert.ToInt32(_dtPets.Rows[0]["PetSizeID"]), _defaultRate, _halfRate);
                     }
@@ -620,7 +620,7 @@ namespace Dallenex
 
                                 if (Pets[i].dayBoardInfo.numHalfDays > 0 & totalNumDayboardFullHalfDays > 0)
                                 {
-                                    Pets[i].dayboard = Pets[i].dayboard - Pets[i].dayBoardInfo.numHalfDays * Pets[i].dayBoardInfo.rateHalfDays;
+                                    Pets[i].dayboard = Pets[i].dayboard - Math.Min(Pets[i].dayBoardInfo.numHalfDays, totalNumDayboardFullHalfDays) * Pets[i].dayBoardInfo.rateHalfDays;
                                 }
 
                                 var betterCalculation = Ttot + Pets[i].boarding + Pets[i].dayboard;
@@ -689,7 +689,7 @@ namespace Dallenex
                             ExtraDaycareDays = ExtraDaycareDays + getFormatedValue(dt_DaycareSetUp.Rows[0]["DayBoardPenalty"].ToString()) + " overnight fee";
                         }
 
-                        Pets[i].boarding = Pets[i].boarding + Convert.ToInt32(dt_DaycareSetUp.Rows[0]["DayBoardPenalty"]);
+                        Pets[i].boarding = Pets[i].boarding + Convert.ToDouble(dt_DaycareSetUp.Rows[0]["DayBoardPenalty"]);
                         var betterCalculation = Convert.ToDouble(lblBoarding.Text) + Convert.ToDouble(dt_DaycareSetUp.Rows[0]["DayBoardPenalty"]);
                         lblBoarding.Text = getFormatedValue(betterCalculation.ToString());
                     }
@@ -772,7 +772,7 @@ namespace Dallenex
 
                             AddDiscount(Convert.ToDouble(dt.Rows[0]["Disc2Pets"]), "2nd Multi Pet" + discountTypeSymbol(Convert.ToInt32(dt.Rows[0]["InUse"]), Convert.ToDouble(dt.Rows[0]["Disc2Pets"])), true, 1, _tdncheck, false, 0, i, Convert.ToInt32(dt.Rows[0]["InUse"]), Pets[i].boarding);
                         }
-                        else if (Pets[i].Daycare == false && Pets[i].boarding > 0 && Convert.ToDouble(dt.Rows[0]["Disc1Pets"]) > 0 && enteredTimesMultipleDiscount >= 3)
+                        else if (Pets[i].Daycare == false && Pets[i].boarding > 0 && Convert.ToDouble(dt.Rows[0]["Disc3Pets"]) > 0 && enteredTimesMultipleDiscount >= 3)
                         {
                             AddDiscount(Convert.ToDouble(dt.Rows[0]["Disc3Pets"]), "3rd Multi Pet" + discountTypeSymbol(Convert.ToInt32(dt.Rows[0]["InUse"]), Convert.ToDouble(dt.Rows[0]["Disc3Pets"])), true, 1, _tdncheck, false, 0, i, Convert.ToInt32(dt.Rows[0]["InUse"]), Pets[i].boarding);
                         }
@@ -844,7 +844,7 @@ namespace Dallenex
                     int loopTo2 = noPets;
                     while(count < loopTo2)
                     {
-                        if (Pets[i].Daycare)
+                        if (Pets[count].Daycare)
                             _Pets++;
                         count++;
                     }
@@ -855,11 +855,11 @@ namespace Dallenex
                         int loopTo3 = noPets;
                         while(count < loopTo3)
                         {
-                            if (petCheckOutData.Rows.Count >= 3 && Pets[i].Daycare && ((Pets[i].boarding > 0 & _Pets >= 3) | !useDayPak))
+                            if (count == i && petCheckOutData.Rows.Count >= 3 && Pets[i].Daycare && ((Pets[i].boarding > 0 & _Pets >= 3) | !useDayPak))
                             {
                                 AddDiscount(Convert.ToDouble(dt_recSetDiscounts.Rows[0]["Daycare3Pets"]), "XYZ3", true, 1, _Pets, false, 0, i, Convert.ToInt32(dt_recSetDiscounts.Rows[0]["TypeDay3"]), Pets[i].boarding);
                             }
-                            else if (petCheckOutData.Rows.Count == 2 && Pets[i].Daycare && ((Pets[i].boarding > 0 & _Pets == 2) | !useDayPak))
+                            else if (count == i && petCheckOutData.Rows.Count == 2 && Pets[i].Daycare && ((Pets[i].boarding > 0 & _Pets == 2) | !useDayPak))
                             {
                                 AddDiscount(Convert.ToDouble(dt_recSetDiscounts.Rows[0]["Daycare2Pets"]), "XYZ2", true, 1, _Pets, false, 0, i, Convert.ToInt32(dt_recSetDiscounts.Rows[0]["TypeDay2"]), Pets[i].boarding);
                             }
