@@ -222,12 +222,13 @@ namespace Dallenex
                 // ProductID above 0 use the product price and taxable flag; the others use
                 // GeneralPrice and GeneralTaxable.
                 dt1 = obj_CheckInOut.GetRecordByID(52, Pets[i].TrxID);
+                amt = 0; subTotNoTaxable = 0;
                 if (dt1.Rows.Count > 0)
                 {
                     // From here amt holds this pet's taxable retail sum and subTotNoTaxable its
                     // non-taxable sum.
                     amt = 0; subTotNoTaxable = 0;
-                    double temp = 0;
+                    double temp = 0, retailDisc = 0;
                     bool ItemTaxable = false;
                     for (int j = 0; j < dt1.Rows.Count; j++)
                     { temp = 0;
@@ -236,7 +237,7 @@ namespace Dallenex
                             ItemTaxable = Convert.ToBoolean(dt1.Rows[j]["taxable"]);
                             if (Convert.ToBoolean(dt1.Rows[j]["taxable"]))
                             {
-                                if (dt1.Rows[j]["Discount"] != null)
+                                if (dt1.Rows[j]["Discount"] != DBNull.Value)
                                 {
                                     temp = (Convert.ToDouble(dt1.Rows[j]["price"]) - Convert.ToDouble(dt1.Rows[j]["Discount"])) * Convert.ToDouble(dt1.Rows[j]["Quantity"]);
                                     amt = amt + (Convert.ToDouble(dt1.Rows[j]["price"]) * Convert.ToDouble(dt1.Rows[j]["Quantity"]));
@@ -281,9 +282,13 @@ namespace Dallenex
                             Pets[i].Tax1 = Pets[i].Tax1 + calcTax1(true, temp);
                             Pets[i].Tax2 = Pets[i].Tax2 + calcTax2(true, temp);
                         }
-                        totDiscount = totDiscount - Convert.ToDouble(dt1.Rows[j]["Discount"]);
+                        if (dt1.Rows[j]["Discount"] != DBNull.Value)
+                        {
+                            retailDisc = retailDisc - Convert.ToDouble(dt1.Rows[j]["Discount"]);
+                        }
                     }
-                    subTotal = subTotal + amt+ subTotNoTaxable + totDiscount;
+                    totDiscount = totDiscount + retailDisc;
+                    subTotal = subTotal + amt+ subTotNoTaxable + retailDisc;
                     Pets[i].Tax1 = Pets[i].Tax1;
                     Pets[i].Tax2 = Pets[i].Tax2;
                 }
@@ -538,16 +543,16 @@ namespace Dallenex
                 {
                     if (tmpS == "1" || tmpS == "2" || tmpS == "3" || tmpS == "4")
                     {
-                        tmpForm = Mid(tmpForm, tmpForm.Length, 1);
+                        tmpForm = Mid(tmpForm, 1, tmpForm.Length - 1);
                     }
                     else if (tmpS == "8" || tmpS == "9" || tmpS == "5" || tmpS == "6" || tmpS == "7")
                     {
-                        tmpS = Mid(tmpForm, tmpForm.Length, -1);
+                        tmpS = Mid(tmpForm, tmpForm.Length - 1, 1);
                         tmpD = Convert.ToInt32(tmpS);
                         tmpForm = Mid(tmpForm, 1, tmpForm.Length - 2);
                         if (tmpD == 9)
                         {
-                            tmpD = Convert.ToInt32(tmpForm);
+                            tmpD = Convert.ToInt32(Mid(tmpForm, 1, tmpForm.Length - 1));
                             tmpD++;
                             tmpForm = tmpD.ToString();
                         }
@@ -674,10 +679,10 @@ namespace Dallenex
                         else if ((visitCredits[i].AmountNotUsed < 0 || petNo == 1))
                         {
                             // The credit is used in part. A charge of 30 against -50 leaves
-                            // AmountNotUsed at -20, and amountRefunded becomes -50 - (-20) = -30,
+                            // AmountNotUsed at -20, and amountRefunded drops by the 30 used,
                             // which brings the charge to 0.
                             visitCredits[i].AmountNotUsed = visitCredits[i].AmountNotUsed + (amount + amountRefunded);
-                            amountRefunded = amountRefunded + visitCredits[i].amount - visitCredits[i].AmountNotUsed;
+                            amountRefunded = amountRefunded - (amount + amountRefunded);
                             double credsUsed = visitCredits[i].amount - visitCredits[i].AmountNotUsed;
                             visitCredits[i].f2 = getFormatedValue(credsUsed.ToString());
                             visitCredits[i].Added = true;
