@@ -163,15 +163,15 @@ namespace Dallenex
                     for (int i = 0; i < RecSet.Rows.Count; i++)
                     {
                         DataTable RecSet1 = new DataTable();
-                        RecSet1 = obj_CheckInOut.GetRecordByID(63, Convert.ToInt32(RecSet.Rows[0]["RunID"]));
+                        RecSet1 = obj_CheckInOut.GetRecordByID(63, Convert.ToInt32(RecSet.Rows[i]["RunID"]));
                         if (!String.IsNullOrWhiteSpace(obj_CheckInOut.sErrorCode))
                         {
                             MessageBox.Show(obj_CheckInOut.sErrorCode, "Error Message", MessageBoxButtons.OK, MessageBoxIcon.Error);
                             this.Cursor = Cursors.Arrow;
                             return 0;
                         }
-                        ddi = Convert.ToDateTime(RecSet.Rows[0]["TransferInDate"]);
-                        ddo = Convert.ToDateTime(RecSet.Rows[0]["TransferoutDate"]);
+                        ddi = Convert.ToDateTime(RecSet.Rows[i]["TransferInDate"]);
+                        ddo = Convert.ToDateTime(RecSet.Rows[i]["TransferoutDate"]);
                         // This is whole days between transfer in and out, with any fraction of a
                         // day dropped.
                         dd = getDateDiffinDays(ddi, ddo);
@@ -188,9 +188,9 @@ namespace Dallenex
                         }
                         //GET THE PRICE TO CHARGE FROM DIFFERENT SOURCES DEPENDING ON THE 'OVERRIDE' settings
 
-                        if (Convert.ToInt32(dt_KennelInfo.Rows[0]["KennelChargeType"]) == 0 || Convert.ToBoolean(RecSet1.Rows[i]["Override"]) == true)
+                        if (Convert.ToInt32(dt_KennelInfo.Rows[0]["KennelChargeType"]) == 0 || Convert.ToBoolean(RecSet1.Rows[0]["Override"]) == true)
                         {
-                            nm = Convert.ToDouble(RecSet1.Rows[i]["Rate"]);
+                            nm = Convert.ToDouble(RecSet1.Rows[0]["Rate"]);
                         }
                         else
                         {
@@ -210,7 +210,7 @@ namespace Dallenex
                         Pets[CurrentPet].runTransfers[k] = dd.ToString() + " English on " + RecSet1.Rows[0]["type"].ToString() + " run (" + string.Format("{0:0.00}", nm) + "$/day)";
                         Pets[CurrentPet].runTransfersRates[k] = nm;
                         Pets[CurrentPet].runTransfersNumDays[k] = Convert.ToInt32(dd);
-                        Pets[CurrentPet].runTransfersRunType[k] = RecSet1.Rows[i]["type"].ToString();
+                        Pets[CurrentPet].runTransfersRunType[k] = RecSet1.Rows[0]["type"].ToString();
                         Pets[CurrentPet].runTransfersRunID[k] = Convert.ToInt32(RecSet.Rows[i]["runID"].ToString());
 
                         k++;
@@ -249,10 +249,10 @@ namespace Dallenex
                     }
                     else
                     {
-                        // x has a half day here. Convert.ToInt32 rounds halves to the even number.
+                        // x has a half day here. Math.Floor drops the half.
                         // For example, x = 2.5, d = 30 and a half rate of 18 give 2 × 30 + 18 =
                         // 78.
-                        total += Convert.ToInt32(x) * d + HalfBoardRate;
+                        total += Math.Floor(x) * d + HalfBoardRate;
                     }
                 }
                 // Seasonal adjustments apply only to boarding, and only when there is something to
@@ -368,17 +368,16 @@ namespace Dallenex
                     Pets[pos].inTraining = true;
                     total = 0;
                     unPaid = 0;
-                    // Package row i is read for training record i. Fewer package rows than records
-                    // throws, and the catch returns 0.
+                    // The first package row is read for every training record.
                     for (i = 0; i < RecSet.Rows.Count; i++)
                     {
                         //deduct uses in package and lets see if it has any amount to subtract
                         if (RecSet1.Rows.Count > 0)
                         {
-                            TrainingPackageID = Convert.ToInt32(RecSet1.Rows[i]["PackageID"]);
-                            TrainingPackageTrxID = Convert.ToInt32(RecSet1.Rows[i]["PackageTrxID"]);
-                            TrainingPackageName = RecSet1.Rows[i]["Name"].ToString();
-                            TrainingPackageUses = Convert.ToInt32(RecSet1.Rows[i]["Uses"]);
+                            TrainingPackageID = Convert.ToInt32(RecSet1.Rows[0]["PackageID"]);
+                            TrainingPackageTrxID = Convert.ToInt32(RecSet1.Rows[0]["PackageTrxID"]);
+                            TrainingPackageName = RecSet1.Rows[0]["Name"].ToString();
+                            TrainingPackageUses = Convert.ToInt32(RecSet1.Rows[0]["Uses"]);
                             // tTrainingPackageUses is a form field, so uses consumed carry over
                             // between pets and calls.
                             tTrainingPackageUses++;
@@ -400,7 +399,7 @@ namespace Dallenex
                         total += Convert.ToDouble(RecSet.Rows[i][2]);
                         if (RecSet.Rows[i][7].ToString() != "")
                         {
-                            unPaid += Convert.ToDouble((RecSet.Rows[i][7]).ToString());
+                            total += Convert.ToDouble((RecSet.Rows[i][7]).ToString());
                         }
                     }
                 }
@@ -637,7 +636,7 @@ namespace Dallenex
                     int q;
                     if (recSet2.Rows.Count > 0)
                     {
-                        q = recSet2.Rows.Count - 1;
+                        q = Math.Min(recSet2.Rows.Count, DaycarePackageID.Length);
                     }
                     else
                     {
