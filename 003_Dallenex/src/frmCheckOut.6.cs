@@ -32,7 +32,7 @@ namespace Dallenex
 					{
 						if (getDateDiffinDays(Pets[count].chkInTime, DateTime.Today) / 3600d > halfDays)
 						{
-							tDaycarePackageUses[usingPck] = 1;
+							tDaycarePackageUses[usingPck] = 2;
 						}
 						else
 						{
@@ -310,7 +310,7 @@ namespace Dallenex
                     // The bill and tip before payments and deposits (lblBalance already has them
                     // off, lblTotal the deposits; payments hold the tip), since both are taken off below.
                     remaining = Convert.ToDouble(this.lblTotal.Text) + Math.Abs(Convert.ToDouble(depositsText)) + Convert.ToDouble(this.lblTipAmount.Text);
-                    if (this.payments.Count > 0 && Convert.ToDouble(this.payments[0].amount) > 0)
+                    if (this.petCheckOutData.Rows.Count == petsDone && this.payments.Count > 0 && Convert.ToDouble(this.payments[0].amount) > 0)
                     {
                         double openAmount = 0.0;
                         inner = 0;
@@ -358,16 +358,19 @@ namespace Dallenex
                     }
                     // Unused deposits reduce the balance, and what they cannot cover becomes the
                     // pending bill. For example, a balance of 50 with 20 in deposits leaves a bill
-                    // of 30. amountNotUsed carries over between pets.
-                    if (amountNotUsed >= remaining)
+                    // of 30. Payments and deposits are applied only on the last pet.
+                    if (this.petCheckOutData.Rows.Count == petsDone)
                     {
-                        amountNotUsed -= remaining;
-                        remaining = 0.0;
-                    }
-                    else
-                    {
-                        remaining -= amountNotUsed;
-                        amountNotUsed = 0.0;
+                        if (amountNotUsed >= remaining)
+                        {
+                            amountNotUsed -= remaining;
+                            remaining = 0.0;
+                        }
+                        else
+                        {
+                            remaining -= amountNotUsed;
+                            amountNotUsed = 0.0;
+                        }
                     }
                     // Only the last pet creates the pending bill. Earlier pets fall to createDue =
                     // false, so their tax entries carry CustomerDueTrxID 0 and are not marked due.
@@ -396,7 +399,7 @@ namespace Dallenex
                     customerDueTrxID = 0;
                 }
                 this.CreateTaxEntry(this.Pets[i].Tax1 + tax1Adjust, this.Pets[i].Tax2 + tax2Adjust, customerDueTrxID, System.DateTime.Now, (balance > 0.0) ? createDue : false, this.Pets[i].TrxID);
-                if ((this.servicesUsingDaycarePackages.Count > 0) && (this.servicesUsingDaycarePackages[0] > 0))
+                if ((i == 0) && (this.servicesUsingDaycarePackages.Count > 0) && (this.servicesUsingDaycarePackages[0] > 0))
                 {
                     DataTable recSet = new DataTable();
                     for (int j = 0; j < this.servicesUsingDaycarePackages[0]; j++)
@@ -411,24 +414,24 @@ namespace Dallenex
                             {
                                 string svcTime;
                                 string svcDone;
-                                if (!string.IsNullOrEmpty(recSet.Rows[j]["SvcTime"].ToString()) & !string.IsNullOrWhiteSpace(recSet.Rows[j]["SvcTime"].ToString()))
+                                if (!string.IsNullOrEmpty(recSet.Rows[0]["SvcTime"].ToString()) & !string.IsNullOrWhiteSpace(recSet.Rows[0]["SvcTime"].ToString()))
                                 {
-                                    svcTime = recSet.Rows[j]["SvcTime"].ToString();
+                                    svcTime = recSet.Rows[0]["SvcTime"].ToString();
                                 }
                                 else
                                 {
                                     svcTime = "NULL";
                                 }
-                                if (Convert.ToBoolean(recSet.Rows[j]["SvcDone"]) & !string.IsNullOrEmpty(recSet.Rows[j]["SvcDone"].ToString()))
+                                if (Convert.ToBoolean(recSet.Rows[0]["SvcDone"]) & !string.IsNullOrEmpty(recSet.Rows[0]["SvcDone"].ToString()))
                                 {
-                                    svcDone = recSet.Rows[j]["SvcDone"].ToString();
+                                    svcDone = recSet.Rows[0]["SvcDone"].ToString();
                                 }
                                 else
                                 {
                                     svcDone = "NULL";
                                 }
-                                this.obj_CheckInOut.Insert_Service_History(0x54, Convert.ToInt32(recSet.Rows[j]["TrxID"]), Convert.ToInt32(recSet.Rows[j]["ServiceID"]), Convert.ToDateTime(recSet.Rows[j]["SvcDate"]), Convert.ToInt32(recSet.Rows[j]["Frequency"]) - this.servicesUsingDaycarePackagesToSeparate[j], recSet.Rows[j]["inst"].ToString(), Convert.ToInt32(recSet.Rows[j]["PetID"]), Convert.ToDouble(recSet.Rows[j]["price"]), Login.employee_ID, Convert.ToDateTime(svcTime), Convert.ToDateTime(svcDone), Convert.ToInt32(recSet.Rows[j]["DoneBy"]), Convert.ToBoolean(recSet.Rows[j]["OutSvc"]), Convert.ToInt32(recSet.Rows[j]["GroomingID"]), Convert.ToInt32(recSet.Rows[j]["LastModifiedBy"]), Convert.ToDateTime(recSet.Rows[j]["LastModified"]), Convert.ToDateTime(recSet.Rows[j]["Added"]), Convert.ToInt32(recSet.Rows[j]["PackageTrxID"]), 0);
-                                this.obj_CheckInOut.Update_Service_History(0x55, Convert.ToInt32(recSet.Rows[j]["Frequency"]) - this.servicesUsingDaycarePackagesToSeparate[j], Convert.ToInt32(this.servicesUsingDaycarePackagesPackageTrxID[j]), 0.0, this.servicesUsingDaycarePackages[j]);
+                                this.obj_CheckInOut.Insert_Service_History(0x54, Convert.ToInt32(recSet.Rows[0]["TrxID"]), Convert.ToInt32(recSet.Rows[0]["ServiceID"]), Convert.ToDateTime(recSet.Rows[0]["SvcDate"]), Convert.ToInt32(recSet.Rows[0]["Frequency"]) - this.servicesUsingDaycarePackagesToSeparate[j], recSet.Rows[0]["inst"].ToString(), Convert.ToInt32(recSet.Rows[0]["PetID"]), Convert.ToDouble(recSet.Rows[0]["price"]), Login.employee_ID, Convert.ToDateTime(svcTime), Convert.ToDateTime(svcDone), Convert.ToInt32(recSet.Rows[0]["DoneBy"]), Convert.ToBoolean(recSet.Rows[0]["OutSvc"]), Convert.ToInt32(recSet.Rows[0]["GroomingID"]), Convert.ToInt32(recSet.Rows[0]["LastModifiedBy"]), Convert.ToDateTime(recSet.Rows[0]["LastModified"]), Convert.ToDateTime(recSet.Rows[0]["Added"]), Convert.ToInt32(recSet.Rows[0]["PackageTrxID"]), 0);
+                                this.obj_CheckInOut.Update_Service_History(0x55, Convert.ToInt32(recSet.Rows[0]["Frequency"]) - this.servicesUsingDaycarePackagesToSeparate[j], Convert.ToInt32(this.servicesUsingDaycarePackagesPackageTrxID[j]), 0.0, this.servicesUsingDaycarePackages[j]);
                             }
                         }
                         else
@@ -570,7 +573,7 @@ namespace Dallenex
             index = 0;
             while (index < this.petCheckOutData.Rows.Count)
             {
-                if (((this.Pets[discountPet].groom_Disc != 0.0) | (this.Pets[discountPet].bath_Disc != 0.0)) | (this.Pets[discountPet].man_groom_Disc != 0.0))
+                if (((this.Pets[index].groom_Disc != 0.0) | (this.Pets[index].bath_Disc != 0.0)) | (this.Pets[index].man_groom_Disc != 0.0))
                 {
                     inner = 0;
                     while (inner < this.grDiscounts[0].disc)
@@ -587,7 +590,7 @@ namespace Dallenex
             }
             this.obj_CheckInOut.Update_Customer(100, Convert.ToInt32(frmMenu.customer_ID), this.lblChkOutDate.Text);
             inner = 0;
-            while (inner < 1)
+            while (inner < 2)
             {
                 // Negative remaining uses are clamped to 0 before saving. A package that has not
                 // yet been activated is activated now, with its expiry read from the package
@@ -602,14 +605,14 @@ namespace Dallenex
                     else
                     {
                         tblCredits = this.obj_CheckInOut.GetRecordByID(0x68, this.PackageTrxID[inner]);
-                        int iDayCarePackage_ID = Convert.ToInt32(tblCredits.Rows[inner]["packageid"]);
+                        int iDayCarePackage_ID = Convert.ToInt32(tblCredits.Rows[0]["packageid"]);
                         tblCredits = this.obj_CheckInOut.GetRecordByID(0x69, iDayCarePackage_ID);
                         this.obj_CheckInOut.Update_Daycare(0x66, this.DaycarePackageUses[inner], this.PackageTrxID[inner], DateTime.Now.ToString(), true, tblCredits.Rows[0]["expires"].ToString());
                     }
                 }
                 if (this.tDaycarePackageUses[inner] > 0 & this.tDaycarePackageUses[inner] != 0)
                 {
-                    this.obj_CheckInOut.insert_DaycareUses(0x67, this.PackageTrxID[inner], Login.employee_ID, DateTime.Now.ToString(), this.DaycarePackageUses[this.usingPck], true);
+                    this.obj_CheckInOut.insert_DaycareUses(0x67, this.PackageTrxID[inner], Login.employee_ID, DateTime.Now.ToString(), this.DaycarePackageUses[inner], true);
                     this.obj_CheckInOut.Update_Daycare(0x65, this.DaycarePackageUses[inner], this.PackageTrxID[inner], "", false, "");
                 }
                 inner++;

@@ -113,9 +113,9 @@ namespace Dallenex.Tests
             return s;
         }
 
-        // Opens the check-out for the stay; the screen works the bill out as it opens, with the
-        // check-out at the present time.
-        void Open(Stay s)
+        // Opens the check-out for the stay (and a second pet's, checked out with it); the screen
+        // works the bill out as it opens, with the check-out at the present time.
+        void Open(Stay s, Stay second = null)
         {
             frmMenu.customer_ID = s.Client.ToString();
             frmMenu.customer_FUllName = tag + " Chk";
@@ -125,6 +125,8 @@ namespace Dallenex.Tests
             dt.Columns.Add("CheckIn", typeof(string)); dt.Columns.Add("TimeIn", typeof(string));
             dt.Columns.Add("useDayPakType", typeof(string)); dt.Columns.Add("IsFromK9Manager", typeof(bool));
             dt.Rows.Add(s.Pet, s.Client, s.PetName, "1", DateTime.Today.ToShortDateString(), "10:00", "0", true);
+            if (second != null)
+                dt.Rows.Add(second.Pet, s.Client, second.PetName, "1", DateTime.Today.ToShortDateString(), "10:00", "0", true);
             form = new frmCheckOut(dt);
             form.Show();
             Application.DoEvents();
@@ -453,6 +455,30 @@ namespace Dallenex.Tests
             using (var pending = new frmClient_PendingDeposits(s.Client.ToString()))
                 Assert.Equal(0, pending.LoadDeposits());
             Assert.Equal(bill, Convert.ToDouble(Row("SELECT SUM(Amount) FROM FinancialHistory WHERE TrxID = " + s.TrxID)[0]), 2);
+        }
+
+        // Two pets leaving together with a deposit and a part payment: the pending bill, written
+        // with the last pet, is the balance the screen shows, both taken off once.
+        [Fact]
+        public void TwoPetsPendingBillIsTheBalanceShownAfterADepositAndAPartPayment()
+        {
+            Stay s = CheckIn(2, 30.00);
+            Stay max = new Stay { Client = s.Client, PetName = "Max" + tag };
+            max.Pet = Insert("INSERT INTO Pet (CustomerID, Name, PetSizeID, aggressive) VALUES (" + s.Client + ", '" + max.PetName + "', 1, 0)",
+                "SELECT PetID FROM Pet WHERE Name = '" + max.PetName + "'");
+            max.TrxID = Insert("INSERT INTO KennelHistory (CustomerID, PetID, RunID, chkInStatus, chkInDate, chkInTime, chkOutDate, BoardingRate) VALUES ("
+                + s.Client + ", " + max.Pet + ", 1, 1, '" + D(DateTime.Today.AddDays(-2)) + "', '" + D(DateTime.Today.AddDays(-2).AddHours(10)) + "', '" + D(DateTime.Today) + "', 30)",
+                "SELECT TrxID FROM KennelHistory WHERE PetID = " + max.Pet);
+            using (var deposit = new frmClient_Deposits("Chk, " + tag))
+                Assert.True(deposit.SaveDeposit(s.Client, "20", 1));
+            Open(s, max);
+
+            Assert.Equal("-20.00", Text("lblDeposits"));
+            Pay("CA", "10");
+            string balance = Text("lblBalance");
+            Assert.True(Convert.ToDouble(balance) > 0);
+            Call("cmdChkOut_Click");
+            Assert.Equal(balance, Convert.ToDouble(Row("SELECT SUM(AmountDue) FROM CustomerDue WHERE TrxID IN (" + s.TrxID + ", " + max.TrxID + ")")[0]).ToString("0.00"));
         }
 
         static string PdfText(string path)
