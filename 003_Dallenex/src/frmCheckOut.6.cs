@@ -309,7 +309,8 @@ namespace Dallenex
                 {
                     // The bill and tip before payments and deposits (lblBalance already has them
                     // off, lblTotal the deposits; payments hold the tip), since both are taken off below.
-                    remaining = Convert.ToDouble(this.lblTotal.Text) + Math.Abs(Convert.ToDouble(depositsText)) + Convert.ToDouble(this.lblTipAmount.Text);
+                    // A payment clears the tip label, and TipTotal keeps the tip it took.
+                    remaining = Convert.ToDouble(this.lblTotal.Text) + Math.Abs(Convert.ToDouble(depositsText)) + (Convert.ToDouble(this.lblTipAmount.Text) > 0 ? Convert.ToDouble(this.lblTipAmount.Text) : this.TipTotal);
                     if (this.petCheckOutData.Rows.Count == petsDone && this.payments.Count > 0 && Convert.ToDouble(this.payments[0].amount) > 0)
                     {
                         double openAmount = 0.0;

@@ -137,13 +137,19 @@ namespace Dallenex
                             if (transectionStatus == true)
                             {
                                 DateTime DateTime = DateTime.Now;
-                                obj_Payment.InsertCardTransactionWithChkoutTime("CheckOut", Convert.ToDouble(txtPaymentAmount.Text), false, Login.employee_ID, DateTime, frmMenu.customer_FUllName, "1234567891011", "EMV Trx", AuthorizeCode, 1, Convert.ToDecimal(transectionID), tTime);
+                                obj_Payment.InsertCardTransactionWithChkoutTime("CheckOut", Convert.ToDouble(txtPaymentAmount.Text), false, Login.employee_ID, DateTime, frmMenu.customer_FUllName, "1234567891011", "EMV Trx", transectionID, 1, Convert.ToDecimal(transectionID), tTime);
 
                                 MessageBox.Show(transectionMessage, "Success Message", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                                 Print(chkAutoPrint.Checked);
                                 pnlCC.Dispose();
                                 String resultMessage = clsProcessPayment.ReturnAfterProcessPayment[3].ToString();
                                 frmCCReciept ccReciept = new frmCCReciept(transectionID, "1234567891011", "EMV Transaction", "1220", Convert.ToDouble(txtPaymentAmount.Text), false, frmCreditCard.name, cboLanguage.SelectedIndex, RecieptPrinterName);
+                            }
+                            else
+                            {
+                                MessageBox.Show(transectionMessage, "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                this.Cursor = Cursors.Arrow;
+                                return;
                             }
                         }
                         else if (TransectionKey != "" && ApiLogin != "")
@@ -166,9 +172,9 @@ namespace Dallenex
                                 zip = txtZip.Text;
                                 expiDate = txtExpDate.Text;
                                 ccv = txtCVV.Text;
-                                // Substring throws ArgumentOutOfRangeException if fewer than four
-                                // characters were entered.
-                                lastFour = txtCreditCard.Text.Substring(txtCreditCard.Text.Length - 4);
+                                // If fewer than four characters were entered, the whole text is
+                                // kept as the last four.
+                                lastFour = txtCreditCard.Text.Length >= 4 ? txtCreditCard.Text.Substring(txtCreditCard.Text.Length - 4) : txtCreditCard.Text;
                             }
                             else
                             {
@@ -461,7 +467,7 @@ namespace Dallenex
                     lblTipAdded.Text = lblTipAmount.Text + " Tip Added";
                 }
                 TipEmployeeID = 0;
-                lblTipAmount.Text = string.Format("{0:0.00}", lblTipAmount.Text);
+                lblTipAmount.Text = string.Format("{0:0.00}", 0);
                 //End Reset
 
                 //calculate rewards

@@ -414,6 +414,25 @@ namespace Dallenex.Tests
             Assert.Equal(balance, Convert.ToDouble(Row("SELECT AmountDue FROM CustomerDue WHERE TrxID = " + s.TrxID)[0]).ToString("0.00"));
         }
 
+        // A bill with a tip paid in two parts: the second payment goes through and the tip is
+        // recorded once, with the first.
+        [Fact]
+        public void ABillWithATipCanBePaidInTwoPartsAndTheTipIsRecordedOnce()
+        {
+            Stay s = CheckIn(2, 50.00);
+            Open(s);
+            Call("lblTipEmployee_Click");
+            Control<ComboBox>("cboTipEmployee").SelectedValue = 1;
+            Call("cmdSave_Click");
+            tipPercent = "10";
+            Call("button4_Click");
+            double tip = Billed(2) * 50.00 / 10;
+            Pay("CA", "50");
+            Pay("CA", Text("lblBalance"));
+            Assert.Equal("0.00", Text("lblBalance"));
+            Assert.Equal(tip, Convert.ToDouble(Row("SELECT SUM(TipAmount) FROM FinancialHistory WHERE TrxID = " + s.TrxID)[0]), 2);
+        }
+
         // J42/J33: a credit given on the credits screen lowers the client's next bill, and the
         // profile's credit list shows it as the check-out does.
         [Fact]
