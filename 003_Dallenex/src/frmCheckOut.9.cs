@@ -36,6 +36,7 @@ namespace Dallenex
             // The boarding cap is the boarding total plus its automatic discount. With boarding
             // 180 and board_Disc 20, any discount up to 200.00 passes.
             tot = Math.Round(Pets[Petindex].boarding + Pets[Petindex].board_Disc, 2);
+            if (String.IsNullOrEmpty(txtDiscounts0.Text)) txtDiscounts0.Text = "0.00";
             discAmount = getDiscountAmount(Convert.ToDouble(txtDiscounts0.Text), tot, boardMod);
             if (discAmount > tot)
             {
@@ -56,6 +57,7 @@ namespace Dallenex
             // The grooming cap combines grooming and baths and subtracts both automatic discounts.
             // With grooming 60, baths 25, groom_Disc 5 and bath_Disc 0, the cap is 80.
             tot = Pets[Petindex].grooming + Pets[Petindex].baths - Pets[Petindex].groom_Disc - Pets[Petindex].bath_Disc;
+            if (String.IsNullOrEmpty(txtDiscounts1.Text)) txtDiscounts1.Text = "0.00";
             discAmount = getDiscountAmount(Convert.ToDouble(txtDiscounts1.Text), tot, groomMod);
             if (discAmount > tot)
             {
@@ -75,6 +77,7 @@ namespace Dallenex
             int medsMod = Convert.ToInt32(((KeyValuePair<string, string>)cboModType2.SelectedItem).Key);
 
             tot = Pets[Petindex].Medications + Pets[Petindex].med_Disc;
+            if (String.IsNullOrEmpty(txtDiscounts2.Text)) txtDiscounts2.Text = "0.00";
             discAmount = getDiscountAmount(Convert.ToDouble(txtDiscounts2.Text), tot, medsMod);
             if (discAmount > tot)
             {
@@ -92,6 +95,7 @@ namespace Dallenex
             int dietsMod = Convert.ToInt32(((KeyValuePair<string, string>)cboModType3.SelectedItem).Key);
 
             tot = Pets[Petindex].Diets + Pets[Petindex].diet_Disc;
+            if (String.IsNullOrEmpty(txtDiscounts3.Text)) txtDiscounts3.Text = "0.00";
             discAmount = getDiscountAmount(Convert.ToDouble(txtDiscounts3.Text), tot, dietsMod);
             if (discAmount > tot)
             {
@@ -109,6 +113,7 @@ namespace Dallenex
             int serviceMod = Convert.ToInt32(((KeyValuePair<string, string>)cboModType4.SelectedItem).Key);
 
             tot = Pets[Petindex].services + Pets[Petindex].services_Disc;
+            if (String.IsNullOrEmpty(txtDiscounts4.Text)) txtDiscounts4.Text = "0.00";
             discAmount = getDiscountAmount(Convert.ToDouble(txtDiscounts4.Text), tot, serviceMod);
             if (discAmount > tot)
             {
@@ -126,6 +131,7 @@ namespace Dallenex
             int trainingMod = Convert.ToInt32(((KeyValuePair<string, string>)cboModType5.SelectedItem).Key);
 
             tot = Pets[Petindex].Training + Pets[Petindex].train_Disc;
+            if (String.IsNullOrEmpty(txtDiscounts5.Text)) txtDiscounts5.Text = "0.00";
             discAmount = getDiscountAmount(Convert.ToDouble(txtDiscounts5.Text), tot, trainingMod);
             if (discAmount > tot)
             {
