@@ -64,7 +64,7 @@ namespace Dallenex
                     PaymentAmount2 = Math.Round(PaymentAmount - tipValue, 2);
                     int oldPayCount = payments.Count;
 
-                    if (((PaymentAmount2 > Pt && cmboPayment.Text != "CA") || (oldPayCount > 0 && PaymentAmount2 > Bal && cmboPayment.Text != "1")) && payments[0].amount == "0")
+                    if (((PaymentAmount2 > Pt && cmboPayment.Text != "CA") || (oldPayCount > 0 && PaymentAmount2 > Bal && cmboPayment.Text != "1")) && (payments.Count == 0 || payments[0].amount == "0"))
                     {
 
                         MessageBox.Show("Payment is exceeding amount due for a non-cash transaction", "Information Message", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -150,6 +150,8 @@ namespace Dallenex
                         if (Convert.ToDouble(giftcard.Rows[0]["amount"].ToString()) < PaymentAmount)
                         {
                             MessageBox.Show("There is only " + (Math.Round(Convert.ToDouble(giftcard.Rows[0]["amount"].ToString()), 2)).ToString() + "in this giftcard");
+                            this.Cursor = Cursors.Default;
+                            return;
                         }
                         PaymentAmount = Convert.ToDouble(giftcard.Rows[0]["amount"]);
                         double NewBalance = Math.Round(PaymentAmount - Convert.ToDouble(txtPaymentAmount.Text), 2);
@@ -165,6 +167,8 @@ namespace Dallenex
                     else
                     {
                         MessageBox.Show("Giftcard " + txtGiftcard.Text + "' not found");
+                        this.Cursor = Cursors.Default;
+                        return;
                     }
                 }
 
@@ -287,7 +291,7 @@ namespace Dallenex
                     lblTipAdded.Text = lblTipAmount.Text + " Tip Added";
                 }
                 this.TipEmployeeID = 0;
-                lblTipAmount.Text = string.Format("{0:0.00}", lblTipAmount.Text);
+                lblTipAmount.Text = string.Format("{0:0.00}", 0.0);
 
 
                 if (Convert.ToInt32(frmMenu.customer_ID) != 0)
@@ -508,7 +512,7 @@ namespace Dallenex
                         AmountPaid = 0.0;
                         for (i = 1; i <= payments.Count; i++)
                         {
-                            AmountPaid += Convert.ToDouble(payments[i - 1]);
+                            AmountPaid += Convert.ToDouble(payments[i - 1].amount);
                         }
                         PaymentAmount = Convert.ToDouble(lblDue.Text);
                         PaymentAmount -= AmountPaid;
@@ -592,6 +596,10 @@ namespace Dallenex
             double AmountPaid = 0.0;
 
             AmountPaid = 0.0;
+            for (int i = 1; i <= payments.Count; i++)
+            {
+                AmountPaid += Convert.ToDouble(payments[i - 1].amount);
+            }
             amountdue = Convert.ToDouble(lblDue.Text);
             amountdue -= AmountPaid;
             temptip = amount;
