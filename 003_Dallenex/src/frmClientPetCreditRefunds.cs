@@ -80,7 +80,7 @@ namespace Dallenex
                                 zip = txtZip.Text;
                                 expiDate = txtExpDate.Text;
                                 ccv = txtCVV.Text;
-                                CardLastFour = txtCreditCard.Text.Substring(txtCreditCard.Text.Length - 4);
+                                CardLastFour = txtCreditCard.Text.Substring(Math.Max(0, txtCreditCard.Text.Length - 4));
 
                             }
                             else

@@ -1050,7 +1050,7 @@ namespace Dallenex
 
                             if (frmCreditCard.returnResponse == 2)
                             {
-                                cardNumber = txtCreditCard.Text; street = txtStreet.Text; zip = txtZip.Text; expiDate = txtExpDate.Text; ccv = txtCVV.Text; last4Digits = txtCreditCard.Text.Substring(txtCreditCard.Text.Length - 4);
+                                cardNumber = txtCreditCard.Text; street = txtStreet.Text; zip = txtZip.Text; expiDate = txtExpDate.Text; ccv = txtCVV.Text; last4Digits = txtCreditCard.Text.Substring(Math.Max(0, txtCreditCard.Text.Length - 4));
                             }
                             else
                             {
