@@ -241,8 +241,8 @@ namespace Dallenex
         }
 
         /// <summary>
-        /// Special_Instruction reads the form's PetID field, not this parameter. PetRecord assigns
-        /// that field only near its end, after the calls above it have run.
+        /// Special_Instruction reads the form's PetID field, not this parameter. That field is
+        /// assigned here before the calls that read it, and again near the end of PetRecord.
         /// </summary>
         void LoadData(string P_CustomerID, int PetID)
         {
@@ -253,6 +253,7 @@ namespace Dallenex
                 // to fill the fields.
                 if (obj_clsClientProfile.GetPetRecord(P_CustomerID, PetID).Rows.Count > 0)
                 {
+                    this.PetID = PetID;
                     PetToolbarUpdate();
                     SelectPetSize();
                     SelectAge();

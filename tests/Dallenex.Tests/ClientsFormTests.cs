@@ -91,6 +91,29 @@ namespace Dallenex.Tests
             }
         }
 
+        // J9: a pet added from the profile is shown with its own instructions and last visits,
+        // not those of the pet shown before it.
+        [Fact]
+        public void ProfileShowsTheAddedPetsOwnInstructions()
+        {
+            int id = AddClient("Switch" + Guid.NewGuid().ToString("N").Substring(0, 8), "4 Oak St");
+            DataBase db = new DataBase();
+            db.Exec_Qry("INSERT INTO Pet (CustomerID, Name, PetTypeID, SexID, PetSizeID, weight, Added, DOB, SpecialInstruction, MainSpecial, LastBoard) VALUES (" + id + ", 'Alto', 1, 1, 1, '20', NOW(), '2021-05-01', 'Pills at noon', 1, '2024-03-02')");
+            int first = Convert.ToInt32(db.Get_DT_Qry("SELECT MAX(PetID) FROM Pet WHERE CustomerID = " + id).Rows[0][0]);
+
+            using (frmClientProfile profile = new frmClientProfile(id.ToString(), first, null, 0))
+            {
+                Invoke(profile, "frmClientProfile_Load", profile, EventArgs.Empty);
+                Assert.Equal("Pills at noon", Field<string>(profile, "SpecialInstruction"));
+                // Add Pet saves the new pet, then the profile loads it before refilling its pet list.
+                db.Exec_Qry("INSERT INTO Pet (CustomerID, Name, PetTypeID, SexID, PetSizeID, weight, Added, DOB) VALUES (" + id + ", 'Brio', 1, 1, 1, '12', NOW(), '2022-05-01')");
+                int added = Convert.ToInt32(db.Get_DT_Qry("SELECT MAX(PetID) FROM Pet WHERE CustomerID = " + id).Rows[0][0]);
+                Invoke(profile, "LoadData", id.ToString(), added);
+                Assert.Equal("", Field<string>(profile, "SpecialInstruction"));
+                Assert.Equal("", Field<Label>(profile, "txtLvisit").Text);
+            }
+        }
+
         // latestDesposit: the amount of the client's newest deposit row, 0 with none.
         [Fact]
         public void LatestDepositIsTheNewestDepositRow()
