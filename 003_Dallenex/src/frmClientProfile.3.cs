@@ -470,7 +470,12 @@ namespace Dallenex
 
             Cursor = Cursors.WaitCursor;
             errorProvider1.Clear();
-            Save_Update(2);
+            if (!Save_Update(2))
+            {
+                MessageBox.Show(obj_Pet.sErrorCode, "Error Message", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                Cursor = Cursors.Arrow;
+                return;
+            }
 
             /// Binds Pet Information..
 
