@@ -979,6 +979,10 @@ namespace Dallenex
                     panelClientStatus.Visible = true;
                     panelClientStatus.BackColor = Color.FromName(AlertDt.Rows[0]["Color"].ToString());
                 }
+                else
+                {
+                    panelClientStatus.Visible = false;
+                }
                     
             }
         }
