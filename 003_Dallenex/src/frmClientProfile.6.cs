@@ -129,8 +129,9 @@ namespace Dallenex
                     AddPetSticky("");
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                System.Windows.Forms.MessageBox.Show(ex.Message, "Error Message", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
                 this.Cursor = Cursors.Arrow;
             }
             this.Cursor = Cursors.Arrow;
