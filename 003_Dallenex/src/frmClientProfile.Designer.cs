@@ -963,7 +963,7 @@ namespace Dallenex
 			btnPanelClose.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
 			btnPanelClose.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
 			btnPanelClose.FlatStyle = FlatStyle.Flat;
-			btnPanelClose.Location = new System.Drawing.Point(287, 385);
+			btnPanelClose.Location = new System.Drawing.Point(287, 5);
 			btnPanelClose.Name = "btnPanelClose";
 			btnPanelClose.Size = new System.Drawing.Size(30, 29);
 			btnPanelClose.TabIndex = 1319;
