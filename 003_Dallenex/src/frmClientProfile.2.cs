@@ -381,13 +381,14 @@ namespace Dallenex
                 }
 
                 DataTable dt = new DataTable();
+                panelPetStatus.Visible = false;
                 if (dtclient.Rows[0]["PetStatus"] != DBNull.Value)
                 {
                     dt = obj_clsClientProfile.GetRecordById(76, Convert.ToInt32(dtclient.Rows[0]["PetStatus"]));
                     if (dt.Rows.Count > 0)
                     {
-                        // The pet status alert follows the same rule as the client one: the panel
-                        // is shown only, never hidden here.
+                        // The panel, hidden above, is shown only when this pet's status has Alert
+                        // set.
                         if (Convert.ToBoolean(dt.Rows[0]["Alert"]))
                         {
                             panelPetStatus.Visible = true;

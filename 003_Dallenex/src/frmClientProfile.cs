@@ -437,6 +437,7 @@ namespace Dallenex
                     }
 
 
+                    panelPetStatus.Visible = false;
                     if (ds.Tables[34].Rows.Count > 0)
                     {
                         SpecialInstruction = ds.Tables[34].Rows[0]["SpecialInstruction"] == System.DBNull.Value ? "" : ds.Tables[34].Rows[0]["SpecialInstruction"].ToString();
