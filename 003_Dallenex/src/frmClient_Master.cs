@@ -92,10 +92,10 @@ namespace Dallenex
                         panel_DisablePayment.Visible = false;
                         // The name is split on single spaces and the first two parts are passed as
                         // "first, second", so "Smith John Jr" gives "Smith, John". The name must
-                        // contain a space, or click_acheck[1] throws IndexOutOfRangeException.
-                        String[] click_acheck = frmMenu.customer_FUllName.Split(' ');
+                        // contain a space to be split; otherwise it is passed whole, and a missing name is passed as empty.
+                        String[] click_acheck = (frmMenu.customer_FUllName ?? "").Split(' ');
 
-                        frmClient_Deposits frm = new frmClient_Deposits(click_acheck[0] + ", " + click_acheck[1]) { StartPosition = FormStartPosition.CenterParent };
+                        frmClient_Deposits frm = new frmClient_Deposits(click_acheck.Length > 1 ? click_acheck[0] + ", " + click_acheck[1] : click_acheck[0]) { StartPosition = FormStartPosition.CenterParent };
                         frm.ShowDialog();
                     }
                     else
