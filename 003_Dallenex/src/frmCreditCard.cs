@@ -412,6 +412,8 @@ namespace Dallenex
                 // number, name and expiry-plus-rest. For example "%B1234567890123456^NAME^2512..."
                 // gives "B1234567890123456", "NAME" and "2512...".
                 string[] temp = Regex.Split(ReturnCard, "%");
+                if (temp.Length < 2)
+                    return;
                 string[] output = temp[1].Split('^');
 
                 if (output.Length >= 3)
@@ -592,6 +594,7 @@ namespace Dallenex
         {
             t = txtLastFour.Text;
             string v = t.Trim();
+            count = 0;
 
             for (int i = 0; i < v.Length; i++)
             {
@@ -600,8 +603,8 @@ namespace Dallenex
                     count++;              
                 }
             }
-            // count is a field that this class never resets, so the text is parsed only on a
-            // change that leaves the running total at exactly 2.
+            // count is recounted from zero on every change, so the text is parsed whenever it
+            // holds exactly two '=' characters.
             if (count == 2)
             {
                 sendToDisplay(t);
