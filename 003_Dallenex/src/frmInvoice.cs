@@ -355,9 +355,9 @@ namespace Dallenex
                         }
 
                         //// GET TRAINING COST //
-                        if (getDoubleFormat(dt.Rows[i]["GroomingAmount"]) > 0)
+                        if (getDoubleFormat(dt.Rows[i]["TrainingAmount"]) > 0)
                         {
-                            selectQuery = "SELECT t.Name,t.TrainingDate FROM TrainingTrx as t INNER JOIN TrainingHistory as h ON h.TrainingTrxID = t.TrainingTrxID WHERE t.TrainingDate >= '" + Convert.ToDateTime(dt.Rows[i]["chkInDate"]).ToShortDateString() + "' AND t.TrainingDate <= '" + Convert.ToDateTime(dt.Rows[i]["ChkOutDate"]).ToShortDateString() + "' AND h.PetID='" + dt.Rows[i]["PetID"].ToString() + "'";
+                            selectQuery = "SELECT t.Name,t.TrainingDate,t.Rate AS TrainingAmount FROM TrainingTrx as t INNER JOIN TrainingHistory as h ON h.TrainingTrxID = t.TrainingTrxID WHERE t.TrainingDate >= '" + Convert.ToDateTime(dt.Rows[i]["chkInDate"]).ToShortDateString() + "' AND t.TrainingDate <= '" + Convert.ToDateTime(dt.Rows[i]["ChkOutDate"]).ToShortDateString() + "' AND h.PetID='" + dt.Rows[i]["PetID"].ToString() + "'";
                             DataTable dt_train = obj_clsManager.GetRecordByQuery(selectQuery);
                             if (!string.IsNullOrWhiteSpace(obj_clsManager.sErrorCode))
                             {
@@ -373,6 +373,7 @@ namespace Dallenex
                                     ln += 20;
                                 }
                             }
+                            subtotal += getDoubleFormat(dt.Rows[i]["TrainingAmount"]);
                         }
                         /// MED COST ///
                         if (getDoubleFormat(dt.Rows[i]["MedicationsAmount"]) > 0)
@@ -527,7 +528,7 @@ namespace Dallenex
                     }
                 }
                 // GET CLIENT PRODUCTS THAT WERENT TIED TO A PET'S TRANSACTION (w/TrxID==0) //
-                selectQuery = "SELECT p.Name,s.Price,s.Quantity,s.SaleDateTime,s.ProductID,s.GeneralDesc,s.GeneralPrice FROM Sales as s LEFT JOIN Products as p ON p.ProductID = s.ProductID WHERE s.TrxID=0  AND s.CustomerID = '" + sqlEscape(frmMenu.customer_ID) + "' ORDER BY s.SaleDateTime DESC";
+                selectQuery = "SELECT p.Name,s.Price,s.Quantity,s.SaleDateTime,s.ProductID,s.GeneralDesc,s.GeneralPrice FROM Sales as s LEFT JOIN Products as p ON p.ProductID = s.ProductID WHERE s.TrxID=0  AND s.CustomerID = '" + sqlEscape(frmMenu.customer_ID) + "' AND s.SaleDateTime>='" + now.ToString() + "' AND s.SaleDateTime<'" + now.AddDays(1).ToString() + "' ORDER BY s.SaleDateTime DESC";
                 DataTable dt_product1 = obj_clsManager.GetRecordByQuery(selectQuery);
                 if (!string.IsNullOrWhiteSpace(obj_clsManager.sErrorCode))
                 {
@@ -635,10 +636,10 @@ namespace Dallenex
                 if (subtotal > 0)
                 {
                     double tax1 = 0; double tax2 = 0;
-                    // Client-level taxes are the rows stamped on or after the invoice date. Every
+                    // Client-level taxes are the rows stamped on the invoice date. Every
                     // qualifying row is added to the subtotal, but tax1 and tax2 keep only the
                     // last row's values for the printed lines.
-                    selectQuery = "SELECT * FROM Taxes WHERE CustomerID='" + sqlEscape(frmMenu.customer_ID) + "' AND TaxTimeStamp>='" + now.ToString() + "'";
+                    selectQuery = "SELECT * FROM Taxes WHERE CustomerID='" + sqlEscape(frmMenu.customer_ID) + "' AND TaxTimeStamp>='" + now.ToString() + "' AND TaxTimeStamp<'" + now.AddDays(1).ToString() + "'";
                     DataTable dtx = obj_clsManager.GetRecordByQuery(selectQuery);
                     if (!string.IsNullOrWhiteSpace(obj_clsManager.sErrorCode))
                     {
@@ -730,7 +731,7 @@ namespace Dallenex
                                     sc += getDoubleFormat(dtd.Rows[k]["Amount"]);
                                 }
                                 tip += getDoubleFormat(dtd.Rows[k]["TipAmount"]);
-                                if (Convert.ToDouble(dtd.Rows[k]["TipAmount"]) > 0)
+                                if (getDoubleFormat(dtd.Rows[k]["TipAmount"]) > 0)
                                 {
                                     line = "Tips" + getDoubleFormat(dtd.Rows[k]["TipAmount"]).ToString() + spaces1 + Convert.ToDateTime(dtd.Rows[k]["Date"]).ToShortDateString() + " : " + Convert.ToDateTime(dtd.Rows[k]["Time"]).ToShortTimeString();
                                     graphic.DrawString(line, new Font("Calibri (Body)", 8, FontStyle.Regular), new SolidBrush(Color.Black), x, y + ln);
@@ -888,7 +889,7 @@ namespace Dallenex
                 {
                     // PRINT TO PRINTER //
                     pdoc.Print();
-                    pdoc.PrinterSettings.PrinterName = "Default Printer";
+                    pdoc.PrinterSettings.PrinterName = printerSettings.PrinterName;
                     pdoc.Dispose();
                 }
             }
