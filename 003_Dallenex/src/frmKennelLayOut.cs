@@ -148,6 +148,7 @@ namespace Dallenex
                 // Matched against RunID; index 0 is the "Select Run" row with value 0.
                 cmboRuns.SelectedValue = _runSize;
                 dtShowing.Text = _startDate;
+                BindGrid(sectionID);
             }
             DataTable dt= new DataTable();
             dt = clsLoadBasicInfo.dsGlobalLoad.Tables[1];
@@ -960,11 +961,16 @@ namespace Dallenex
 
         }
         /// <summary>
-        /// Runs on its own thread. It relabels the date rows, then writes the per-day counts for
-        /// the clicked run.
+        /// Started on its own thread, it queues itself to the UI thread without waiting there. It
+        /// relabels the date rows, then writes the per-day counts for the clicked run.
         /// </summary>
         private void populateDaysDateGrid()
         {
+            if (InvokeRequired)
+            {
+                BeginInvoke(new MethodInvoker(populateDaysDateGrid));
+                return;
+            }
             
             try
             {
@@ -1196,9 +1202,9 @@ namespace Dallenex
             // "f" is the label's designer text, so "f" or empty means no run has been clicked yet.
             if (lblRunCode.Text != "f" && lblRunCode.Text!="")
             {
-                // Looks for any record on this run from the pet's start date to the end of
-                // BindGrid's 14-day window.
-                string Query = "select * from Records where KennelRunID =" + KennelRunID + " And RecordDate >='" + (_startDate ?? "").Replace("'", "''") + "' and RecordDate <='" + dtchkout.ToString() + "'";
+                // Looks for any record on this run from the pet's start date to its end date, or
+                // to the end of BindGrid's 14-day window when no end date was given.
+                string Query = "select * from Records where KennelRunID =" + KennelRunID + " And RecordDate >='" + (_startDate ?? "").Replace("'", "''") + "' and RecordDate <='" + (_endDate ?? dtchkout.ToString()).Replace("'", "''") + "'";
                 DataTable dtblRunAssignedMoreThanOneTime = new DataTable();
                 clsManager objk9Manager = new clsManager();
                 dtblRunAssignedMoreThanOneTime = objk9Manager.GetRecordByQuery(Query);
