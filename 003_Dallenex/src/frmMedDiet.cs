@@ -549,10 +549,9 @@ namespace Dallenex
 
 
 
-                // MedDietID holds the inventory row last clicked in dGridInventory and is not
-                // cleared after an insert. Later adds reuse it until another row is clicked. The
-                // selected row is read only while MedDietID is still 0.
-                if (MedDietID == 0)
+                // MedDietID is taken from the selected inventory row when there is one; otherwise
+                // the row last clicked in dGridInventory is used.
+                if (dGridInventory.SelectedRows.Count > 0)
                 {
                     MedDietID = Convert.ToInt32(dGridInventory.SelectedRows[0].Cells["MedDietID"].Value.ToString());
                 }
@@ -614,6 +613,8 @@ namespace Dallenex
 
         private void dGridInventory_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0)
+                return;
             MedDietID = Convert.ToInt32(dGridInventory.Rows[e.RowIndex].Cells["MedDietID"].Value.ToString());
         }
 

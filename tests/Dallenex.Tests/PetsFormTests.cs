@@ -100,6 +100,42 @@ namespace Dallenex.Tests
             Assert.Equal(0, new clsClientProfile().GetStickyNotes(petID, 1).Rows.Count);
         }
 
+        // J13: Add schedules the diet selected in the list, also when another diet was clicked before and the
+        // selection was then moved without a click.
+        [Fact]
+        public void MedDiet_AddSchedulesTheSelectedItem()
+        {
+            string tag = Guid.NewGuid().ToString("N").Substring(0, 8);
+            DataBase db = new DataBase();
+            db.Exec_Qry("INSERT INTO MedDietInventory (Name, Med) VALUES ('Aa" + tag + "', 0), ('Ab" + tag + "', 0)");
+            try
+            {
+                using (Timer timer = new Timer { Interval = 50 })
+                using (frmMedDiet form = new frmMedDiet(0, petID))
+                {
+                    timer.Tick += Answer;
+                    timer.Start();
+                    form.Show();
+                    DataGridView inventory = Field<DataGridView>(form, "dGridInventory");
+                    int clicked = inventory.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["Name"].Value) == "Aa" + tag).Index;
+                    int picked = inventory.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["Name"].Value) == "Ab" + tag).Index;
+                    inventory.CurrentCell = inventory.Rows[clicked].Cells["Name"];
+                    Invoke(form, "dGridInventory_CellClick", inventory, new DataGridViewCellEventArgs(inventory.Columns["Name"].Index, clicked));
+                    inventory.CurrentCell = inventory.Rows[picked].Cells["Name"];       // moved with the arrow key
+                    Field<CheckBox>(form, "chkTime_0").Checked = true;
+                    Invoke(form, "cmdAdd_Click", form, EventArgs.Empty);
+                }
+                Assert.Empty(seen);
+                DataTable scheduled = db.Get_DT_Qry("SELECT DISTINCT i.Name FROM MedDiet as m INNER JOIN MedDietInventory as i ON i.MedDietID = m.MedDietID WHERE m.PetID = " + petID);
+                Assert.Equal(new[] { "Ab" + tag }, scheduled.Rows.Cast<DataRow>().Select(r => r[0].ToString()).ToArray());
+            }
+            finally
+            {
+                db.Exec_Qry("DELETE FROM MedDiet WHERE PetID = " + petID);
+                db.Exec_Qry("DELETE FROM MedDietInventory WHERE Name IN ('Aa" + tag + "', 'Ab" + tag + "')");
+            }
+        }
+
         // J14: the pet's picture opens the webcam screen, which finds no camera; the pet's stored
         // photo is read back and shown.
         [Fact]
