@@ -42,7 +42,6 @@ namespace Dallenex
 
            
 
-            if ((valChckbox1 == true) || (valChckbox2 == true) || (valChckbox3 == true) ||(valChckbox4 == true) || (valChckbox5 == true))
             {
 
                 // The argument order maps ChckBox1 through ChckBox5 to the stored options in turn.
