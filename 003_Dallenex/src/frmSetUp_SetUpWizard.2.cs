@@ -622,7 +622,7 @@ namespace Dallenex
                 }
                 else
                 {
-                    Process.Start("http://help.example/wizard/index.htm");
+                    Process.Start("http://help.example/wizard/" + url);
                 }
                 this.Cursor = Cursors.Arrow;
             }
