@@ -316,6 +316,7 @@ namespace Dallenex
             DateTime prevDate = datT.AddMonths(-1);
             string Month = prevDate.Month.ToString();
             DPickerIn.Text = Month + "/01/" + prevDate.Year.ToString();
+            DPickerOut.Text = Month + "/" + DateTime.DaysInMonth(prevDate.Year, prevDate.Month) + "/" + prevDate.Year.ToString();
         }
 
         private void btnPrevYear_Click(object sender, EventArgs e)
