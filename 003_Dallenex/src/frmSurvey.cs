@@ -287,6 +287,12 @@ namespace Dallenex
                     checkVet = true;
                     dgv_Survey.ClearSelection();
                 }
+                else
+                {
+                    checkVet = false;
+                    pnlGrid.Visible = false;
+                    dgv_Survey.ClearSelection();
+                }
             }
         }
 
@@ -328,6 +334,10 @@ namespace Dallenex
         {
             // This uses the label text set in cmboSurvey_SelectedIndexChanged to tell which table
             // is bound.
+            if (dgv_Survey.SelectedRows.Count == 0)
+            {
+                return;
+            }
             if (this.lblSearch.Text == "Search By Vet Name")
             {
                 lblSeclect.Text = "Selected Vet: " + dgv_Survey.SelectedRows[0].Cells[1].Value.ToString();
