@@ -353,6 +353,34 @@ namespace Dallenex
                         MessageBox.Show("You have no Access");
                     }
                 }
+                else
+                {
+                    this.Cursor = Cursors.WaitCursor;
+                    // To hide the Pet Recordediting Button if open
+                    HidePet();
+                    try
+                    {
+                        USBQFDNETSUSNSample.frmToolsCashDrawer objCashdrawer = new USBQFDNETSUSNSample.frmToolsCashDrawer();
+                        objCashdrawer.ShowDialog();
+                    }
+                    catch (Exception ex)
+                    {
+                        if (ex.Message == "Arithmetic operation resulted in an overflow.")
+                        {
+
+                            MessageBox.Show("No cash drawer detected\nCheck your cable connections and try again", "Information Message", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                            this.Cursor = Cursors.Arrow;
+                            return;
+                        }
+                        else
+                        {
+                            MessageBox.Show(ex.Message, "Information Message", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                            this.Cursor = Cursors.Arrow;
+                            return;
+                        }
+                    }
+                    this.Cursor = Cursors.Arrow;
+                }
             }
             else
             {
