@@ -84,13 +84,6 @@ namespace Dallenex
             this.datStart = Convert.ToDateTime(this.dtStart.Value.ToShortDateString());
             this.datEnd = Convert.ToDateTime(this.dtEnd.Value.ToShortDateString());
 
-            int days = (DateTime.Today.Subtract(this.datStart)).Days;
-
-            if (days < 5)
-            {
-                this.datStart = this.datStart.AddYears(-days);
-                this.datEnd = this.datEnd.AddYears(-days);
-            }
             // The comparison periods are the chosen range moved back one month and one year.
             // AddMonths clamps to the end of the shorter month, so a start of 31 March gives 28 or
             // 29 February. AddYears turns 29 February into 28 February.
