@@ -141,7 +141,8 @@ namespace Dallenex
                 return;
             }
             // Prices below one cent, including zero and negative prices, are rejected.
-            if (Convert.ToDouble(txtItemPrice.Text) < 0.01)
+            double itemPrice;
+            if (!double.TryParse(txtItemPrice.Text, out itemPrice) || itemPrice < 0.01)
             {
                 MessageBox.Show("Price cannot be Zero", "Confirmation", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
