@@ -1025,7 +1025,7 @@ namespace Dallenex
 
 
 
-                            obj_Payment.InsertCardTransaction("Pending Bills", Convert.ToDouble(txtPaymentAmount.Text), false, Login.employee_ID, dateTime, frmMenu.customer_FUllName, "", paymentType, AuthorizeCode, 1, Convert.ToDecimal(transID));
+                            obj_Payment.InsertCardTransaction("Pending Bills", Convert.ToDouble(txtPaymentAmount.Text), false, Login.employee_ID, dateTime, frmMenu.customer_FUllName, "", paymentType, transID, 1, Convert.ToDecimal(transID));
                             MessageBox.Show(message, "Success Message", MessageBoxButtons.OK, MessageBoxIcon.Information);
                             string receiptAuthCode = clsProcessPayment.ReturnAfterProcessPayment[3].ToString();
                             frmCCReciept frmCC = new frmCCReciept(transID, "123", "123", "123", Convert.ToDouble(txtPaymentAmount.Text), false, frmCreditCard.name, cmboLanguage.SelectedIndex, RecieptPrinterName);

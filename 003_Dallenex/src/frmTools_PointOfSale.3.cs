@@ -114,10 +114,10 @@ namespace Dallenex
             }
 
             double dLeftAmount;
-            // dLeftAmount is the absolute difference between credits used and deposits used, not
-            // their sum. For example, deposits 20.00 and credits 5.00 give |-20 + 5| = 15.00,
+            // dLeftAmount is the absolute sum of credits used and deposits used. For example,
+            // deposits 20.00 and credits 5.00 give |20 + 5| = 25.00,
             // while deposits 20.00 alone give 20.00.
-            dLeftAmount = -System.Convert.ToDouble(lblDepositsUsed.Text);
+            dLeftAmount = System.Convert.ToDouble(lblDepositsUsed.Text);
             dLeftAmount = dLeftAmount + Convert.ToDouble(lblCreditsUsed.Text);
             dLeftAmount = Math.Abs(dLeftAmount);
 
@@ -136,6 +136,14 @@ namespace Dallenex
                 Cursor = Cursors.Arrow;
                 System.Windows.Forms.MessageBox.Show("Payments after credits need to cover the full transaction amount", "Information",
                     System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
+                return;
+            }
+
+            if (Convert.ToDouble(lblDepositsUsed.Text) != 0 && pnlDeposit.Visible == true && iPaymentAmount < iBalance)
+            {
+                MessageBox.Show("Payment Amount cannot be less than Unpaid Amount", "Information", MessageBoxButtons.OK,
+                        MessageBoxIcon.Warning);
+                Cursor = Cursors.Arrow;
                 return;
             }
 
@@ -169,7 +177,7 @@ namespace Dallenex
                         {
                             System.DateTime CurrentDateTime4 = System.DateTime.Now;
                             obj_Payment.InsertCardTransaction("POS", Convert.ToDouble(txtPaymentAmount.Text), false,
-                                                                                    Login.employee_ID, CurrentDateTime4, frmMenu.customer_FUllName, "", sPaymentType, AuthorizeCode, 1, Convert.ToDecimal(tID));
+                                                                                    Login.employee_ID, CurrentDateTime4, frmMenu.customer_FUllName, "", sPaymentType, tID, 1, Convert.ToDecimal(tID));
                             System.Windows.Forms.MessageBox.Show(messege, "Success Message", System.Windows.Forms.MessageBoxButtons.OK,
                                                                                             System.Windows.Forms.MessageBoxIcon.Information);
 
@@ -209,9 +217,8 @@ namespace Dallenex
                             zip = txtZip.Text;
                             expiDate = txtExpDate.Text;
                             ccv = txtCVV.Text;
-                            // The card number needs at least four characters, or Substring throws
-                            // ArgumentOutOfRangeException.
-                            last4 = txtCreditCard.Text.Substring(txtCreditCard.Text.Length - 4);
+                            // A card number shorter than four characters is kept whole.
+                            last4 = txtCreditCard.Text.Length >= 4 ? txtCreditCard.Text.Substring(txtCreditCard.Text.Length - 4) : txtCreditCard.Text;
                         }
                         else
                         {
@@ -319,6 +326,13 @@ namespace Dallenex
                                 return;
                             }
 
+                        }
+                        else
+                        {
+                            Cursor = Cursors.Arrow;
+                            System.Windows.Forms.MessageBox.Show("Please Enter Payment Gateway 1: For Authorize.net 2: For HeartLand", "Information",
+                                        System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
+                            return;
                         }
                     }
                     else
@@ -430,7 +444,7 @@ namespace Dallenex
 
                 int intPayment = this.payments.Count;
                 this.payments.Add(new payment());
-                this.payments[intPayment].amount = 3;
+                this.payments[intPayment].amount = Convert.ToDouble(lblCreditsUsed.Text);
                 this.payments[intPayment].type = "Credit";
                 this.payments[intPayment].printToBill = false;
             }
