@@ -46,7 +46,7 @@ namespace Dallenex
 				Cursor = Cursors.Arrow;
 				return;
 			}
-			double num3 = -Convert.ToDouble(lblDepositsUsed.Text);
+			double num3 = Convert.ToDouble(lblDepositsUsed.Text);
 			num3 = Convert.ToDouble(num3 + Convert.ToDouble(lblCreditsUsed.Text));
 			num3 = Math.Abs(num3);
 			if (Math.Round(num2 + num3, 2) > Math.Round(Convert.ToDouble(lblDue.Text) + Convert.ToDouble(lblTax.Text) + Convert.ToDouble(lblTax2.Text), 2) && Convert.ToInt32(cmboPayment.SelectedValue) != 1)
@@ -59,6 +59,12 @@ namespace Dallenex
 			{
 				Cursor = Cursors.Arrow;
 				MessageBox.Show("Payments after credits need to cover the full transaction amount", "Information", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+				return;
+			}
+			if (Convert.ToDouble(lblDepositsUsed.Text) != 0.0 && pnlDeposit.Visible && num2 < num)
+			{
+				Cursor = Cursors.Arrow;
+				MessageBox.Show("Payment Amount cannot be less than Unpaid Amount", "Information", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 				return;
 			}
 			string text = ReturnPaymentType(cmboPayment.Text);
@@ -130,6 +136,7 @@ namespace Dallenex
 				{
 					Cursor = Cursors.Arrow;
 					MessageBox.Show("Giftcard " + txtGiftcard.Text + " not found", "Information", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+					return;
 				}
 			}
 			num = Convert.ToDouble(lblBalance.Text);
@@ -158,7 +165,7 @@ namespace Dallenex
 				useCreditFromAllAvailable(9, Convert.ToDouble(lblCreditsUsed.Text), -1);
 				int count2 = payments.Count;
 				payments.Add(new payment());
-				payments[count2].amount = 3.0;
+				payments[count2].amount = Convert.ToDouble(lblCreditsUsed.Text);
 				payments[count2].type = "Credit";
 				payments[count2].printToBill = false;
 			}
@@ -445,6 +452,7 @@ namespace Dallenex
 
 		private void CopyDgvToDataTable()
 		{
+			CopyDGV.Rows.Clear();
 			CopyDGV.Columns.Clear();
 			CopyDGV.Columns.Add("Name", typeof(string));
 			CopyDGV.Columns.Add("Qty", typeof(string));
@@ -598,7 +606,7 @@ namespace Dallenex
 				obj_Customer.UpdateResBoarding(FinancialHistoryTrx, DepositOwed: false, PaymentID, DateTime.Now, 1);
 			}
 			DepositsTotal -= result;
-			return DepositsTotal;
+			return result;
 		}
 
 		public double AddRewards(double points, string PromotionID, int typ, bool fromPayment, int customerID, int par_CustomerID = 0)

@@ -360,5 +360,28 @@ namespace Dallenex.Tests
             Assert.Equal("0.00", Text("lblChange"));
             Assert.Empty(Query("SELECT * FROM Sales WHERE Paid = 1 AND ProductID = " + ball).Rows);
         }
+
+        // With card payments off, a gift card code that is not on file stops the payment: the
+        // sale is neither paid nor recorded.
+        [Fact]
+        public void UnknownGiftCardWithCardPaymentsOffLeavesTheSaleUnpaid()
+        {
+            int client = NewClient();
+            int bone = NewProduct("Bone", 10.00, false);
+            Open(client, "Pos " + tag);
+            typeof(frmTools_PointOfSale).GetField("disableCreditCard", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(pos, true);
+
+            AddToSale(bone);
+            Control<ComboBox>("cmbCopyPaymentType").Text = "GC";
+            Control<ComboBox>("cmboPayment").SelectedValue = 8;
+            Control<MaskedTextBox>("txtGiftcard").Text = "NO" + tag;
+            Control<MaskedTextBox>("txtPaymentAmount").Text = "10.00";
+            Call("btnProcessPay_Click");
+
+            Assert.Contains("Giftcard NO" + tag + " not found", messages);
+            Assert.Empty(Query("SELECT * FROM Sales WHERE CustomerID = " + client).Rows);
+            Assert.Empty(Query("SELECT * FROM FinancialHistory WHERE CustomerID = " + client).Rows);
+            Assert.Equal("10.00", Text("lblBalance"));
+        }
     }
 }
