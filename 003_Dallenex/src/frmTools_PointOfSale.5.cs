@@ -601,6 +601,7 @@ namespace Dallenex
                     lblCreditsUsed = Math.Abs(lblCreditsUsed);
                     total += lblCreditsUsed;
                     lblBalance.Text = $"{total:0.00}";
+                    lblTotal.Text = lblBalance.Text;
                     this.lblCreditsUsed.Text = "0.00";
 
                     if (dgv_pointofSale.Rows.Count > 0)
@@ -633,6 +634,7 @@ namespace Dallenex
                 dAmount = Math.Abs(dAmount);
                 total += dAmount;
                 lblBalance.Text = $"{total:0.00}";
+                lblCreditsUsed.Text = "0.00";
                 if (dgv_pointofSale.Rows.Count > 0)
                 {
                     for (var i = 0; i < dgv_pointofSale.Rows.Count; i++)
