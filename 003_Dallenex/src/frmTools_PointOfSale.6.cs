@@ -235,7 +235,7 @@ namespace Dallenex
                 else if (rdCoupon.Checked == true && cboSeasonModType.SelectedIndex == 1 && chkCoupanAndPromotion.Checked == true)
                 {
                     SalePrice = invPrice;
-                    if (SalePrice <= discount2)
+                    if (SalePrice <= (discount2 * SalePrice) / 100)
                     {
                         MessageBox.Show("Discount Cannot be greater than Price.", "Information", MessageBoxButtons.OK,
                                         MessageBoxIcon.Asterisk);
@@ -310,13 +310,13 @@ namespace Dallenex
                 double t3 = tax1temp;
                 double t4 = tax2temp;
                 reqPrice = reqPrice * total2;
-                // With a coupon, discount becomes the unit price after the coupon. Without one,
+                // With a coupon, discount becomes the price after the coupon times quantity. Without one,
                 // discount is the inventory price times quantity, and the coupon amount is forced
                 // to 0.
                 if (chkCoupanAndPromotion.Checked == true)
                 {
                     reqPrice = reqPrice - discount2;
-                    discount = SalePrice - discount2;
+                    discount = (SalePrice - discount2) * origPrice;
                 }
                 else
                 {
@@ -411,7 +411,7 @@ namespace Dallenex
                 lblTax2Name.Visible = true;
                 lblTax2.Visible = true;
 
-                if (Convert.ToInt32(kennelInfo.Rows[0]["Tax2"].ToString()) > 0)
+                if (Convert.ToDouble(kennelInfo.Rows[0]["Tax2"].ToString()) > 0)
                 {
                     tax2 = Convert.ToDouble(kennelInfo.Rows[0]["Tax2"].ToString());
                 }
@@ -434,9 +434,8 @@ namespace Dallenex
                     qty = qty + Convert.ToInt32(dgv_pointofSale.Rows[i].Cells[1].Value);
                 }
             }
-            // Both labels are reset only when there are no rows. If rows exist but nothing is
-            // taxable, the tax labels keep their previous text.
-            if (TotalRows <= 0)
+            // Both labels are reset when there are no rows or nothing is taxable.
+            if (TotalRows <= 0 || totalTaxable <= 0)
             {
                 lblTax.Text = string.Format("{0:0.00}", "0.00");
                 lblTax2.Text = string.Format("{0:0.00}", "0.00");

@@ -223,7 +223,7 @@ namespace Dallenex
                     else if (rdCoupon.Checked && this.cboSeasonModType.SelectedIndex == 1 && chkCoupanAndPromotion.Checked == true)
                     {
                         actualSellingAmount = Price;
-                        if (actualSellingAmount <= couponAmount)
+                        if (actualSellingAmount <= (couponAmount * actualSellingAmount) / 100)
                         {
                             MessageBox.Show("Discount Cannot be greater than Price.", "Information", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                             Record_found = false;
@@ -298,7 +298,7 @@ namespace Dallenex
                     if (chkCoupanAndPromotion.Checked == true)
                     {
                         itemTotal = itemTotal - couponAmount;
-                        discountAmount = actualSellingAmount - couponAmount;
+                        discountAmount = (actualSellingAmount - couponAmount) * quantity;
                     }
                     else
                     {

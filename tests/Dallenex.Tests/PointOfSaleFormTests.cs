@@ -383,5 +383,23 @@ namespace Dallenex.Tests
             Assert.Empty(Query("SELECT * FROM FinancialHistory WHERE CustomerID = " + client).Rows);
             Assert.Equal("10.00", Text("lblBalance"));
         }
+
+        // A flat coupon on a stock item sold three at a time comes off each unit, and each unit
+        // is charged: 3 x (10.00 - 2.00).
+        [Fact]
+        public void CouponOnSeveralUnitsOfAStockItemChargesEveryUnit()
+        {
+            int client = NewClient();
+            int collar = NewProduct("Collar", 10.00, false);
+            Open(client, "Pos " + tag);
+
+            Control<CheckBox>("chkCoupanAndPromotion").Checked = true;
+            Control<ComboBox>("cboSeasonModType").SelectedIndex = 0;
+            Control<MaskedTextBox>("txtCoupon").Text = "2";
+            AddToSale(collar, 3);
+
+            Assert.Equal("24.00", Text("lblDue"));
+            Assert.Equal("24.00", Text("lblTotal"));
+        }
     }
 }
