@@ -124,6 +124,7 @@ namespace Dallenex
                     pdoc.PrinterSettings.PrintToFile = true;
                     pdoc.PrinterSettings.PrintFileName = fileName;
                     pdoc.Print();
+                    pdoc.PrinterSettings.PrintToFile = false;
                 }
                 if (chckPrintScreen.Checked)
                 {
