@@ -311,7 +311,8 @@ namespace Dallenex
         object missing = Type.Missing;
         ((Microsoft.Office.Interop.Word._Document) document).PrintOut(ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing);
         Microsoft.Office.Interop.Word.Document Doc1 = Doc;
-        ((Microsoft.Office.Interop.Word._Document) Doc1).Close(ref missing, ref missing, ref missing);
+        object doNotSaveChanges = (object) false;
+        ((Microsoft.Office.Interop.Word._Document) Doc1).Close(ref doNotSaveChanges, ref missing, ref missing);
         Microsoft.Office.Interop.Word.Application doc1 = doc;
         // The filled copy is discarded without saving, so the contract file on disk keeps its
         // placeholders and can be filled again next time.
