@@ -2,7 +2,7 @@ using System.Windows.Forms;
 
 namespace Dallenex
 {
-    // The controls frmCheckOut.13.cs's InitializeComponent creates; that file holds the layout.
+    // The controls frmCheckOut.Layout.cs's InitializeComponent creates; that file holds the layout.
     public partial class frmCheckOut
     {
         private System.ComponentModel.IContainer components = null;

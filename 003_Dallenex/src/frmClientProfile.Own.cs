@@ -1,7 +1,7 @@
 // What frmClientProfile's own code uses but the first commit does not hold, besides the designer
-// part (frmClientProfile.Designer2.cs): the constructors its callers use, the fields its code reads,
+// part (frmClientProfile.Controls.cs): the constructors its callers use, the fields its code reads,
 // the Load handler it calls back into, latestDesposit for the bills and point-of-sale screens, and
-// the handlers frmClientProfile_part4.cs wires that no file defines.
+// the handlers frmClientProfile.ClientPanelLayout.cs wires that no file defines.
 using System;
 using System.Data;
 using System.Data.SqlClient;
@@ -17,7 +17,7 @@ namespace Dallenex
         clsClientProfile obj_clsClientProfile = new clsClientProfile();
         clsManager obj_clsManager = new clsManager();
         clsPet obj_Pet = new clsPet();
-        // frmClientProfile.3.cs calls the pet class through a field of its own name.
+        // frmClientProfile.PetsAndSave.cs calls the pet class through a field of its own name.
         clsPet clsPet = new clsPet();
         frmMenu _oldObj;
 

@@ -1,6 +1,6 @@
 // The part of frmClientProfile's designer code that the first commit lacks: the control and field
 // declarations, and InitializeComponentPart2, 3 and 5 (InitializeComponent in frmClientProfile.Designer.cs
-// creates every control and calls them; Part4 is in frmClientProfile_part4.cs). Part2 lays out the
+// creates every control and calls them; Part4 is in frmClientProfile.ClientPanelLayout.cs). Part2 lays out the
 // pet panel's controls, Part3 the client side, Part5 wires the handlers the code holds by name,
 // adds the top-level controls to the form and sets the form itself.
 using System;
