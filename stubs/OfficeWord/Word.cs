@@ -1,4 +1,4 @@
-// Stand-in for Microsoft Word's interop types (Microsoft.Office.Interop.Word) that 003_Dallenex/src/Microsoft/Office/Interop/Word/Microsoft.Office.Interop.Word.cs does not declare. Word is not installed: creating an Application or Document throws the COMException of a machine without Word.
+// Stand-in for Microsoft Word's interop types (Microsoft.Office.Interop.Word) that Dallenex/Microsoft/Office/Interop/Word/Microsoft.Office.Interop.Word.cs does not declare. Word is not installed: creating an Application or Document throws the COMException of a machine without Word.
 // The interfaces are COM interfaces like the embedded ones, so callers may leave out optional and ref arguments; the GUIDs are this stand-in's own, not Word's.
 using System.Runtime.InteropServices;
 
