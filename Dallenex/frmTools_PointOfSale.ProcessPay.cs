@@ -254,9 +254,9 @@ namespace Dallenex
                             // The Heartland key is read from the first gateway info row, so at
                             // least one row is required.
                             string HPkey = objInfo.GetGaewayInfo().Rows[0]["HPTransactionKey"].ToString();
-                            renreren.k9WebService zooobj = new renreren.k9WebService();
+                            renreren.k9WebService webService = new renreren.k9WebService();
                             renreren.ResponceBE respobj = new renreren.ResponceBE();
-                            respobj = zooobj.k9Service(HPkey, zip, amount.ToString(), cardNumber, expiDate, ccv, zip, "HpsCharge");
+                            respobj = webService.k9Service(HPkey, zip, amount.ToString(), cardNumber, expiDate, ccv, zip, "HpsCharge");
                             // Only the exact description "APPROVAL" counts as success. Any other
                             // description is shown and no payment is recorded.
                             if (respobj.Description == "APPROVAL")
