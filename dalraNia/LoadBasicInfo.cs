@@ -26,7 +26,7 @@ namespace dalraNia
             SqlCommand objSP = new SqlCommand();
 
             // Condition 4 of stp_BasicInformation returns the setup tables.
-            objSP.Parameters.Add(new SqlParameter("@Condition", (SqlDbType)(SqlDbType.Int), 4, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Proposed, 4));
+            objSP.Parameters.Add(new SqlParameter("@Condition", SqlDbType.Int, 4, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Proposed, 4));
             dsGlobalLoad = objDBase.Get_DS_SP("stp_BasicInformation", objSP);
             return dsGlobalLoad;
         }
@@ -40,7 +40,7 @@ namespace dalraNia
              DataBase objDBase = new DataBase();
 	        SqlCommand objSP = new SqlCommand();
 
-            objSP.Parameters.Add(new SqlParameter("@Condition", (SqlDbType)(SqlDbType.Int), 4, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Proposed, 4));
+            objSP.Parameters.Add(new SqlParameter("@Condition", SqlDbType.Int, 4, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Proposed, 4));
             dsGlobalLoad= objDBase.Get_DS_SP("stp_Features", objSP);
             return dsGlobalLoad;
         }
@@ -90,8 +90,8 @@ namespace dalraNia
         {
             DataBase objDataBase = new DataBase();
             SqlCommand objSP = new SqlCommand();
-            objSP.Parameters.Add(new SqlParameter("@PetID", (SqlDbType)(SqlDbType.Int), 4, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Proposed, PetID));
-            objSP.Parameters.Add(new SqlParameter("@Condition", (SqlDbType)(SqlDbType.Int), 4, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Proposed, Condition));
+            objSP.Parameters.Add(new SqlParameter("@PetID", SqlDbType.Int, 4, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Proposed, PetID));
+            objSP.Parameters.Add(new SqlParameter("@Condition", SqlDbType.Int, 4, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Proposed, Condition));
             DataTable tbl = objDataBase.Get_DT_SP("stp_Luaggage", objSP);
 
             strErrorCode = objDataBase.sErrorCode.Trim();
@@ -102,9 +102,9 @@ namespace dalraNia
         {
             DataBase objDataBase = new DataBase();
             SqlCommand objSP = new SqlCommand();
-            objSP.Parameters.Add(new SqlParameter("@PetID", (SqlDbType)(SqlDbType.Int), 4, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Proposed, PetID));
+            objSP.Parameters.Add(new SqlParameter("@PetID", SqlDbType.Int, 4, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Proposed, PetID));
             // Fixed Condition 4 returns the records for the given pet.
-            objSP.Parameters.Add(new SqlParameter("@Condition", (SqlDbType)(SqlDbType.Int), 4, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Proposed, 4));
+            objSP.Parameters.Add(new SqlParameter("@Condition", SqlDbType.Int, 4, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Proposed, 4));
             DataTable tbl = objDataBase.Get_DT_SP("stp_Luaggage", objSP);
 
             strErrorCode = objDataBase.sErrorCode.Trim();

@@ -33,7 +33,7 @@ namespace dalraNia
 			DataBase objDataBase = new DataBase();
 			SqlCommand objSP = new SqlCommand();
 					
-			objSP.Parameters.Add(new SqlParameter("@Condition", (SqlDbType)(SqlDbType.Int), 4, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Proposed, 0));
+			objSP.Parameters.Add(new SqlParameter("@Condition", SqlDbType.Int, 4, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Proposed, 0));
 			tblM = objDataBase.Get_DT_SP("stp_LayOut", objSP);
 
 			// Calling Trim here means the DataBase object's sErrorCode must not be null after the
@@ -51,7 +51,7 @@ namespace dalraNia
 			DataBase objDataBase = new DataBase();
 			SqlCommand objSP = new SqlCommand();
 
-			objSP.Parameters.Add(new SqlParameter("@Condition", (SqlDbType)(SqlDbType.Int), 4, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Proposed, 1));
+			objSP.Parameters.Add(new SqlParameter("@Condition", SqlDbType.Int, 4, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Proposed, 1));
 			DataSet ds = objDataBase.Get_DS_SP("stp_LayOut", objSP);
 
 			strErrorCode = objDataBase.sErrorCode.Trim();
@@ -66,8 +66,8 @@ namespace dalraNia
 			DataBase objDataBase = new DataBase();
 			SqlCommand objSP = new SqlCommand();
 
-			objSP.Parameters.Add(new SqlParameter("@RunID", (SqlDbType)(SqlDbType.Int), 16, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Proposed, runID));
-			objSP.Parameters.Add(new SqlParameter("@Condition", (SqlDbType)(SqlDbType.Int), 4, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Proposed, 2));
+			objSP.Parameters.Add(new SqlParameter("@RunID", SqlDbType.Int, 16, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Proposed, runID));
+			objSP.Parameters.Add(new SqlParameter("@Condition", SqlDbType.Int, 4, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Proposed, 2));
 			DataTable tbl = objDataBase.Get_DT_SP("stp_LayOut", objSP);
 
 			strErrorCode = objDataBase.sErrorCode.Trim();
@@ -82,8 +82,8 @@ namespace dalraNia
 			DataBase objDataBase = new DataBase();
 			SqlCommand objSP = new SqlCommand();
 
-			objSP.Parameters.Add(new SqlParameter("@RunID", (SqlDbType)(SqlDbType.Int), 16, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Proposed, runID));
-			objSP.Parameters.Add(new SqlParameter("@Condition", (SqlDbType)(SqlDbType.Int), 4, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Proposed, 3));
+			objSP.Parameters.Add(new SqlParameter("@RunID", SqlDbType.Int, 16, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Proposed, runID));
+			objSP.Parameters.Add(new SqlParameter("@Condition", SqlDbType.Int, 4, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Proposed, 3));
 			DataTable tbl = objDataBase.Get_DT_SP("stp_LayOut", objSP);
 
 			strErrorCode = objDataBase.sErrorCode.Trim();
@@ -95,7 +95,7 @@ namespace dalraNia
 			DataBase objDataBase = new DataBase();
 			SqlCommand objSP = new SqlCommand();
 
-			objSP.Parameters.Add(new SqlParameter("@Condition", (SqlDbType)(SqlDbType.Int), 4, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Proposed, 4));
+			objSP.Parameters.Add(new SqlParameter("@Condition", SqlDbType.Int, 4, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Proposed, 4));
 			DataTable tbl = objDataBase.Get_DT_SP("stp_LayOut", objSP);
 
 			strErrorCode = objDataBase.sErrorCode.Trim();
@@ -110,7 +110,7 @@ namespace dalraNia
 			DataBase objDataBase = new DataBase();
 			SqlCommand objSP = new SqlCommand();
 					
-			objSP.Parameters.Add(new SqlParameter("@Condition", (SqlDbType)(SqlDbType.Int), 4, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Proposed, 5));
+			objSP.Parameters.Add(new SqlParameter("@Condition", SqlDbType.Int, 4, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Proposed, 5));
 			DataTable tbl = objDataBase.Get_DT_SP("stp_LayOut", objSP);
 
 			strErrorCode = objDataBase.sErrorCode.Trim();
@@ -127,15 +127,15 @@ namespace dalraNia
 			DataBase objDataBase = new DataBase();
 			SqlCommand objSP = new SqlCommand();
 
-			objSP.Parameters.Add(new SqlParameter("@Section1", (SqlDbType)(SqlDbType.NVarChar), 15, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Proposed, section1));
-			objSP.Parameters.Add(new SqlParameter("@Section2", (SqlDbType)(SqlDbType.NVarChar), 15, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Proposed, section2));
-			objSP.Parameters.Add(new SqlParameter("@Section3", (SqlDbType)(SqlDbType.NVarChar), 15, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Proposed, section3));
-			objSP.Parameters.Add(new SqlParameter("@Section4", (SqlDbType)(SqlDbType.NVarChar), 15, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Proposed, section4));
-			objSP.Parameters.Add(new SqlParameter("@Section5", (SqlDbType)(SqlDbType.NVarChar), 15, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Proposed, section5));
+			objSP.Parameters.Add(new SqlParameter("@Section1", SqlDbType.NVarChar, 15, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Proposed, section1));
+			objSP.Parameters.Add(new SqlParameter("@Section2", SqlDbType.NVarChar, 15, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Proposed, section2));
+			objSP.Parameters.Add(new SqlParameter("@Section3", SqlDbType.NVarChar, 15, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Proposed, section3));
+			objSP.Parameters.Add(new SqlParameter("@Section4", SqlDbType.NVarChar, 15, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Proposed, section4));
+			objSP.Parameters.Add(new SqlParameter("@Section5", SqlDbType.NVarChar, 15, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Proposed, section5));
 			// The bool bEnforce is bound to a Float parameter named @DaycareFee, so true arrives
 			// as 1 and false as 0.
-			objSP.Parameters.Add(new SqlParameter("@DaycareFee", (SqlDbType)(SqlDbType.Float), 1, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Proposed, bEnforce));
-			objSP.Parameters.Add(new SqlParameter("@Condition", (SqlDbType)(SqlDbType.Int), 4, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Proposed, 6));
+			objSP.Parameters.Add(new SqlParameter("@DaycareFee", SqlDbType.Float, 1, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Proposed, bEnforce));
+			objSP.Parameters.Add(new SqlParameter("@Condition", SqlDbType.Int, 4, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Proposed, 6));
 			DataTable tbl = objDataBase.Get_DT_SP("stp_LayOut", objSP);
 
 			strErrorCode = objDataBase.sErrorCode.Trim();
@@ -147,14 +147,14 @@ namespace dalraNia
 			DataBase objDataBase = new DataBase();
 			SqlCommand objSP = new SqlCommand();
 
-			objSP.Parameters.Add(new SqlParameter("@RunCode", (SqlDbType)(SqlDbType.NVarChar), 15, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Default, runNumber));
-			objSP.Parameters.Add(new SqlParameter("@SectionID", (SqlDbType)(SqlDbType.Int), 8, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Default, sectionId));
-			objSP.Parameters.Add(new SqlParameter("@RunID", (SqlDbType)(SqlDbType.Int), 8, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Default, runID));
+			objSP.Parameters.Add(new SqlParameter("@RunCode", SqlDbType.NVarChar, 15, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Default, runNumber));
+			objSP.Parameters.Add(new SqlParameter("@SectionID", SqlDbType.Int, 8, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Default, sectionId));
+			objSP.Parameters.Add(new SqlParameter("@RunID", SqlDbType.Int, 8, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Default, runID));
 			// position is a string bound to an Int parameter, so it must hold a whole number or
 			// the call fails when the value is converted.
-			objSP.Parameters.Add(new SqlParameter("@LayoutPosition", (SqlDbType)(SqlDbType.Int), 50, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Default, position));
-			objSP.Parameters.Add(new SqlParameter("@Priority", (SqlDbType)(SqlDbType.Int), 4, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Default, priorty));
-			objSP.Parameters.Add(new SqlParameter("@Condition", (SqlDbType)(SqlDbType.Int), 4, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Default, condition));
+			objSP.Parameters.Add(new SqlParameter("@LayoutPosition", SqlDbType.Int, 50, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Default, position));
+			objSP.Parameters.Add(new SqlParameter("@Priority", SqlDbType.Int, 4, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Default, priorty));
+			objSP.Parameters.Add(new SqlParameter("@Condition", SqlDbType.Int, 4, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Default, condition));
 			objDataBase.Exec_Int_SP("stp_LayOut", objSP);
 
 			strErrorCode = objDataBase.sErrorCode.Trim();
@@ -168,9 +168,9 @@ namespace dalraNia
 			DataBase objDataBase = new DataBase();
 			SqlCommand objSP = new SqlCommand();
 
-			objSP.Parameters.Add(new SqlParameter("@SectionID", (SqlDbType)(SqlDbType.Int), 4, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Default, section));
-			objSP.Parameters.Add(new SqlParameter("@RunID", (SqlDbType)(SqlDbType.Int), 4, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Default, runID));
-			objSP.Parameters.Add(new SqlParameter("@Condition", (SqlDbType)(SqlDbType.Int), 4, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Default, 8));
+			objSP.Parameters.Add(new SqlParameter("@SectionID", SqlDbType.Int, 4, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Default, section));
+			objSP.Parameters.Add(new SqlParameter("@RunID", SqlDbType.Int, 4, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Default, runID));
+			objSP.Parameters.Add(new SqlParameter("@Condition", SqlDbType.Int, 4, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Default, 8));
 			objDataBase.Exec_Int_SP("stp_LayOut", objSP);
 
 			strErrorCode = objDataBase.sErrorCode.Trim();
@@ -187,11 +187,11 @@ namespace dalraNia
 
 			// RunCode is sized 15 here, the same as in Save_RunLayOut.
 			objSP.Parameters.Add(new SqlParameter("@RunCode", (SqlDbType)(SqlDbType.NVarChar), 15, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Default, runNumber));
-			objSP.Parameters.Add(new SqlParameter("@RunID", (SqlDbType)(SqlDbType.Int), 4, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Default, run));
-			objSP.Parameters.Add(new SqlParameter("@SectionID", (SqlDbType)(SqlDbType.Int), 4, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Default, section));
-			objSP.Parameters.Add(new SqlParameter("@LayoutPosition", (SqlDbType)(SqlDbType.Int), 4, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Default, position));
-			objSP.Parameters.Add(new SqlParameter("@KennelRunID", (SqlDbType)(SqlDbType.Int), 4, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Default, KennelRunID));
-			objSP.Parameters.Add(new SqlParameter("@Condition", (SqlDbType)(SqlDbType.Int), 4, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Default, 9));
+			objSP.Parameters.Add(new SqlParameter("@RunID", SqlDbType.Int, 4, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Default, run));
+			objSP.Parameters.Add(new SqlParameter("@SectionID", SqlDbType.Int, 4, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Default, section));
+			objSP.Parameters.Add(new SqlParameter("@LayoutPosition", SqlDbType.Int, 4, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Default, position));
+			objSP.Parameters.Add(new SqlParameter("@KennelRunID", SqlDbType.Int, 4, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Default, KennelRunID));
+			objSP.Parameters.Add(new SqlParameter("@Condition", SqlDbType.Int, 4, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Default, 9));
 			objDataBase.Exec_Int_SP("stp_LayOut", objSP);
 
 			strErrorCode = objDataBase.sErrorCode.Trim();
@@ -205,8 +205,8 @@ namespace dalraNia
 			DataBase objDataBase = new DataBase();
 			SqlCommand objSP = new SqlCommand();
 
-			objSP.Parameters.Add(new SqlParameter("@KennelRunID", (SqlDbType)(SqlDbType.Int), 4, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Default, KennelRunID));
-			objSP.Parameters.Add(new SqlParameter("@Condition", (SqlDbType)(SqlDbType.Int), 4, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Default, 11));
+			objSP.Parameters.Add(new SqlParameter("@KennelRunID", SqlDbType.Int, 4, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Default, KennelRunID));
+			objSP.Parameters.Add(new SqlParameter("@Condition", SqlDbType.Int, 4, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Default, 11));
 			objDataBase.Exec_Int_SP("stp_LayOut", objSP);
 
 			strErrorCode = objDataBase.sErrorCode.Trim();
@@ -222,9 +222,9 @@ namespace dalraNia
 			SqlCommand objSP = new SqlCommand();
 
 			objSP.Parameters.Add(new SqlParameter("@RunCode", (SqlDbType)(SqlDbType.NVarChar), 15, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Default, RunCode));
-			objSP.Parameters.Add(new SqlParameter("@ChkinDate", (SqlDbType)(SqlDbType.DateTime), 12, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Proposed, Chkin));  
-			objSP.Parameters.Add(new SqlParameter("@ChkOutDate", (SqlDbType)(SqlDbType.DateTime), 12, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Proposed, ChkOut));
-			objSP.Parameters.Add(new SqlParameter("@Condition", (SqlDbType)(SqlDbType.Int), 4, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Default, 12));
+			objSP.Parameters.Add(new SqlParameter("@ChkinDate", SqlDbType.DateTime, 12, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Proposed, Chkin));  
+			objSP.Parameters.Add(new SqlParameter("@ChkOutDate", SqlDbType.DateTime, 12, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Proposed, ChkOut));
+			objSP.Parameters.Add(new SqlParameter("@Condition", SqlDbType.Int, 4, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Default, 12));
 			objDataBase.Exec_Int_SP("stp_LayOut", objSP);
 
 			strErrorCode = objDataBase.sErrorCode.Trim();
