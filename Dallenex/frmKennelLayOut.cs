@@ -1172,7 +1172,7 @@ namespace Dallenex
             this.Cursor = Cursors.Hand;
             clFormMove objclFormMove = new clFormMove();
             objclFormMove.MoveForm();
-            clFormMove.SendMessage(this.Handle, objclFormMove.WM_NCLBUTTONDOWN, objclFormMove.HT_CAPTION, (int)0);
+            clFormMove.SendMessage(this.Handle, objclFormMove.WM_NCLBUTTONDOWN, objclFormMove.HT_CAPTION, 0);
             this.Cursor = Cursors.Arrow;
         }
         #endregion

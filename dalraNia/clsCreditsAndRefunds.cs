@@ -55,7 +55,7 @@ namespace dalraNia
             SqlCommand cmd = new SqlCommand();
 
             cmd.Parameters.Add(new SqlParameter("@CustomerID", SqlDbType.Int, 4, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Proposed, CustomerID));
-            cmd.Parameters.Add(new SqlParameter("@Condition", SqlDbType.Int, 4, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Proposed, (int)1));
+            cmd.Parameters.Add(new SqlParameter("@Condition", SqlDbType.Int, 4, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Proposed, 1));
 
             DataTable dt = clsDataBase.Get_DT_SP("stp_CreditsAndRefunds", cmd);
             strErrorCode = clsDataBase.sErrorCode.Trim();
@@ -72,7 +72,7 @@ namespace dalraNia
             SqlCommand cmd = new SqlCommand();
 
             cmd.Parameters.Add(new SqlParameter("@PetID", SqlDbType.Int, 4, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Proposed, PetID));
-            cmd.Parameters.Add(new SqlParameter("@Condition", SqlDbType.Int, 4, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Proposed, (int)3));
+            cmd.Parameters.Add(new SqlParameter("@Condition", SqlDbType.Int, 4, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Proposed, 3));
 
             DataTable dt = clsDataBase.Get_DT_SP("stp_CreditsAndRefunds", cmd);
             strErrorCode = clsDataBase.sErrorCode.Trim();
@@ -100,7 +100,7 @@ namespace dalraNia
             cmd.Parameters.Add(new SqlParameter("@UsedBy", SqlDbType.Int, 12, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Default, UsedBy));
             cmd.Parameters.Add(new SqlParameter("@UsedAmount", SqlDbType.Float, 12, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Default, UsedAmount));
             cmd.Parameters.Add(new SqlParameter("@CreditType", SqlDbType.Int, 12, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Default, CreditType));
-            cmd.Parameters.Add(new SqlParameter("@Condition", SqlDbType.Int, 4, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Proposed, (int)6));
+            cmd.Parameters.Add(new SqlParameter("@Condition", SqlDbType.Int, 4, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Proposed, 6));
 
             clsDataBase.Exec_Int_SP("stp_CreditsAndRefunds", cmd);
             strErrorCode = clsDataBase.sErrorCode.Trim();
@@ -137,7 +137,7 @@ namespace dalraNia
             cmd.Parameters.Add(new SqlParameter("@TrainingAmount", SqlDbType.Float, 4, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Default, TrainingAmount));
             cmd.Parameters.Add(new SqlParameter("@BoardingRate", SqlDbType.Float, 4, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Default, BoardingRate));
             cmd.Parameters.Add(new SqlParameter("@RetailAmount", SqlDbType.Float, 4, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Default, RetailAmount));
-            cmd.Parameters.Add(new SqlParameter("@Condition", SqlDbType.Int, 4, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Proposed, (int)7));
+            cmd.Parameters.Add(new SqlParameter("@Condition", SqlDbType.Int, 4, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Proposed, 7));
 
             clsDataBase.Exec_Int_SP("stp_CreditsAndRefunds", cmd);
             strErrorCode = clsDataBase.sErrorCode.Trim();
@@ -159,7 +159,7 @@ namespace dalraNia
             cmd.Parameters.Add(new SqlParameter("@CustomerDueTrxID", SqlDbType.Int, 4, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Default, CustomerDueTrxID));
             cmd.Parameters.Add(new SqlParameter("@isDue", SqlDbType.Bit, 4, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Default, isDue));
             cmd.Parameters.Add(new SqlParameter("@TrxID", SqlDbType.Int, 4, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Default, TrxID));
-            cmd.Parameters.Add(new SqlParameter("@Condition", SqlDbType.Int, 4, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Proposed, (int)9));
+            cmd.Parameters.Add(new SqlParameter("@Condition", SqlDbType.Int, 4, ParameterDirection.Input, false, 0, 0, "", DataRowVersion.Proposed, 9));
 
 
             clsDataBase.Exec_Int_SP("stp_CreditsAndRefunds", cmd);
