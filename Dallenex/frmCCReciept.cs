@@ -231,7 +231,6 @@ namespace Dallenex
 		string CardNumer(string _ccNumber)
 		{
 			string abc = "";
-			string finalNuber = "";
 
 			string CCNumbers = _ccNumber.Substring(Math.Max(0, _ccNumber.Length - 4));
 
@@ -241,8 +240,7 @@ namespace Dallenex
 				abc += "*";
 
 			}
-			finalNuber = abc + CCNumbers;
-			return finalNuber;
+			return abc + CCNumbers;
 		}
 
 		/// <summary>

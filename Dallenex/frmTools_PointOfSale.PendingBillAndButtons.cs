@@ -118,13 +118,11 @@ namespace Dallenex
             try
             {
                 clsManager obj_clsManager = new clsManager();
-                DataTable dt = new DataTable();
                 // This selects Amount from the row with the highest FinancialHistoryTrx among this
                 // customer's rows with TrxID -4 or -5. The customer id goes through
                 // Convert.ToInt32, so a non-numeric id throws before the query runs.
                 string query = " select  Amount from FinancialHistory where (TrxID=-4 OR TrxID=-5) AND CustomerID=" + Convert.ToInt32(frmMenu.customer_ID).ToString() + " and FinancialHistoryTrx=((SELECT MAX(FinancialHistoryTrx) FROM FinancialHistory where (TrxID=-4 OR TrxID=-5) AND CustomerID=" + Convert.ToInt32(frmMenu.customer_ID).ToString() + "))";
-                dt = obj_clsManager.GetRecordByQuery(query);
-                return dt;
+                return obj_clsManager.GetRecordByQuery(query);
             }
             catch (Exception)
             {
