@@ -75,7 +75,7 @@ SELECT 1, n FROM codes;
 INSERT INTO Employee (EmployeeID, Name, FName, LName, Password, SecurityLevel, Inactive)
 VALUES (1, 'admin', 'Admin', 'User', 'admin', 1, 0);
 
--- area 18 (reports and printing): the reports the reports screen lists. ReportID is the report's
+-- Reports and printing: the reports the reports screen lists. ReportID is the report's
 -- number in frmSetup_AllReports.loadReports (its chkReport box), ReportName its .rpt file name.
 INSERT INTO Reports (ReportID, ReportName) VALUES
     (0, 'B Chk In'),
@@ -198,15 +198,15 @@ INSERT INTO Reports (ReportID, ReportName) VALUES
 INSERT INTO GroomingServices (ServiceName, Bath, PetSize1Price, PetSize2Price, PetSize3Price, InUse)
 VALUES ('Bath', 1, 20, 25, 30, 1), ('Bath and brush', 1, 25, 30, 35, 1),
        ('Full groom', 0, 40, 50, 60, 1), ('Puppy cut', 0, 35, 45, 55, 1);
--- area 12 (point of sale): the payment types the point of sale offers, in the order its
+-- Point of sale: the payment types the point of sale offers, in the order its
 -- ReturnPaymentType names them (1 is cash, the only type that gives change).
 INSERT INTO PaymentTypes (PaymentID, PaymentType, Description) VALUES
     (1, 'CA', 'Cash'), (2, 'CK', 'Check'), (3, 'VI', 'Visa'), (4, 'MC', 'MasterCard'),
     (5, 'DC', 'Discover'), (6, 'AX', 'American Express'), (7, 'DE', 'Debit card'), (8, 'GC', 'Gift card');
--- Add-ons (area 19): the natures the Pet Hunter offers for a behaviour.
+-- Add-ons: the natures the Pet Hunter offers for a behaviour.
 INSERT INTO PetHunterNature (NatureID, Nature) VALUES (1, 'Positive'), (2, 'Neutral'), (3, 'Negative');
 
--- area 15: the access codes the screens check, by type, for the security screens; the pet types.
+-- The access codes the screens check, by type, for the security screens; the pet types.
 INSERT IGNORE INTO SecurityTypes (SecurityTypeID, Name) VALUES
     (1, 'Reservations'), (2, 'Clients'), (3, 'Tools'), (4, 'Set up'), (5, 'Record editing');
 INSERT IGNORE INTO SecurityCodes (SecurityLevelID, SecurityTypeID, Description) VALUES
@@ -223,29 +223,29 @@ INSERT IGNORE INTO SecurityCodes (SecurityLevelID, SecurityTypeID, Description) 
     (9003, 5, 'Edit tips'), (9006, 5, 'Edit pet ownership'), (9007, 5, 'Edit services entries'),
     (9008, 5, 'Edit services packages'), (9011, 5, 'Edit time clock');
 INSERT IGNORE INTO PetType (PetTypeID, PetType) VALUES (1, 'Dog'), (2, 'Cat');
--- Settings (area 13): the seasons the holidays and seasons screen names and prices (it changes
+-- Settings: the seasons the holidays and seasons screen names and prices (it changes
 -- them, it does not add them); none is in use until the user says so.
 INSERT INTO Seasons (SeasonID, SeasonName, ModRate, ModType, SeasonUse) VALUES
     (1, 'Season 1', 0, 0, 0),
     (2, 'Season 2', 0, 0, 0),
     (3, 'Season 3', 0, 0, 0);
 
--- area 7 (pets)
+-- Pets
 INSERT IGNORE INTO Sex (SexID, `Desc`) VALUES (1, 'Male'), (2, 'Female'), (3, 'Male, neutered'), (4, 'Female, spayed');
 INSERT IGNORE INTO NotepadTypes (NotepadTypeID, NotepadTypeName, NotepadTarget) VALUES (1, 'General', 1), (2, 'Behaviour', 1), (3, 'Client', 0);
--- area 17: the payment types (the same rows as the point of sale's; IGNORE keeps both harmless)
+-- The payment types (the same rows as the point of sale's; IGNORE keeps both harmless)
 INSERT IGNORE INTO PaymentTypes (PaymentID, PaymentType, Description) VALUES
     (1, 'CA', 'Cash'), (2, 'CK', 'Check'), (3, 'VI', 'Visa'), (4, 'MC', 'MasterCard'),
     (5, 'DC', 'Discover'), (6, 'AX', 'American Express'), (7, 'DE', 'Debit card'), (8, 'GC', 'Gift card');
--- area 14 (setup wizard)
+-- Setup wizard
 -- One progress row per wizard area (row N+1 is area N; areas 0 to 17): NULL = not started.
 INSERT INTO VirtualDirectory (ID, Description) VALUES
     (1, NULL), (2, NULL), (3, NULL), (4, NULL), (5, NULL), (6, NULL), (7, NULL), (8, NULL), (9, NULL),
     (10, NULL), (11, NULL), (12, NULL), (13, NULL), (14, NULL), (15, NULL), (16, NULL), (17, NULL), (18, NULL);
--- area 10 check-out: the access code that lets an employee add a preset discount at check-out.
+-- Check-out: the access code that lets an employee add a preset discount at check-out.
 INSERT IGNORE INTO SecurityCodes (SecurityLevelID, SecurityTypeID, Description) VALUES
     (9014, 2, 'Discounts at check-out');
--- area 6 clients: the survey's sources and income levels
+-- Clients: the survey's sources and income levels
 INSERT IGNORE INTO SurveySources (SourceID, SourceDesc) VALUES
     (1, 'Friend Referral'), (2, 'Vet'), (3, 'Internet'), (4, 'Drive By'), (5, 'Advertisement');
 INSERT IGNORE INTO SurveyIncome (IncomeID, IncomeLevel) VALUES

@@ -655,7 +655,7 @@ CREATE TABLE `Sheet1$` (
     ID INT NOT NULL AUTO_INCREMENT PRIMARY KEY
 );
 
--- area 18 (reports and printing)
+-- Reports and printing
 -- The reports the reports screen lists (clsReport.FillCombo).
 CREATE TABLE Reports (
     ReportID   INT NOT NULL PRIMARY KEY,
@@ -663,7 +663,7 @@ CREATE TABLE Reports (
 );
 
 -- ---------------------------------------------------------------------------
--- Basic services (issue 14): daycare groups and charges, grooming rates, services and
+-- Basic services: daycare groups and charges, grooming rates, services and
 -- mobile groups, training groups and classes, outside services, bundles, pickup and
 -- delivery, check-out requirements.
 -- ---------------------------------------------------------------------------
@@ -764,7 +764,7 @@ CREATE TABLE IF NOT EXISTS BundleServices (
     isAddOn         TINYINT(1) NOT NULL DEFAULT 0
 );
 
--- area 12 (point of sale)
+-- Point of sale
 -- Retail items: code, prices (Level3.. are the discount-level prices the price-level combo
 -- picks), stock, tax flag, average cost; Uses > 0 marks a daycare package sold as an item
 -- (its ProductID is the package's PackageId).
@@ -819,7 +819,7 @@ ALTER TABLE DaycarePackageTrx
     ADD COLUMN IF NOT EXISTS Sold  DATETIME;
 -- The payment types offered (PaymentType is the short code the code compares: CA, CK, GC, ...).
 -- ---------------------------------------------------------------------------
--- Settings (area 13): the columns and tables the setup settings screens keep
+-- Settings: the columns and tables the setup settings screens keep
 -- ---------------------------------------------------------------------------
 
 -- The card gateway, the bill / contract text and the retail tax flags of the business row.
@@ -1021,7 +1021,7 @@ CREATE TABLE IF NOT EXISTS CardTransactions (
 );
 
 -- ---------------------------------------------------------------------------
--- Add-ons (area 19)
+-- Add-ons
 -- ---------------------------------------------------------------------------
 
 -- The merchant account (frmSetUpAccount, stp_KennelInfo 7 to 10) kept with the business row:
@@ -1069,7 +1069,7 @@ CREATE TABLE PetHunterAdjective (
     AdjectiveID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
     Adjective   VARCHAR(100) NOT NULL
 );
--- area 15 (staff, security, lookups, retail setup, packages)
+-- Staff, security, lookups, retail setup, packages
 -- Groomers: contact details, weekly days and hours, daily limit.
 ALTER TABLE Groomer
     ADD COLUMN IF NOT EXISTS HPhoneArea VARCHAR(10),
@@ -1338,7 +1338,7 @@ CREATE TABLE IF NOT EXISTS Vaccines (
     Five  VARCHAR(100)
 );
 
--- area 7 (pets)
+-- Pets
 -- A pet's type, vaccinations (expiry Shot1..5, issue SHOT1GIVEN..5) and status flags.
 ALTER TABLE Pet
     ADD COLUMN IF NOT EXISTS PetTypeID    INT,
@@ -1368,8 +1368,8 @@ CREATE TABLE IF NOT EXISTS NotepadTypes (
     NotepadTarget   INT NOT NULL DEFAULT 1,
     Inactive        TINYINT(1) NOT NULL DEFAULT 0
 );
--- area 17 (tools: record editing, time clock, transaction validator, gift cards, backup, messages)
--- Payment columns as the point of sale writes them (area 12 adds the same; IF NOT EXISTS keeps
+-- Tools: record editing, time clock, transaction validator, gift cards, backup, messages
+-- Payment columns as the point of sale writes them (the point of sale section adds the same; IF NOT EXISTS keeps
 -- both harmless).
 ALTER TABLE FinancialHistory
     ADD COLUMN IF NOT EXISTS PaymentID     INT,
@@ -1380,7 +1380,7 @@ ALTER TABLE FinancialHistory
     ADD COLUMN IF NOT EXISTS FinancialType INT NOT NULL DEFAULT 0,
     ADD COLUMN IF NOT EXISTS Terminal      VARCHAR(50),
     ADD COLUMN IF NOT EXISTS transactionId VARCHAR(100);
--- The transaction's total as the check-out and the point of sale record it (area 12 adds it too).
+-- The transaction's total as the check-out and the point of sale record it (the point of sale section adds it too).
 ALTER TABLE KennelHistory ADD COLUMN IF NOT EXISTS TotalAmount DOUBLE NOT NULL DEFAULT 0;
 -- Each daycare package use (stp_EditDayCarePackages 0 writes one; 3 reads them).
 CREATE TABLE IF NOT EXISTS DaycareUsesTrx (
@@ -1411,14 +1411,14 @@ CREATE TABLE IF NOT EXISTS Messages (
     remdate      DATETIME
 );
 
--- area 11 payments: a refund's stay row keeps its service and training amounts and who made it.
+-- Payments: a refund's stay row keeps its service and training amounts and who made it.
 ALTER TABLE KennelHistory
     ADD COLUMN IF NOT EXISTS ServiceAmount  DOUBLE NOT NULL DEFAULT 0,
     ADD COLUMN IF NOT EXISTS TrainingAmount DOUBLE NOT NULL DEFAULT 0,
     ADD COLUMN IF NOT EXISTS EmployeeID     INT;
--- area 11 payments: a pending bill can be set aside as deleted (and brought back).
+-- Payments: a pending bill can be set aside as deleted (and brought back).
 ALTER TABLE CustomerDue ADD COLUMN IF NOT EXISTS Deleted TINYINT(1) NOT NULL DEFAULT 0;
--- area 10 check-out
+-- Check-out
 -- What the check-out reads and writes on the stay, the pet, the client, payments and packages:
 -- the stay's extra-pet and grooming flags and its remaining amounts; a pet's last board, groom and
 -- daycare dates and its daycare group; a client's senior/military flags and last visit; a
@@ -1477,7 +1477,7 @@ ALTER TABLE ServiceHistory
     ADD COLUMN IF NOT EXISTS LastModified        DATETIME,
     ADD COLUMN IF NOT EXISTS LastModifiedBy      INT;
 ALTER TABLE DaycarePackageTrx ADD COLUMN IF NOT EXISTS Activated DATETIME;
--- area 6 clients
+-- Clients
 -- The new-client form's columns (clsCustomer.Save_Update), the date a client was added (the
 -- profile's "File Created on"), his survey entry, the date he signed the contract and his picture.
 ALTER TABLE Customer
@@ -1515,7 +1515,7 @@ CREATE TABLE IF NOT EXISTS Referrals (
     isVet         TINYINT(1) NOT NULL DEFAULT 0,
     Added         DATETIME
 );
--- area 6 clients: the client profile. A client's status (with an alert colour), sticky notes
+-- Clients: the client profile. A client's status (with an alert colour), sticky notes
 -- (Type 0 a client's, 1 a pet's) and the pet columns the profile reads
 -- (its type, when it was added, deceased, the notepad alarm, its daycare group, shot dates).
 CREATE TABLE IF NOT EXISTS ClientStatus (
@@ -1554,7 +1554,7 @@ ALTER TABLE Pet
     ADD COLUMN IF NOT EXISTS SHOT1GIVEN DATETIME, ADD COLUMN IF NOT EXISTS SHOT2GIVEN DATETIME,
     ADD COLUMN IF NOT EXISTS SHOT3GIVEN DATETIME, ADD COLUMN IF NOT EXISTS SHOT4GIVEN DATETIME,
     ADD COLUMN IF NOT EXISTS SHOT5GIVEN DATETIME;
--- area 6 clients: a client's private account data (frmClientPetPrivate) and the card kept on file
+-- Clients: a client's private account data (frmClientPetPrivate) and the card kept on file
 -- for him (the number encrypted, its last four digits in the clear).
 ALTER TABLE Customer
     ADD COLUMN IF NOT EXISTS RetailLevel INT NOT NULL DEFAULT 0,
@@ -1577,7 +1577,7 @@ CREATE TABLE IF NOT EXISTS StoreInfo (
     cZip          VARCHAR(50),
     cName         VARCHAR(50)
 );
--- area 8 reservations
+-- Reservations
 -- The boarding waiting list (clsReserve_WaitingList) and cancelled reservations (clsReserve_Info.Insert_Cancellation).
 CREATE TABLE IF NOT EXISTS WaitingList (
     WaitingId        INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
@@ -1612,7 +1612,7 @@ ALTER TABLE TrainingHistory
     ADD COLUMN IF NOT EXISTS CustomerID        INT,
     ADD COLUMN IF NOT EXISTS OwnerInstructions VARCHAR(250),
     ADD COLUMN IF NOT EXISTS EmployeeID        INT;
--- area J19 (pet records day-info): the four day-info boxes of a pet, with who ticked each and when
+-- Pet records day-info: the four day-info boxes of a pet, with who ticked each and when
 ALTER TABLE Pet
     ADD COLUMN IF NOT EXISTS DayInfo1     TINYINT(1) NOT NULL DEFAULT 0,
     ADD COLUMN IF NOT EXISTS DayInfo2     TINYINT(1) NOT NULL DEFAULT 0,
@@ -1626,7 +1626,7 @@ ALTER TABLE Pet
     ADD COLUMN IF NOT EXISTS DayInfo2By   INT,
     ADD COLUMN IF NOT EXISTS DayInfo3By   INT,
     ADD COLUMN IF NOT EXISTS DayInfo4By   INT;
--- mailings (J99): the e-mails sent from the mailing system
+-- Mailings: the e-mails sent from the mailing system
 CREATE TABLE IF NOT EXISTS SentMails (
     mailID    INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
     emailfrom VARCHAR(100),

@@ -52,7 +52,7 @@
 -- 111, 112  a gift card's balance (112 also its activation date)
 -- 144  a credit converted to type @CreditType   145  a credit's amount less @CreditAmount (split)
 -- 147  the client's reward points issued on day @Issued removed   148  reward points issued
--- Check-in (area 16/9: the check-in screen frmMedsAndDiet, the profile's Check In):
+-- Check-in (the check-in screen frmMedsAndDiet, the profile's Check In):
 --   122  the pet's boarding reservation starting on @ChkInDate's day, not yet checked in: chkIn (+ the reservation)
 --   123  the pet's daycare reservation (a reservation with a daycare group) starting that day: chkIn
 --   124  the pet's grooming appointment that day, not done: GroomingDate

@@ -10,7 +10,7 @@ using Xunit;
 
 namespace Dallenex.Tests
 {
-    // Add-ons (J107-J112). No licence row exists, so every licensed add-on stays blocked.
+    // Add-ons. No licence row exists, so every licensed add-on stays blocked.
     public class AddonsTests
     {
         const string SupportMessage = "Please contact technical support";
@@ -30,7 +30,7 @@ namespace Dallenex.Tests
             owner.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(owner, args);
         }
 
-        // J107: an activation code typed in is refused and leaves no licence behind.
+        // An activation code typed in is refused and leaves no licence behind.
         [Fact]
         public void ActivationCodeIsRefusedAndNoLicenceIsStored()
         {
@@ -47,7 +47,7 @@ namespace Dallenex.Tests
             Assert.False(addons.IsTrialEligible());
         }
 
-        // J108-J111: the add-ons screen blocks each licensed tile; activation and the hunter stay open.
+        // The add-ons screen blocks each licensed tile; activation and the hunter stay open.
         [Fact]
         public void AddonsScreenBlocksEveryLicensedTile()
         {
@@ -86,7 +86,7 @@ namespace Dallenex.Tests
             Assert.ThrowsAny<Exception>(() => StringCipher.Decrypt(cipher, "another phrase"));
         }
 
-        // J108: the collar messages and the collar printers are kept through stp_Collars.
+        // The collar messages and the collar printers are kept through stp_Collars.
         [Fact]
         public void PetTrackerMessagesAndPrintersAreSavedAndReadBack()
         {
@@ -114,7 +114,7 @@ namespace Dallenex.Tests
             }
         }
 
-        // J109: the merchant account is kept with the business row and read back by the gateway.
+        // The merchant account is kept with the business row and read back by the gateway.
         [Fact]
         public void MerchantAccountIsStoredWithTheBusiness()
         {
@@ -147,7 +147,7 @@ namespace Dallenex.Tests
             }
         }
 
-        // J110: a finger the reader enrols is kept by finger position and marks the enrolment done.
+        // A finger the reader enrols is kept by finger position and marks the enrolment done.
         [Fact]
         public void EnrolledFingerIsKeptByPosition()
         {
@@ -163,7 +163,7 @@ namespace Dallenex.Tests
             }
         }
 
-        // J111: the clients are listed with their K9Kloud portal status.
+        // The clients are listed with their K9Kloud portal status.
         [Fact]
         public void K9KloudClientsAreListedWithTheirPortalStatus()
         {
@@ -186,7 +186,7 @@ namespace Dallenex.Tests
             }
         }
 
-        // J112: a behaviour and an adjective entered on the Pet Hunter screen are saved and listed again.
+        // A behaviour and an adjective entered on the Pet Hunter screen are saved and listed again.
         [Fact]
         public void HunterBehaviourIsSavedAndListedAgain()
         {

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Dallenex.Tests
 {
-    // Basic services (issue 14, jobs J72 to J79): the setup screens and the data classes they call,
+    // Basic services: the setup screens and the data classes they call,
     // against the SQL Server stand-in. Each test makes its own rows with a unique name.
     public class BasicServicesTests
     {
@@ -46,7 +46,7 @@ namespace Dallenex.Tests
                 typeof(DataGridView).GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dgv, new object[] { click });
         }
 
-        // J75: a daycare group entered on the screen is saved with its rates and listed again.
+        // A daycare group entered on the screen is saved with its rates and listed again.
         [Fact]
         public void DaycareGroupEnteredOnTheScreenIsSavedWithItsRates()
         {
@@ -66,7 +66,7 @@ namespace Dallenex.Tests
             }
         }
 
-        // J75: a click on the first row (current since the grid was bound) loads that group, and
+        // A click on the first row (current since the grid was bound) loads that group, and
         // Save changes it rather than adding one. The "!" puts this test's groups first.
         [Fact]
         public void DaycareGroupClickedInTheFirstRowIsLoadedAndSaved()
@@ -132,7 +132,7 @@ namespace Dallenex.Tests
             Assert.Equal(id, Convert.ToInt32(rules["DefaultDaycareGroupID"]));
         }
 
-        // J75: the day board's group and "last day by the hour".
+        // The day board's group and "last day by the hour".
         [Fact]
         public void DayboardGroupIsSavedAndReadBack()
         {
@@ -151,7 +151,7 @@ namespace Dallenex.Tests
             Assert.True(Convert.ToBoolean(row["LastBoardByHour"]));
         }
 
-        // J76: a grooming rate entered on the screen is listed; the update flips "change price".
+        // A grooming rate entered on the screen is listed; the update flips "change price".
         [Fact]
         public void GroomingRateEnteredOnTheScreenIsSavedAndUpdated()
         {
@@ -184,7 +184,7 @@ namespace Dallenex.Tests
             Assert.Equal("True", rates.chkLastNonZero);
         }
 
-        // J76: a bath's prices by pet size; "InUse" is sent without its @ and still arrives.
+        // A bath's prices by pet size; "InUse" is sent without its @ and still arrives.
         [Fact]
         public void GroomingServicePricesBySizeAreSaved()
         {
@@ -204,7 +204,7 @@ namespace Dallenex.Tests
             Assert.True(Convert.ToBoolean(Row(services.FillGrid(1), "GroomingServiceID", id.ToString())["InUse"]));
         }
 
-        // J76: the grooming booking is priced from the service of the type's name for the pet's
+        // The grooming booking is priced from the service of the type's name for the pet's
         // size (here the first size), times the grooming rate's multiplier.
         [Fact]
         public void GroomingBookingIsPricedFromTheRateForThePetsSize()
@@ -257,7 +257,7 @@ namespace Dallenex.Tests
             Assert.Equal("2", general.Scheduling);
         }
 
-        // J77: a training group entered on the screen, its instructions and its options.
+        // A training group entered on the screen, its instructions and its options.
         [Fact]
         public void TrainingGroupAndItsOptionsAreSaved()
         {
@@ -290,7 +290,7 @@ namespace Dallenex.Tests
             Assert.Equal(15.0, Convert.ToDouble(row["Rate"]));
         }
 
-        // J77: a click on a lone group's row (already the current row) loads it, so Add option
+        // A click on a lone group's row (already the current row) loads it, so Add option
         // stores the option for it.
         [Fact]
         public void LoneTrainingGroupClickedTakesAnOption()
@@ -313,7 +313,7 @@ namespace Dallenex.Tests
             Assert.Equal("Sit", training.FillOptionGrid(id).Rows.Cast<DataRow>().Single()["Name"].ToString());
         }
 
-        // J77: a class scheduled for a group takes the trainer, date, rate and limit; it can be
+        // A class scheduled for a group takes the trainer, date, rate and limit; it can be
         // given to another trainer and deleted.
         [Fact]
         public void TrainingClassIsScheduledReassignedAndDeleted()
@@ -357,7 +357,7 @@ namespace Dallenex.Tests
             Assert.Equal(new DateTime(2030, 7, 2), Convert.ToDateTime(left["TrainingDate"]).Date);
         }
 
-        // J78: an outside service entered on the screen, then updated.
+        // An outside service entered on the screen, then updated.
         [Fact]
         public void OutsideServiceEnteredOnTheScreenIsSavedAndUpdated()
         {
@@ -404,7 +404,7 @@ namespace Dallenex.Tests
             return dt.Rows.IndexOf(Row(dt, "ServiceName", name));
         }
 
-        // J78: daycare packages and the daycare group of a service; pickup / delivery flag.
+        // Daycare packages and the daycare group of a service; pickup / delivery flag.
         [Fact]
         public void ServiceIsMadeADaycareAndPickupService()
         {
@@ -431,7 +431,7 @@ namespace Dallenex.Tests
             Assert.False(Convert.ToBoolean(Row(pickUp.FillGrid(), "ServiceID", id.ToString())["PickDrop"]));
         }
 
-        // J78: a bundle holds services at their own prices; lines are changed and removed.
+        // A bundle holds services at their own prices; lines are changed and removed.
         [Fact]
         public void BundleHoldsServicesThatCanBeChangedAndRemoved()
         {
@@ -482,7 +482,7 @@ namespace Dallenex.Tests
             Assert.Equal(2, Convert.ToInt32(row["AddOns"]));
         }
 
-        // J79: the check-out requirements are read back as "True" / "False", which the screen
+        // The check-out requirements are read back as "True" / "False", which the screen
         // compares exactly.
         [Fact]
         public void CheckOutRequirementsAreSavedAndShownTicked()
@@ -499,7 +499,7 @@ namespace Dallenex.Tests
             }
         }
 
-        // J72: a run with a stay overlapping the dates is taken, the others free.
+        // A run with a stay overlapping the dates is taken, the others free.
         [Fact]
         public void VacancyScreenShowsRunsTakenByOverlappingStays()
         {

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Dallenex.Tests
 {
-    // Check-in (J29) through the check-in screen frmMedsAndDiet, and the Manager board's service writes (J4).
+    // Check-in through the check-in screen frmMedsAndDiet, and the Manager board's service writes.
     public class CheckInTests
     {
         public CheckInTests()
@@ -47,7 +47,7 @@ namespace Dallenex.Tests
             return form;
         }
 
-        // J29: a reserved pet is checked in with its belongings; its stay runs to the reservation's check-out day.
+        // A reserved pet is checked in with its belongings; its stay runs to the reservation's check-out day.
         [Fact]
         public void ReservedPetIsCheckedInWithItsBelongings()
         {
@@ -148,7 +148,7 @@ namespace Dallenex.Tests
             Assert.Equal("CheckInTest Kibble", ((DataRow)Assert.Single(diets.Rows))["Name"].ToString());
         }
 
-        // J4: ticking a service done on the board records who did it; unticking clears it.
+        // Ticking a service done on the board records who did it; unticking clears it.
         [Fact]
         public void BoardServiceDoneRecordsTheEmployee()
         {

@@ -328,7 +328,7 @@ namespace Dallenex.Tests
             Assert.Matches("Total +" + Convert.ToDouble(Text("lblTotal")).ToString().Replace(".", "\\.") + "\\b", text);
         }
 
-        // J36: the groomings and baths done on the stay are billed with it (a bath is a grooming
+        // The groomings and baths done on the stay are billed with it (a bath is a grooming
         // type starting with the setup's BaseGr1); one from before the stay is not.
         [Fact]
         public void GroomingsAndBathsDoneDuringTheStayAreBilledButNotOneFromBefore()
@@ -351,7 +351,7 @@ namespace Dallenex.Tests
             Assert.Equal(60, Convert.ToDouble(Row("SELECT GroomingAmount FROM KennelHistory WHERE TrxID = " + s.TrxID)[0]));
         }
 
-        // J20-J37: a boarding reserved in a run type and checked in on the check-in screen is listed by the
+        // A boarding reserved in a run type and checked in on the check-in screen is listed by the
         // profile's check-out picker and billed at the run type's daily rate.
         [Fact]
         public void AStayReservedAndCheckedInByTheProgramIsPickedAndBilledAtItsRunTypesRate()
@@ -396,7 +396,7 @@ namespace Dallenex.Tests
             Assert.Equal("28.00", Text("lblSubtotal"));
         }
 
-        // J32/J34: a tip from the calculator left unpaid with the rest of the bill is in the
+        // A tip from the calculator left unpaid with the rest of the bill is in the
         // pending bill, which is the balance the screen shows.
         [Fact]
         public void ThePendingBillIsTheBalanceShownTipIncluded()
@@ -433,7 +433,7 @@ namespace Dallenex.Tests
             Assert.Equal(tip, Convert.ToDouble(Row("SELECT SUM(TipAmount) FROM FinancialHistory WHERE TrxID = " + s.TrxID)[0]), 2);
         }
 
-        // J42/J33: a credit given on the credits screen lowers the client's next bill, and the
+        // A credit given on the credits screen lowers the client's next bill, and the
         // profile's credit list shows it as the check-out does.
         [Fact]
         public void ACreditGivenOnTheCreditsScreenLowersTheNextBill()
@@ -454,7 +454,7 @@ namespace Dallenex.Tests
                 Assert.Equal(Convert.ToDouble(Text("lblCredits")), list.LoadCredits());
         }
 
-        // J33/J44/J45/J47: a deposit taken on the profile and used at check-out is tied to the stay
+        // A deposit taken on the profile and used at check-out is tied to the stay
         // with its amount: it leaves the pending deposits and the stay's payments meet its bill.
         [Fact]
         public void ADepositUsedAtCheckOutIsTiedToTheStayWithItsAmount()

@@ -46,7 +46,7 @@ namespace Dallenex.Tests
                 "SELECT TrxID FROM KennelHistory WHERE PetID = " + petID);
         }
 
-        // J34: what is left owing becomes a pending bill, with its tax tied to it; the screen then
+        // What is left owing becomes a pending bill, with its tax tied to it; the screen then
         // shows the client's other pending bills as a count and a total.
         [Fact]
         public void ABalanceLeftAtCheckOutIsAPendingBillShownWithTheClientsOthers()
@@ -71,7 +71,7 @@ namespace Dallenex.Tests
             Assert.Empty(checkInOut.GetCustomerDue(80, client, second).Rows);
         }
 
-        // J33: the client's unused credits are offered at check-out; one used on the stay is not
+        // The client's unused credits are offered at check-out; one used on the stay is not
         // offered again, and the part not used comes back as a new credit.
         [Fact]
         public void ACreditUsedOnAStayIsNotOfferedAgainAndItsRestComesBack()
@@ -100,7 +100,7 @@ namespace Dallenex.Tests
             Assert.Equal(-35, Convert.ToDouble(used["UsedAmount"]));
         }
 
-        // J32 and J30: a check-out payment is kept with its tip and the employee who gets it; only
+        // A check-out payment is kept with its tip and the employee who gets it; only
         // a card payment already processed counts as paid when the bill is worked out again.
         [Fact]
         public void APaymentKeepsItsTipAndOnlyAProcessedCardPaymentCountsAsAlreadyPaid()
@@ -125,7 +125,7 @@ namespace Dallenex.Tests
             Assert.Equal(25, Convert.ToDouble(card.Rows[0]["Amount"]));
         }
 
-        // J30: checking out writes the stay's amounts and discounts and closes it.
+        // Checking out writes the stay's amounts and discounts and closes it.
         [Fact]
         public void CheckingOutClosesTheStayWithItsAmountsAndDiscounts()
         {

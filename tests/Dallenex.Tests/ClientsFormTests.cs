@@ -10,7 +10,7 @@ using Xunit;
 
 namespace Dallenex.Tests
 {
-    // Clients: adding one (J8) and the profile (J9). Left out of the test project until frmClientProfile joins the build.
+    // Clients: adding one and the profile. Left out of the test project until frmClientProfile joins the build.
     public class ClientsFormTests
     {
         public ClientsFormTests()
@@ -70,7 +70,7 @@ namespace Dallenex.Tests
             }
         }
 
-        // J9: the profile loads the client the search chose and makes him and his first pet current.
+        // The profile loads the client the search chose and makes him and his first pet current.
         [Fact]
         public void ProfileLoadsTheClientAndHisFirstPet()
         {
@@ -91,7 +91,7 @@ namespace Dallenex.Tests
             }
         }
 
-        // J9: a pet added from the profile is shown with its own instructions and last visits,
+        // A pet added from the profile is shown with its own instructions and last visits,
         // not those of the pet shown before it.
         [Fact]
         public void ProfileShowsTheAddedPetsOwnInstructions()
@@ -129,7 +129,7 @@ namespace Dallenex.Tests
         }
     
 
-        // J8: with the survey on, a client added through it leaves the client screen usable.
+        // With the survey on, a client added through it leaves the client screen usable.
         [Fact]
         public void ClientAddedThroughTheSurveyLeavesTheClientScreenUsable()
         {
@@ -161,7 +161,7 @@ namespace Dallenex.Tests
             }
         }
 
-        // J9: a wrong e-mail gets its error mark and Save refuses it.
+        // A wrong e-mail gets its error mark and Save refuses it.
         [Fact]
         public void ProfileRefusesAWrongEmail()
         {

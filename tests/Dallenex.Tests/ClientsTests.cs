@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Dallenex.Tests
 {
-    // Clients (J3 find a client, J8 add a new client with the survey).
+    // Clients (find a client, add a new client with the survey).
     public class ClientsTests
     {
         public ClientsTests()
@@ -48,7 +48,7 @@ namespace Dallenex.Tests
             return clients.Select(frmMenu.SearchFilter(text));
         }
 
-        // J8: a client saved on the new-client form is on file and is the current client.
+        // A client saved on the new-client form is on file and is the current client.
         [Fact]
         public void NewClientIsSavedAndBecomesCurrent()
         {
@@ -65,7 +65,7 @@ namespace Dallenex.Tests
             Assert.Equal(last + ", Ann", frmMenu.customer_FUllName);
         }
 
-        // J8: an empty required field is marked and nothing is saved.
+        // An empty required field is marked and nothing is saved.
         [Fact]
         public void EmptyRequiredFieldIsMarked()
         {
@@ -85,7 +85,7 @@ namespace Dallenex.Tests
             }
         }
 
-        // J8 with the survey: the survey entry and the referring client are tied to the new client.
+        // With the survey: the survey entry and the referring client are tied to the new client.
         [Fact]
         public void SurveyEntryAndReferralBelongToTheNewClient()
         {
@@ -109,7 +109,7 @@ namespace Dallenex.Tests
             Assert.Equal(DBNull.Value, db.Get_DT_Qry("SELECT SurveyEntryID FROM Customer WHERE CustomerID = " + plain).Rows[0][0]);
         }
 
-        // J3: a client is found by part of his name and by his phone, and choosing him makes him current.
+        // A client is found by part of his name and by his phone, and choosing him makes him current.
         [Fact]
         public void ClientIsFoundByNameAndPhoneAndBecomesCurrent()
         {
@@ -133,7 +133,7 @@ namespace Dallenex.Tests
             Assert.Equal(0, frmMenu.NumPets);
         }
 
-        // J3: the search text is taken as words that must all match, and quotes or wildcards in it
+        // The search text is taken as words that must all match, and quotes or wildcards in it
         // are taken literally.
         [Fact]
         public void SearchWordsMustAllMatchAndAreLiteral()
@@ -146,7 +146,7 @@ namespace Dallenex.Tests
             Assert.Empty(Search("O'" + last));
         }
 
-        // J17: a client's private data and card on file are kept; the number is stored encrypted
+        // A client's private data and card on file are kept; the number is stored encrypted
         // and only the check-out's decrypting gives it back.
         [Fact]
         public void PrivateDataAndCardOnFileAreKept()
@@ -182,7 +182,7 @@ namespace Dallenex.Tests
             Assert.Equal("4111111111111234", new frmClientPetPrivate().Decrypt(card["ccNumber"].ToString(), id.ToString()));
         }
 
-        // J17: with card storage turned off in the settings the card part of the screen is closed.
+        // With card storage turned off in the settings the card part of the screen is closed.
         [Fact]
         public void CardStorageOffClosesTheCardPart()
         {

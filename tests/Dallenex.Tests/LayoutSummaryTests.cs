@@ -10,7 +10,7 @@ using Xunit;
 
 namespace Dallenex.Tests
 {
-    // Tools: the kennel layout (J6), the business summary (J7), and the bills the Manager board previews (cls_invoice).
+    // Tools: the kennel layout, the business summary, and the bills the Manager board previews (cls_invoice).
     public class LayoutSummaryTests
     {
         public LayoutSummaryTests()
@@ -50,7 +50,7 @@ namespace Dallenex.Tests
             }
         }
 
-        // J6: a pet checked in to a run shows in that run on the layout, occupied until the day it leaves;
+        // A pet checked in to a run shows in that run on the layout, occupied until the day it leaves;
         // a pet still in after its check-out day marks its run "didn't leave".
         [Fact]
         public void LayoutShowsWhichPetIsInWhichRun()
@@ -87,7 +87,7 @@ namespace Dallenex.Tests
             db.Exec_Qry("DELETE FROM KennelRuns WHERE SectionID = " + section);
         }
 
-        // J6: in the booking view (the constructor the boarding reservation uses), clicking a free run and Save
+        // In the booking view (the constructor the boarding reservation uses), clicking a free run and Save
         // hands that run back, and a stay booked in it is then in that run on the layout.
         [Fact]
         public void LayoutSaveHandsBackTheClickedRun()
@@ -127,7 +127,7 @@ namespace Dallenex.Tests
             return dt;
         }
 
-        // J7: today's summary counts the arrivals to come and those checked in, the departures,
+        // Today's summary counts the arrivals to come and those checked in, the departures,
         // the overnights, the daycare visits and the grooms (baths apart from haircuts).
         [Fact]
         public void BusinessSummaryCountsTodaysArrivalsAndDepartures()

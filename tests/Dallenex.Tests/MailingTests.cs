@@ -14,7 +14,7 @@ using Xunit;
 
 namespace Dallenex.Tests
 {
-    // Mailings (J99): the clients chosen on the mailing system screen (clsMailingSystem,
+    // Mailings: the clients chosen on the mailing system screen (clsMailingSystem,
     // stp_MailingSystem), their e-mail (clsMailingSystemConverter) and the Word mail merge.
     // Each test makes its own clients (names and zip codes carry a fresh tag).
     public class MailingTests

@@ -10,7 +10,7 @@ using Xunit;
 
 namespace Dallenex.Tests
 {
-    // The Manager board (J4, J5).
+    // The Manager board.
     public class ManagerFormTests
     {
         public ManagerFormTests()
@@ -108,7 +108,7 @@ namespace Dallenex.Tests
             return texts.ToArray();
         }
 
-        // J4: the board lists today's arrivals under Ins and the pets due out under Outs, sorts by name both
+        // The board lists today's arrivals under Ins and the pets due out under Outs, sorts by name both
         // ways and by run, and the font size changes the grid.
         [Fact]
         public void BoardListsInsAndOutsSortsAndChangesFontSize()
@@ -153,7 +153,7 @@ namespace Dallenex.Tests
             }
         }
 
-        // J4: today's daycare, grooming and outside-service bookings are listed in their views and the all-in-one
+        // Today's daycare, grooming and outside-service bookings are listed in their views and the all-in-one
         // view; the Check In list keeps only the chosen daycare group; grooming shows the Instructions button and its settings.
         [Fact]
         public void BoardListsTodaysDaycareGroomsAndServicesAndFiltersByGroup()
@@ -197,7 +197,7 @@ namespace Dallenex.Tests
             }
         }
 
-        // J4: Check Out on the board bills the client of the picked row, with no client opened before (the
+        // Check Out on the board bills the client of the picked row, with no client opened before (the
         // check-out reads frmMenu.customer_ID).
         [Fact]
         public void CheckOutFromTheBoardOpensThePickedClientsBill()
@@ -228,7 +228,7 @@ namespace Dallenex.Tests
             }
         }
 
-        // J5: Instructions on a listed grooming appointment stores the text typed in the dialog.
+        // Instructions on a listed grooming appointment stores the text typed in the dialog.
         [Fact]
         public void GroomingInstructionsAreStored()
         {
@@ -258,7 +258,7 @@ namespace Dallenex.Tests
             Assert.Equal("short nails, it's shy", new DataBase().Get_DT_Qry("SELECT GroomingInst FROM GroomingHistory WHERE GroomingID = " + groom).Rows[0][0].ToString());
         }
 
-        // J4: sorted by run, the daycare view lists today's checked-in daycare pet (the daycare union
+        // Sorted by run, the daycare view lists today's checked-in daycare pet (the daycare union
         // sorts by KennelHistory's RunNumber, not resBoarding's RunCode).
         [Fact]
         public void DaycareViewSortedByRunListsTheCheckedInPet()
@@ -278,7 +278,7 @@ namespace Dallenex.Tests
             }
         }
 
-        // J4: the grooming view lists a groom booked with no reservation id (ResID NULL) instead of failing with an
+        // The grooming view lists a groom booked with no reservation id (ResID NULL) instead of failing with an
         // error box.
         [Fact]
         public void GroomingViewListsAGroomWithNoResID()
@@ -298,7 +298,7 @@ namespace Dallenex.Tests
             }
         }
 
-        // J4, J28: after the grooming view, a row picked under Outs gives the board its client and pet
+        // After the grooming view, a row picked under Outs gives the board its client and pet
         // (the grooming view's Done column no longer stays in front of the Outs columns).
         [Fact]
         public void OutsRowAfterTheGroomingViewPicksItsClientAndPet()

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Dallenex.Tests
 {
-    // Area 11's first-commit screens driven through their own handlers under Xvfb (they join the
+    // The payment area's first-commit screens driven through their own handlers under Xvfb (they join the
     // build with frmClientProfile and clsRefundTransaction's card refund). Message boxes are
     // answered (Yes, else OK) and their texts kept.
     public class PaymentsFormTests : IDisposable
@@ -89,7 +89,7 @@ namespace Dallenex.Tests
             return Convert.ToDouble(new dalraNia.clsClientProfile().GetCustomerRecord(client).Tables[table].Rows[0][0]);
         }
 
-        // J38: two pending bills ticked and paid in cash: both leave the client's bills, the
+        // Two pending bills ticked and paid in cash: both leave the client's bills, the
         // payments are written and the profile's amount owed falls to nothing.
         [Fact]
         public void TwoPendingBillsPaidInCashLeaveNothingOwed()
@@ -123,7 +123,7 @@ namespace Dallenex.Tests
             return DateTime.Today.AddDays(-daysAgo).ToString("yyyy-MM-dd");
         }
 
-        // J41: a bill paid by card (VI, gateway 1) stops at the credit-card licence check: the
+        // A bill paid by card (VI, gateway 1) stops at the credit-card licence check: the
         // card screen never opens, nothing is charged and the bill stays open.
         [Fact]
         public void CardPaymentStopsAtTheLicenceCheck()
@@ -148,7 +148,7 @@ namespace Dallenex.Tests
             Assert.Empty(Query("SELECT * FROM FinancialHistory WHERE CustomerID = " + client).Rows);
         }
 
-        // J47: the transactions screen lists the client's check-outs, newest first, takes the newest
+        // The transactions screen lists the client's check-outs, newest first, takes the newest
         // date, and redraws that stay's invoice (the page the printer or preview gets).
         [Fact]
         public void TransactionsListTheCheckOutsAndRedrawTheNewestInvoice()
@@ -171,7 +171,7 @@ namespace Dallenex.Tests
             Assert.Empty(messages);
         }
 
-        // J42: a 20.00 grooming credit needs a reason, then is saved for the client (negative, the
+        // A 20.00 grooming credit needs a reason, then is saved for the client (negative, the
         // client's money, as check-out and the point of sale keep credits).
         [Fact]
         public void CreditNeedsAReasonThenIsSaved()
@@ -195,7 +195,7 @@ namespace Dallenex.Tests
             Assert.Equal(-20.0, Profile(client, 8));
         }
 
-        // J43: a cash refund of 20.00 grooming pays back the amount with the kennel's tax rates.
+        // A cash refund of 20.00 grooming pays back the amount with the kennel's tax rates.
         [Fact]
         public void CashRefundPaysBackTheAmountWithTax()
         {

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Dallenex.Tests
 {
-    // Area 11: deposits, credits, pending bills and refunds through the classes the screens call.
+    // Payments: deposits, credits, pending bills and refunds through the classes the screens call.
     public class PaymentsTests
     {
         readonly string tag = Guid.NewGuid().ToString("N").Substring(0, 8);
@@ -54,7 +54,7 @@ namespace Dallenex.Tests
             return s;
         }
 
-        // J44, J45: a deposit taken on the deposit screen is listed, with its total, as pending.
+        // A deposit taken on the deposit screen is listed, with its total, as pending.
         [Fact]
         public void DepositTakenIsListedAsPending()
         {
@@ -80,7 +80,7 @@ namespace Dallenex.Tests
             Assert.Empty(new clsPendingDeposits().FillGrid(NewClient()).Rows);
         }
 
-        // J46, J42: a credit given (clsCreditsAndRefunds, as the credits screen saves it) is listed
+        // A credit given (clsCreditsAndRefunds, as the credits screen saves it) is listed
         // on the client's credits with its total, and offered to the pending bills.
         [Fact]
         public void CreditGivenIsListedWithTheClientsCredits()
@@ -100,7 +100,7 @@ namespace Dallenex.Tests
             Assert.Equal(25.25, Convert.ToDouble(ds.Tables[1].Rows[0][0]), 2);
         }
 
-        // J42, J43: a cash refund writes a stay row for the pet; the refund's entries are filed under it.
+        // A cash refund writes a stay row for the pet; the refund's entries are filed under it.
         [Fact]
         public void RefundIsFiledUnderTheNewStayOfThePet()
         {
@@ -121,7 +121,7 @@ namespace Dallenex.Tests
                 Assert.Equal(1, payments.LoadPayments());
         }
 
-        // J43: the point of sale's cash refund (it passes 4, the refund reason) is paid out in cash.
+        // The point of sale's cash refund (it passes 4, the refund reason) is paid out in cash.
         [Fact]
         public void CashRefundIsPaidOutInCashWithTheRefundReason()
         {
@@ -133,7 +133,7 @@ namespace Dallenex.Tests
             Assert.Equal(4, Convert.ToInt32(entry["PaymentReason"]));
         }
 
-        // J38: two bills paid in cash as the pending bills screen pays them: the payment entries are
+        // Two bills paid in cash as the pending bills screen pays them: the payment entries are
         // written and the bills leave the client's open bills; a part payment leaves the rest owed.
         [Fact]
         public void PayingTwoBillsInCashClearsThemAndAPartPaymentLeavesTheRest()
@@ -164,7 +164,7 @@ namespace Dallenex.Tests
             Assert.Equal(55.50, Convert.ToDouble(Query("SELECT SUM(Amount) FROM FinancialHistory WHERE CustomerID = " + client).Rows[0][0]), 2);
         }
 
-        // J39: a deleted bill leaves the open bills for the deleted ones; undeleting brings it back.
+        // A deleted bill leaves the open bills for the deleted ones; undeleting brings it back.
         [Fact]
         public void DeletedBillMovesToTheDeletedListAndBack()
         {
@@ -182,7 +182,7 @@ namespace Dallenex.Tests
             Assert.Empty(bills.RdioButonChecCustomer(client, 6).Rows);
         }
 
-        // J38: deposits used on a bill: the part used is tied to the stay, the rest stays pending.
+        // Deposits used on a bill: the part used is tied to the stay, the rest stays pending.
         [Fact]
         public void DepositPartlyUsedOnABillKeepsTheRestPending()
         {
@@ -218,7 +218,7 @@ namespace Dallenex.Tests
             Assert.Equal(12.75, Convert.ToDouble(Query("SELECT Amount FROM FinancialHistory WHERE FinancialHistoryTrx = " + fh).Rows[0][0]), 2);
         }
 
-        // J40: the statement reads the stay, the pet's name and the client's e-mail.
+        // The statement reads the stay, the pet's name and the client's e-mail.
         [Fact]
         public void StatementReadsTheStayPetAndEmail()
         {

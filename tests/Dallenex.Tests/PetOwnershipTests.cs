@@ -10,7 +10,7 @@ using Xunit;
 
 namespace Dallenex.Tests
 {
-    // J19: Tools > Edit Pet Ownership moves a pet from one client to another.
+    // Tools > Edit Pet Ownership moves a pet from one client to another.
     public class PetOwnershipTests
     {
         readonly string tag = Guid.NewGuid().ToString("N").Substring(0, 8);

@@ -14,7 +14,7 @@ using Xunit;
 
 namespace Dallenex.Tests
 {
-    // Area 7: the pet screens that rest on stp_ClientProfile (area 6) and on frmClientProfile's
+    // The pet screens that rest on stp_ClientProfile and on frmClientProfile's
     // statics (Sticky*). Left out of the test project until those land; switched on at integration.
     public class PetsFormTests : IDisposable
     {
@@ -63,7 +63,7 @@ namespace Dallenex.Tests
             owner.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(owner, args);
         }
 
-        // J12: special instructions typed on the pet's records and saved are there next time.
+        // Special instructions typed on the pet's records and saved are there next time.
         [Fact]
         public void PetRecords_SpecialInstruction_IsKept()
         {
@@ -82,7 +82,7 @@ namespace Dallenex.Tests
             }
         }
 
-        // J15: a pet's sticky note saved from its sticky window comes back; Delete removes it.
+        // A pet's sticky note saved from its sticky window comes back; Delete removes it.
         [Fact]
         public void PetSticky_SavedAndDeleted()
         {
@@ -100,7 +100,7 @@ namespace Dallenex.Tests
             Assert.Equal(0, new clsClientProfile().GetStickyNotes(petID, 1).Rows.Count);
         }
 
-        // J13: Add schedules the diet selected in the list, also when another diet was clicked before and the
+        // Add schedules the diet selected in the list, also when another diet was clicked before and the
         // selection was then moved without a click.
         [Fact]
         public void MedDiet_AddSchedulesTheSelectedItem()
@@ -136,7 +136,7 @@ namespace Dallenex.Tests
             }
         }
 
-        // J14: the pet's picture opens the webcam screen, which finds no camera; the pet's stored
+        // The pet's picture opens the webcam screen, which finds no camera; the pet's stored
         // photo is read back and shown.
         [Fact]
         public void PetPhoto_NoCamera_StoredPhotoShown()
@@ -157,7 +157,7 @@ namespace Dallenex.Tests
             }
         }
 
-        // J18: the contract screen keeps the signature pad locked without the electronic-signature
+        // The contract screen keeps the signature pad locked without the electronic-signature
         // licence; a new client's folder gets the kennel's contract (none is installed here), and
         // Print Contract fills the chosen contract in Word, which is not installed here either.
         [Fact]

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Dallenex.Tests
 {
-    // Area 7: pets. Each test works on pets of its own client number (no client row is needed for
+    // Pets. Each test works on pets of its own client number (no client row is needed for
     // a pet) and deletes them afterwards, with the breeds, colours and sizes it made.
     public class PetsTests : IDisposable
     {
@@ -55,7 +55,7 @@ namespace Dallenex.Tests
             return id;
         }
 
-        // J10: Add Pet, filled in as a user would and saved with its Save button.
+        // Add Pet, filled in as a user would and saved with its Save button.
         [Fact]
         public void AddPet_SaveButton_StoresThePetForTheClient()
         {
@@ -91,7 +91,7 @@ namespace Dallenex.Tests
             Assert.NotEqual(DBNull.Value, new clsManager().GetRecordByQuery("SELECT Added FROM Pet WHERE PetID = " + frmAddPet.LastInsertedPetID).Rows[0]["Added"]); // the profile shows it as "File Created on"
         }
 
-        // J10: a save the procedure refuses (a name of blanks) keeps Add Pet open with what was
+        // A save the procedure refuses (a name of blanks) keeps Add Pet open with what was
         // typed, and says so.
         [Fact]
         public void AddPet_RefusedSave_KeepsTheDialogOpen()
@@ -132,7 +132,7 @@ namespace Dallenex.Tests
             Assert.Equal(0, new clsPet().GetTopPetByCustomerID(customerID).Rows.Count);
         }
 
-        // J10 rule: a pet needs a name; the procedure refuses an empty one and the class reports it.
+        // A pet needs a name; the procedure refuses an empty one and the class reports it.
         [Fact]
         public void SaveMaster_EmptyName_IsRefused()
         {
@@ -143,7 +143,7 @@ namespace Dallenex.Tests
             Assert.Equal(0, new clsPet().GetTopPetByCustomerID(customerID).Rows.Count);
         }
 
-        // J10 rule: the size follows the weight when the kennel charges by weight.
+        // The size follows the weight when the kennel charges by weight.
         [Fact]
         public void SelectPetsizeOnWeight_PicksTheSizeWhoseRangeHoldsTheWeight()
         {
@@ -159,7 +159,7 @@ namespace Dallenex.Tests
             Assert.Equal(large, Convert.ToInt32(new clsPet().SelectPetsizeOnWeight("1050").Rows[0]["PetSizeID"]));
         }
 
-        // J11: weight, breed and shot dates changed (as the profile's Save does) and seen again on
+        // Weight, breed and shot dates changed (as the profile's Save does) and seen again on
         // the Vet and Vaccinations screen, an expired shot marked.
         [Fact]
         public void EditPet_WeightBreedShots_AreShownAgain()
@@ -195,7 +195,7 @@ namespace Dallenex.Tests
             }
         }
 
-        // J11 rule: a pet marked deceased gets its date and leaves the client's active pets.
+        // A pet marked deceased gets its date and leaves the client's active pets.
         [Fact]
         public void Deceased_SetsTheDateAndMakesThePetInactive()
         {
@@ -208,7 +208,7 @@ namespace Dallenex.Tests
             Assert.True(Convert.ToBoolean(row.Rows[0]["Inactive"]));
         }
 
-        // J13: a scheduled medication edited in the pet's medication grid is written back.
+        // A scheduled medication edited in the pet's medication grid is written back.
         [Fact]
         public void MedDiet_ScheduleRowEdit_IsStored()
         {
@@ -232,7 +232,7 @@ namespace Dallenex.Tests
             Assert.Equal(2, Convert.ToInt32(back.Rows[0]["NumCharges"]));
         }
 
-        // J16: a notepad line added on the pet's notepad is listed when the notepad opens again,
+        // A notepad line added on the pet's notepad is listed when the notepad opens again,
         // and is gone after Delete.
         [Fact]
         public void NotePad_AddedLine_IsListedNextTime()

@@ -269,7 +269,7 @@ namespace Dallenex.Tests
 
             Assert.Single(Query("SELECT * FROM ServicePackagesTrx WHERE Uses = 4 AND CustomerID = " + client).Rows);
 
-            // Issue 28: the next sale in the same window, here paid with card payments off, records
+            // The next sale in the same window, here paid with card payments off, records
             // no package again.
             typeof(frmTools_PointOfSale).GetField("disableCreditCard", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(pos, true);
             AddToSale(rope);
@@ -280,7 +280,7 @@ namespace Dallenex.Tests
             Assert.Single(Query("SELECT * FROM ServicePackagesTrx WHERE CustomerID = " + client).Rows);
         }
 
-        // Issue 28: a training package sold at the point of sale gives the client its lessons, which
+        // A training package sold at the point of sale gives the client its lessons, which
         // check-out then offers (stp_CheckInOut 58).
         [Fact]
         public void TrainingPackageSoldAtThePointOfSaleGivesTheClientItsLessons()
@@ -318,7 +318,7 @@ namespace Dallenex.Tests
             Assert.Contains(messages, m => m.StartsWith("Rewards Promotion X" + tag + " has Expired"));
         }
 
-        // J48: a code typed into the product code box sells that product, whichever row of the
+        // A code typed into the product code box sells that product, whichever row of the
         // inventory list is selected.
         [Fact]
         public void ScannedCodeIsSoldAsItsOwnProduct()
@@ -338,7 +338,7 @@ namespace Dallenex.Tests
             Assert.Equal(10, Convert.ToInt32(Query("SELECT Quantity FROM Products WHERE ProductID = " + nails).Rows[0][0]));
         }
 
-        // J48: after a sale paid with change, the next sale in the same window needs its own full
+        // After a sale paid with change, the next sale in the same window needs its own full
         // payment and shows no change.
         [Fact]
         public void NextSaleInTheSameWindowNeedsItsOwnPayment()

@@ -14,7 +14,7 @@ using Xunit;
 
 namespace Dallenex.Tests
 {
-    // Reports and printing (issue 18, jobs J101 to J106): the reports screen, run cards, collars and
+    // Reports and printing: the reports screen, run cards, collars and
     // labels, groomer worksheets, med labels and histories, against the SQL Server stand-in. Each
     // test makes its own client, pets, stay, groom, meds and payments, on a day of its own far from
     // today, so other rows don't meet them. Pages are drawn on a bitmap: no printer is needed.
@@ -171,7 +171,7 @@ namespace Dallenex.Tests
             return report;
         }
 
-        // J101: the reports screen lists the reports; a Crystal report shows the code's message.
+        // The reports screen lists the reports; a Crystal report shows the code's message.
         [Fact]
         public void ReportsScreenListsTheReportsAndACrystalReportIsNotFound()
         {
@@ -192,7 +192,7 @@ namespace Dallenex.Tests
             }
         }
 
-        // J101: Open with no report chosen asks for one; Open Reports with nothing ticked does too.
+        // Open with no report chosen asks for one; Open Reports with nothing ticked does too.
         [Fact]
         public void OpeningWithoutAReportAsksForOne()
         {
@@ -205,7 +205,7 @@ namespace Dallenex.Tests
             }
         }
 
-        // J101, J106: a ticked report drawn by the program opens for the chosen dates; the
+        // A ticked report drawn by the program opens for the chosen dates; the
         // pets-in-facility list has each pet in with its run and owner.
         [Fact]
         public void TickedPetsInFacilityOpensWithThePetsAndRuns()
@@ -227,7 +227,7 @@ namespace Dallenex.Tests
             }
         }
 
-        // J106, pets in facility: a pet still checked in is in from its check-in day on, also past its
+        // Pets in facility: a pet still checked in is in from its check-in day on, also past its
         // planned check-out date (Bella's is Day+2), not before it came in.
         [Fact]
         public void PetsInFacilityKeepsACheckedInPetPastItsCheckOutDate()
@@ -240,7 +240,7 @@ namespace Dallenex.Tests
             Assert.DoesNotContain(new clsReport().GetPetsInFacility(s.Day.AddDays(-3), s.Day.AddDays(-1)).Rows.Cast<DataRow>(), r => r["LName"].ToString() == s.LName);
         }
 
-        // J102: the run card of a checked-in pet is drawn with no error; the print-all's label and
+        // The run card of a checked-in pet is drawn with no error; the print-all's label and
         // collar carry the pet's name, run and meds.
         [Fact]
         public void RunCardAndLabelOfACheckedInPetShowNameRunAndMeds()
@@ -291,7 +291,7 @@ namespace Dallenex.Tests
             }
         }
 
-        // J102: print all asks before printing, with the count of pets arriving that day; a day
+        // Print all asks before printing, with the count of pets arriving that day; a day
         // with none says so.
         [Fact]
         public void PrintAllCountsThePetsArrivingAndStopsWhenTold()
@@ -315,7 +315,7 @@ namespace Dallenex.Tests
             }
         }
 
-        // J103: print all contracts opens the contract file chooser; cancelled, nothing opens.
+        // Print all contracts opens the contract file chooser; cancelled, nothing opens.
         [Fact]
         public void AllContractsOffersTheContractFiles()
         {
@@ -331,7 +331,7 @@ namespace Dallenex.Tests
             }
         }
 
-        // J104: one worksheet for each groom of the day, with the groomer, pet, owner and groom.
+        // One worksheet for each groom of the day, with the groomer, pet, owner and groom.
         [Fact]
         public void GroomerWorksheetsShowEachGroomOfTheDay()
         {
@@ -356,7 +356,7 @@ namespace Dallenex.Tests
             }
         }
 
-        // J105: the med labels of the pets in: found rows go to Word, which is not installed; a pet
+        // The med labels of the pets in: found rows go to Word, which is not installed; a pet
         // with no meds has no record.
         [Fact]
         public void MedLabelsGoToWordAndAPetWithoutMedsHasNone()
@@ -374,7 +374,7 @@ namespace Dallenex.Tests
             }
         }
 
-        // J106: the client's financial history lists his payments with their total and tips; it
+        // The client's financial history lists his payments with their total and tips; it
         // prints on pages.
         [Fact]
         public void FinancialHistoryShowsThePaymentsAndTheirTotal()
@@ -404,7 +404,7 @@ namespace Dallenex.Tests
             Assert.Equal("Financial History  -  Anna " + s.LName, report.Title);
         }
 
-        // J106: the retail history lists the client's sales, general items by their description.
+        // The retail history lists the client's sales, general items by their description.
         [Fact]
         public void RetailHistoryListsTheSales()
         {

@@ -10,7 +10,7 @@ using Xunit;
 
 namespace Dallenex.Tests
 {
-    // Reservations (issue 8, jobs J20 to J28): the booking screens and the data classes they call,
+    // Reservations: the booking screens and the data classes they call,
     // against the SQL Server stand-in. Each test makes its own client, pet, runs and groomers with
     // a unique name, on dates far ahead picked at random, so no other rows are counted.
     public class ReservationsTests
@@ -92,7 +92,7 @@ namespace Dallenex.Tests
             return Convert.ToInt32(dt.Rows.Cast<DataRow>().Single(r => Convert.ToInt32(r["RunID"]) == runType)["Vacant"]);
         }
 
-        // J20: a stay booked on the boarding screen is listed for the client and holds its run.
+        // A stay booked on the boarding screen is listed for the client and holds its run.
         [Fact]
         public void BoardingStayBookedOnTheScreenIsListedAndTakesARun()
         {
@@ -135,7 +135,7 @@ namespace Dallenex.Tests
             Assert.Empty(res.IsBoardingReservationAvalible(day.AddDays(-3), day, c.CustomerID.ToString(), c.PetID).Rows);
         }
 
-        // J27: the free runs of a size, day by day, for two overlapping stays in two runs of that size.
+        // The free runs of a size, day by day, for two overlapping stays in two runs of that size.
         [Fact]
         public void VacanciesCountOverlappingStaysDayByDay()
         {
@@ -171,7 +171,7 @@ namespace Dallenex.Tests
             Assert.Equal(3, Vacant(runType, day.AddDays(2)));
         }
 
-        // J27: the simple vacancy list counts one more run booked on each night of a new stay.
+        // The simple vacancy list counts one more run booked on each night of a new stay.
         [Fact]
         public void SimpleVacancyListCountsANewStayOnItsNights()
         {
@@ -196,7 +196,7 @@ namespace Dallenex.Tests
             }
         }
 
-        // J21: two daycare days booked on the daycare screen are two bookings in the group.
+        // Two daycare days booked on the daycare screen are two bookings in the group.
         [Fact]
         public void TwoDaycareDaysBookedOnTheScreenAreListedAndCounted()
         {
@@ -218,7 +218,7 @@ namespace Dallenex.Tests
             Assert.Equal(new[] { 0, 1, 1 }, counts.Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["Booked"])).ToArray());
         }
 
-        // J22: a bath at 10:00 with a groomer is listed for the pet and counted for the groomer that day.
+        // A bath at 10:00 with a groomer is listed for the pet and counted for the groomer that day.
         [Fact]
         public void BathBookedWithAGroomerIsListedAndCountedForTheGroomer()
         {
@@ -265,7 +265,7 @@ namespace Dallenex.Tests
             Assert.Equal(new[] { 0, 1 }, dt.Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["ResID"])).ToArray());
         }
 
-        // J23: a request put on the grooming waiting list shows in the list and takes no groomer's time.
+        // A request put on the grooming waiting list shows in the list and takes no groomer's time.
         [Fact]
         public void GroomingWaitingListRequestIsListedAndNotCountedAsAnAppointment()
         {
@@ -287,7 +287,7 @@ namespace Dallenex.Tests
             Assert.Equal(0, Convert.ToInt32(ds.Tables[0].Rows[0]["Grooming"]));
         }
 
-        // J24: a boarding request put on the waiting list is listed with its nights, and leaves it when removed.
+        // A boarding request put on the waiting list is listed with its nights, and leaves it when removed.
         [Fact]
         public void BoardingWaitingListRequestIsListedAndCanBeRemoved()
         {
@@ -315,7 +315,7 @@ namespace Dallenex.Tests
             }
         }
 
-        // J25: a pet enrolled in a scheduled class is counted in it and can't be enrolled twice.
+        // A pet enrolled in a scheduled class is counted in it and can't be enrolled twice.
         [Fact]
         public void PetEnrolledInAClassIsCountedInIt()
         {
@@ -336,7 +336,7 @@ namespace Dallenex.Tests
             Assert.Single(new clsReserve_Training().IsReservationExist(c.PetID, trx).Rows);
         }
 
-        // J26: a service booked for a day of the pet's stay is put on that stay at the service's price,
+        // A service booked for a day of the pet's stay is put on that stay at the service's price,
         // so check-out bills it.
         [Fact]
         public void ServiceBookedDuringAStayIsPutOnTheStayAtItsPrice()
@@ -361,7 +361,7 @@ namespace Dallenex.Tests
             Assert.Equal(trx, Convert.ToInt32(row["TrxID"]));
         }
 
-        // J28: a stay extended by a night on the edit-stay screen ends a day later and holds its run that night.
+        // A stay extended by a night on the edit-stay screen ends a day later and holds its run that night.
         [Fact]
         public void StayExtendedOnTheEditScreenHoldsItsRunOneMoreNight()
         {
@@ -382,7 +382,7 @@ namespace Dallenex.Tests
             Assert.Equal(0, Vacant(runType, day.AddDays(2)));
         }
 
-        // J28: for a pet already checked in, the stay's check-out moves with its reservation's.
+        // For a pet already checked in, the stay's check-out moves with its reservation's.
         [Fact]
         public void CheckedInStayExtendedOnTheEditScreenMovesTheStaysCheckOut()
         {
@@ -406,7 +406,7 @@ namespace Dallenex.Tests
             Assert.Equal(0, Vacant(runType, day.AddDays(2)));
         }
 
-        // J28: a cancelled stay is recorded with its reason and frees its run.
+        // A cancelled stay is recorded with its reason and frees its run.
         [Fact]
         public void CancelledStayIsRecordedAndFreesItsRun()
         {

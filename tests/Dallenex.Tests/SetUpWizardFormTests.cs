@@ -92,7 +92,7 @@ namespace Dallenex.Tests
                 .Invoke(wizard, new object[] { wizard, EventArgs.Empty });
         }
 
-        // J: the business details typed step by step land in the business rows, and the area
+        // The business details typed step by step land in the business rows, and the area
         // counts the steps done.
         [Fact]
         public void BusinessStepsSaveWhatIsTyped()

@@ -13,7 +13,7 @@ namespace Dallenex.Tests
     [CollectionDefinition("Settings", DisableParallelization = true)]
     public class SettingsCollection { }
 
-    // The setup settings screens (J58 to J71), driven through their own handlers as a user would:
+    // The setup settings screens, driven through their own handlers as a user would:
     // open the screen, type, press Save, open it again and read what it shows.
     [Collection("Settings")]
     public class SettingsTests
@@ -130,7 +130,6 @@ namespace Dallenex.Tests
             return taxes.GetMethod("addTax").Invoke(calculator, new object[] { exempt, incomeAccount, amount });
         }
 
-        // J58
         [Fact]
         public void BusinessNameChangeReachesTheBills()
         {
@@ -158,7 +157,6 @@ namespace Dallenex.Tests
             }
         }
 
-        // J59
         [Fact]
         public void RunsAndPetSizesAreAddedAndKept()
         {
@@ -201,7 +199,6 @@ namespace Dallenex.Tests
             form.Close();
         }
 
-        // J60
         [Fact]
         public void ClientStatusIsAddedChangedAndDeleted()
         {
@@ -235,7 +232,7 @@ namespace Dallenex.Tests
             form.Close();
         }
 
-        // Issue 23 item 1: a change typed into the row that is current when the screen opens, saved
+        // A change typed into the row that is current when the screen opens, saved
         // without leaving the row, is kept (the bound row was left in edit and skipped).
         [Fact]
         public void EditToTheFirstRowSavedWithoutLeavingItIsKept()
@@ -257,7 +254,7 @@ namespace Dallenex.Tests
             form.Close();
         }
 
-        // Issue 23 item 2: a status added in Setup > Client status is offered on the client profile.
+        // A status added in Setup > Client status is offered on the client profile.
         [Fact]
         public void ClientStatusIsOfferedOnTheProfile()
         {
@@ -277,7 +274,7 @@ namespace Dallenex.Tests
             }
         }
 
-        // Issue 23 item 3: a vaccine named in Setup > Vaccines is the name the profile shows on a pet's
+        // A vaccine named in Setup > Vaccines is the name the profile shows on a pet's
         // shots, and the profile's Vaccines button opens the pet's Vet and Vaccinations screen.
         [Fact]
         public void VaccineNameIsShownOnThePetsShots()
@@ -307,7 +304,6 @@ namespace Dallenex.Tests
             Restore<frmSetUp_Setting_Vaccines>(before);
         }
 
-        // J61
         [Fact]
         public void SwitchingGroomingOffIsSeenByTheOtherScreens()
         {
@@ -336,7 +332,7 @@ namespace Dallenex.Tests
             }
         }
 
-        // Issue 23 item 4: a payment type or survey source set Inactive in Setup is no longer offered
+        // A payment type or survey source set Inactive in Setup is no longer offered
         // by the point of sale or the new-client survey; the setup screens still list it.
         [Fact]
         public void InactiveChoicesAreNotOffered()
@@ -375,7 +371,7 @@ namespace Dallenex.Tests
             }
         }
 
-        // Issue 23 item 5: the general options the other screens read are set here: the point of
+        // The general options the other screens read are set here: the point of
         // sale's price levels, coupons and bill language, and the password check on reprinting and
         // deleting bills.
         [Fact]
@@ -402,7 +398,7 @@ namespace Dallenex.Tests
                 {
                     Assert.True(Ctl<Panel>(pos, "pnlRetail").Visible);
                     Assert.True(Ctl<CheckBox>(pos, "chkCoupanAndPromotion").Visible);
-                    // Issue 28: the bill language chosen is the one the receipt's words come in.
+                    // The bill language chosen is the one the receipt's words come in.
                     ComboBox language = Ctl<ComboBox>(pos, "cmboLanguage");
                     Assert.Equal("Spanish", language.Text);
                     Assert.Equal("Producto", new clsSelectLanguage().TRANS_Product(language.SelectedIndex));
@@ -414,7 +410,6 @@ namespace Dallenex.Tests
             }
         }
 
-        // J62
         [Fact]
         public void HolidayIsAddedWithItsDateAndWhetherTheKennelIsOpen()
         {
@@ -436,7 +431,7 @@ namespace Dallenex.Tests
             new clsHolidayAndSeason().GridDelete(Convert.ToInt32(row["HolidayID"]));
         }
 
-        // J62: a season's name, use and rate change are kept.
+        // A season's name, use and rate change are kept.
         [Fact]
         public void SeasonRateChangeIsKept()
         {
@@ -461,7 +456,6 @@ namespace Dallenex.Tests
             form.Close();
         }
 
-        // J63
         [Fact]
         public void LayoutKeepsSectionNamesAndPlacedRuns()
         {
@@ -490,7 +484,7 @@ namespace Dallenex.Tests
             Restore<frmSetUp_Setting_LayOut>(sections);
         }
 
-        // J63: moving a placed run on the layout keeps its whole run code.
+        // Moving a placed run on the layout keeps its whole run code.
         [Fact]
         public void LayoutMoveKeepsTheRunCode()
         {
@@ -509,7 +503,6 @@ namespace Dallenex.Tests
             Assert.Equal(8, Convert.ToInt32(row["LayoutPosition"]));
         }
 
-        // J64
         [Fact]
         public void BillTextIsKept()
         {
@@ -524,7 +517,6 @@ namespace Dallenex.Tests
             Click(form, "btnSave_Click");
         }
 
-        // J65
         [Fact]
         public void PaymentTypeIsAddedAndTakesTips()
         {
@@ -549,7 +541,6 @@ namespace Dallenex.Tests
             form.Close();
         }
 
-        // J66
         [Fact]
         public void SurveySourceIsAddedAndCanBeRetired()
         {
@@ -573,7 +564,6 @@ namespace Dallenex.Tests
             form.Close();
         }
 
-        // J67
         [Fact]
         public void NewTaxRateIsUsedByTheNextBill()
         {
@@ -601,7 +591,7 @@ namespace Dallenex.Tests
             }
         }
 
-        // J67: the taxable boxes and the second tax decide what a bill line is taxed.
+        // The taxable boxes and the second tax decide what a bill line is taxed.
         [Fact]
         public void TaxAppliesOnlyToTaxableKindsAndAddsTheSecondTax()
         {
@@ -635,7 +625,6 @@ namespace Dallenex.Tests
             }
         }
 
-        // J68
         [Fact]
         public void VaccineNamesAreKept()
         {
@@ -656,7 +645,6 @@ namespace Dallenex.Tests
             Restore<frmSetUp_Setting_Vaccines>(before);
         }
 
-        // J69
         [Fact]
         public void CommissionsAreKept()
         {
@@ -682,7 +670,6 @@ namespace Dallenex.Tests
             form.Close();
         }
 
-        // J70
         [Fact]
         public void MedicationPreferencesAndChargesAreKept()
         {
@@ -716,7 +703,6 @@ namespace Dallenex.Tests
             Click(form, "btnSave_Click");
         }
 
-        // J71
         [Fact]
         public void LongTermDiscountIsKeptAsCheckOutReadsIt()
         {
@@ -745,7 +731,7 @@ namespace Dallenex.Tests
             Restore<frmSetUp_Setting_Discount_Boarding_LongTerm>(before);
         }
 
-        // J71: each discount screen keeps what it is given.
+        // Each discount screen keeps what it is given.
         [Fact]
         public void OtherDiscountsAreKept()
         {

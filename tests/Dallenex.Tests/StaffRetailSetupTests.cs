@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Dallenex.Tests
 {
-    // Area 15: staff, security, pet lookups, retail set-up, packages, and the data classes no screen
+    // Staff, security, pet lookups, retail set-up, packages, and the data classes no screen
     // opens. Every test makes its own rows, named with a fresh suffix; the employees and groomers it
     // made, and the security levels, are deleted afterwards, so that the lists stay as they were.
     public class StaffRetailSetupTests : IDisposable
@@ -82,7 +82,7 @@ namespace Dallenex.Tests
             return id;
         }
 
-        // J81: a new employee with a password is offered at the login and can log in.
+        // A new employee with a password is offered at the login and can log in.
         [Fact]
         public void NewEmployeeWithPasswordLogsIn()
         {
@@ -108,7 +108,7 @@ namespace Dallenex.Tests
             Assert.Contains("first name", emp.sErrorCode);
         }
 
-        // J81: a groomer is saved with his week, and gets an employee row linked to him.
+        // A groomer is saved with his week, and gets an employee row linked to him.
         [Fact]
         public void GroomerIsSavedAndLinkedToAnEmployee()
         {
@@ -134,7 +134,7 @@ namespace Dallenex.Tests
             Assert.Equal(id, Convert.ToInt32(emp.getGroomerIDFromEmployeeID(empID).Rows[0]["GroomerID"]));
         }
 
-        // J81: a shift replaces the employee's shift that day; time off overlapping a period is found.
+        // A shift replaces the employee's shift that day; time off overlapping a period is found.
         [Fact]
         public void WorkScheduleAndTimeOff()
         {
@@ -157,7 +157,7 @@ namespace Dallenex.Tests
             Assert.Equal(0, off.IsEmployeeAlreadyScheduled(day.AddDays(5).ToString("yyyy-MM-dd"), day.AddDays(9).ToString("yyyy-MM-dd"), id).Rows.Count);
         }
 
-        // J82: an employee whose level lacks the point of sale code (18) is refused there after logging in.
+        // An employee whose level lacks the point of sale code (18) is refused there after logging in.
         [Fact]
         public void EmployeeWhoseLevelDeniesAScreenIsRefused()
         {
@@ -181,7 +181,7 @@ namespace Dallenex.Tests
             Assert.False(clsSecurityAccess.IsEmployeeHaveAccess(Login.Security_ID, 18));
         }
 
-        // J82: a level's settings sec0..sec43 are its access codes 0..43.
+        // A level's settings sec0..sec43 are its access codes 0..43.
         [Fact]
         public void LevelSettingsGrantTheirAccessCodes()
         {
@@ -219,7 +219,7 @@ namespace Dallenex.Tests
             Assert.Contains("given to an employee", sm.sErrorCode);
         }
 
-        // J83: a vet is added and listed; a second vet of that name or a vet without a name is refused.
+        // A vet is added and listed; a second vet of that name or a vet without a name is refused.
         [Fact]
         public void VetIsAddedAndDuplicatesRefused()
         {
@@ -238,7 +238,7 @@ namespace Dallenex.Tests
             Assert.Contains("name", vet.sErrorCode);
         }
 
-        // J84: colours, types and breeds (a breed belongs to a type), statuses, record labels, stay reasons.
+        // Colours, types and breeds (a breed belongs to a type), statuses, record labels, stay reasons.
         [Fact]
         public void PetLookupListsAreKept()
         {
@@ -282,7 +282,7 @@ namespace Dallenex.Tests
             Assert.NotNull(Row(reason.FillGrid(), "StayReason", "Holiday " + tag));
         }
 
-        // J55: products, a vendor with his prices, a retail class, a discount level.
+        // Products, a vendor with his prices, a retail class, a discount level.
         [Fact]
         public void InventoryVendorsAndPricesBySetUp()
         {
@@ -321,7 +321,7 @@ namespace Dallenex.Tests
             Assert.NotNull(Row(levels.FillGrid(), "LevelName", "Staff " + tag));
         }
 
-        // J56: a purchase order received raises the stock; a printed label leaves the list; a promotion is kept.
+        // A purchase order received raises the stock; a printed label leaves the list; a promotion is kept.
         [Fact]
         public void PurchaseOrderReceivedRaisesStock()
         {
@@ -359,7 +359,7 @@ namespace Dallenex.Tests
             Assert.Equal(10.0, Convert.ToDouble(pr["Amount"]));
         }
 
-        // J85: a daycare package is a product the point of sale can sell, holding its days.
+        // A daycare package is a product the point of sale can sell, holding its days.
         [Fact]
         public void DaycarePackageIsSoldAsAProduct()
         {
@@ -403,7 +403,7 @@ namespace Dallenex.Tests
             Assert.Contains("lessons", tp.sErrorCode);
         }
 
-        // J86: the text-messaging account in force is the newest saved; the currency in force is read back.
+        // The text-messaging account in force is the newest saved; the currency in force is read back.
         [Fact]
         public void SmsAccountAndCurrency()
         {

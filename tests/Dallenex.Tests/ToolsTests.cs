@@ -96,7 +96,7 @@ namespace Dallenex.Tests
             return null;
         }
 
-        // ---- J2: clock in and out ----
+        // ---- clock in and out ----
         [Fact]
         public void ClockInThenOutRecordsTheHoursWorked()
         {
@@ -112,7 +112,7 @@ namespace Dallenex.Tests
             Assert.Equal(8.5, Convert.ToDouble(day.Rows[0]["TotalTime"]));
         }
 
-        // ---- J98: Tools > Updates opens the updater's window ----
+        // ---- Tools > Updates opens the updater's window ----
         [Fact]
         public void UpdatesButtonOpensTheUpdatesWindow()
         {
@@ -132,7 +132,7 @@ namespace Dallenex.Tests
             Assert.Equal("Updates", seen);
         }
 
-        // ---- J92: the time clock editor ----
+        // ---- the time clock editor ----
         [Fact]
         public void TimeClockEditorFixesAMissedClockOut()
         {
@@ -174,7 +174,7 @@ namespace Dallenex.Tests
             Assert.Equal(new DateTime(2026, 3, 5, 6, 15, 0), Convert.ToDateTime(dt.Rows[0]["OutTime"]));
         }
 
-        // ---- J89: payments ----
+        // ---- payments ----
         [Fact]
         public void PaymentEditorChangesCashToCheque()
         {
@@ -199,7 +199,7 @@ namespace Dallenex.Tests
             Assert.Equal(40.0, Convert.ToDouble(row["Amount"]));
         }
 
-        // ---- J93: tips ----
+        // ---- tips ----
         [Fact]
         public void TipEditorCreditsTheTipToAnotherEmployee()
         {
@@ -221,7 +221,7 @@ namespace Dallenex.Tests
             Assert.Equal(5.0, Convert.ToDouble(tip["TipAmount"]));
         }
 
-        // ---- J91: groomer ----
+        // ---- groomer ----
         [Fact]
         public void GroomerEditorMovesAGroomingToAnotherGroomer()
         {
@@ -244,7 +244,7 @@ namespace Dallenex.Tests
             Assert.Equal("Hank " + tag, Find(data.FillGrid(second), "GroomingID", grooming)["Groomer"]);
         }
 
-        // ---- J87: service entries ----
+        // ---- service entries ----
         int NewServiceEntry(int pet, int doneBy, DateTime day)
         {
             return Insert("INSERT INTO ServiceHistory (PetID, svcDate, Price, DoneBy, SvcDone) VALUES (@P, @D, 12, @E, 0)",
@@ -292,7 +292,7 @@ namespace Dallenex.Tests
             Assert.False(Convert.ToBoolean(Find(dt, "SvcTrxID", later)["SvcDone"]));
         }
 
-        // ---- J88, J94, J90: package uses left ----
+        // ---- package uses left ----
         [Fact]
         public void ServicePackageEditorSetsTheUsesLeft()
         {
@@ -361,7 +361,7 @@ namespace Dallenex.Tests
             Assert.Equal(1, new clsCheckInOut().CountTotalPackages(cust, package));
         }
 
-        // ---- J95: transaction validator ----
+        // ---- transaction validator ----
         [Fact]
         public void ValidatorListsOnlyTheTransactionThatDoesNotBalance()
         {
@@ -390,7 +390,7 @@ namespace Dallenex.Tests
             }
         }
 
-        // ---- J96: gift cards ----
+        // ---- gift cards ----
         [Fact]
         public void GiftCardIsIssuedThenItsBalanceAdjusted()
         {
@@ -428,7 +428,7 @@ namespace Dallenex.Tests
             Assert.Equal(20.0, Convert.ToDouble(dt.Rows[0]["Amount"]));
         }
 
-        // ---- J97: backup ----
+        // ---- backup ----
         static string NewFolder()
         {
             string dir = Path.Combine(Path.GetTempPath(), "dallenex-backup-" + Guid.NewGuid().ToString("N"));
@@ -468,7 +468,7 @@ namespace Dallenex.Tests
             Assert.StartsWith(DataBase.pDBError_Prefix, backup.sErrorCode);
         }
 
-        // ---- J100: messages ----
+        // ---- messages ----
         [Fact]
         public void MessageSentToAnEmployeeReachesHisList()
         {
