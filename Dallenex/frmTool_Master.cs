@@ -308,52 +308,15 @@ namespace Dallenex
 
         private void btnCashDrawer_Click(object sender, EventArgs e)
         {
-            if (GlobelFields.BusinessID == 2019)
+            DataTable dt = new DataTable();
+            clsManager clsmanager = new clsManager();
+            string query = "Select SecurityCheck from Features";
+
+            if (GlobelFields.BusinessID == 2019 && Convert.ToBoolean(clsmanager.GetRecordByQuery(query).Rows[0]["SecurityCheck"]) == true)
             {
-                DataTable dt = new DataTable();
-                clsManager clsmanager = new clsManager();
-                string query = "Select SecurityCheck from Features";
-
-                if (Convert.ToBoolean(clsmanager.GetRecordByQuery(query).Rows[0]["SecurityCheck"]) == true)
-                {
-                    frmPaswordCheck objPassCheck = new frmPaswordCheck();
-                    objPassCheck.ShowDialog();
-                    if (frmPaswordCheck.Password == "CASH_DRAWER_PASSWORD_PLACEHOLDER")
-                    {
-                        this.Cursor = Cursors.WaitCursor;
-                        // To hide the Pet Recordediting Button if open
-                        HidePet();
-                        try
-                        {
-                            USBQFDNETSUSNSample.frmToolsCashDrawer objCashdrawer = new USBQFDNETSUSNSample.frmToolsCashDrawer();
-                            objCashdrawer.ShowDialog();
-                        }
-                        catch (Exception ex)
-                        {
-                            if (ex.Message == "Arithmetic operation resulted in an overflow.")
-                            {
-
-                                MessageBox.Show("No cash drawer detected\nCheck your cable connections and try again", "Information Message", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                                this.Cursor = Cursors.Arrow;
-                                return;
-                            }
-                            else
-                            {
-                                MessageBox.Show(ex.Message, "Information Message", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                                this.Cursor = Cursors.Arrow;
-                                return;
-                            }
-                        }
-
-
-                        this.Cursor = Cursors.Arrow;
-                    }
-                    else
-                    {
-                        MessageBox.Show("You have no Access");
-                    }
-                }
-                else
+                frmPaswordCheck objPassCheck = new frmPaswordCheck();
+                objPassCheck.ShowDialog();
+                if (frmPaswordCheck.Password == "CASH_DRAWER_PASSWORD_PLACEHOLDER")
                 {
                     this.Cursor = Cursors.WaitCursor;
                     // To hide the Pet Recordediting Button if open
@@ -379,7 +342,13 @@ namespace Dallenex
                             return;
                         }
                     }
+
+
                     this.Cursor = Cursors.Arrow;
+                }
+                else
+                {
+                    MessageBox.Show("You have no Access");
                 }
             }
             else
