@@ -577,14 +577,13 @@ namespace Dallenex
                         lblManagerResults.Text = dt.Rows.Count.ToString();
 
                         int doneGrooms = 0, unfinishedGrooms = 0;
-                        foreach (DataRow dr in dt.Rows)
-                        {
-                            if (Convert.ToBoolean(dr["Done"])) { doneGrooms++; } else { unfinishedGrooms++; }
-                        }
                        
                         if (UsingGrid == 4)
                         {
-                            
+                            foreach (DataRow dr in dt.Rows)
+                            {
+                                if (Convert.ToBoolean(dr["Done"])) { doneGrooms++; } else { unfinishedGrooms++; }
+                            }
                                 lblGroomFinishedNo.Text = doneGrooms + " Done";
                             lblGroomUnfinishedNo.Text = unfinishedGrooms + " Unfinished";
                             frLeyend_2.Text = (unfinishedGrooms + doneGrooms) + " Grooms";
