@@ -12,7 +12,7 @@ namespace Dallenex
     {
         private void AddToSale(bool grlItem)
         {
-            double origPrice;
+            double quantity;
             double price;
             double price2 = 0;      //is used, to update total
             double discount = 0;   //is used, to update total
@@ -49,7 +49,7 @@ namespace Dallenex
                 double gnlItemPrice = Convert.ToDouble(txtItemPrice.Text);
 
                 // General items ignore the quantity combo. Their grid quantity is always 1.
-                origPrice = 1;
+                quantity = 1;
 
                 itemTaxable = 1;
 
@@ -90,7 +90,7 @@ namespace Dallenex
                     SalePrice = gnlItemPrice;
                 }
                 price2 = Convert.ToDouble(txtItemPrice.Text);
-                price2 = origPrice * price2;
+                price2 = quantity * price2;
 
                 if (cmboTax.Text == "Taxable")
                 {
@@ -131,12 +131,12 @@ namespace Dallenex
                     {
                         tax2temp = 0;
                     }
-                    // General items always use quantity 1, so origPrice is 1 and these
+                    // General items always use quantity 1, so quantity is 1 and these
                     // multiplications leave the values unchanged. With price 20, a 10% coupon and
                     // 8% tax on 18, Totalprice is 21.44 and subTotal is 19.44.
                     double Totalprice = price2 + tax1temp;
-                    Totalprice = Totalprice * origPrice;
-                    price2 = (Totalprice * origPrice);
+                    Totalprice = Totalprice * quantity;
+                    price2 = (Totalprice * quantity);
                     subTotal = Totalprice - cousion;
                     int row = dgv_pointofSale.Rows.Add();
                     // Column 11 holds the product ID on stock rows. General items store "0" here
@@ -207,7 +207,7 @@ namespace Dallenex
                                       : Convert.ToDouble(string.IsNullOrEmpty(dgv_POSInventory.SelectedRows[0].Cells["MSRP"].Value.ToString()));
                 // For stock items the selected quantity is used as the multiplier for the coupon,
                 // tax and line total.
-                origPrice = Convert.ToDouble(cmboQuantity.Text);
+                quantity = Convert.ToDouble(cmboQuantity.Text);
                 Convert.ToDouble(dgv_POSInventory.SelectedRows[0].Cells["Qty"].Value);
                 Convert.ToInt32(dgv_POSInventory.SelectedRows[0].Cells["ProductID"].Value);
                 if (price == 0 || price <= 0) price = 0;
@@ -305,7 +305,7 @@ namespace Dallenex
                     tax2temp = 0;
                 }
 
-                total2 = origPrice;
+                total2 = quantity;
                 double reqPrice = invPrice;
                 double t3 = tax1temp;
                 double t4 = tax2temp;
@@ -316,7 +316,7 @@ namespace Dallenex
                 if (chkCoupanAndPromotion.Checked == true)
                 {
                     reqPrice = reqPrice - discount2;
-                    discount = (SalePrice - discount2) * origPrice;
+                    discount = (SalePrice - discount2) * quantity;
                 }
                 else
                 {
@@ -351,14 +351,14 @@ namespace Dallenex
                 dgv_pointofSale.Rows[row].Cells[1].Value = cmboQuantity.SelectedItem;
                 dgv_pointofSale.Rows[row].Cells[2].Value = string.Format("{0:0.00}", SalePrice);
 
-                dgv_pointofSale.Rows[row].Cells[3].Value = string.Format("{0:0.00}", discount2 * origPrice);//-Amount
+                dgv_pointofSale.Rows[row].Cells[3].Value = string.Format("{0:0.00}", discount2 * quantity);//-Amount
 
                 dgv_pointofSale.Rows[row].Cells[4].Value = string.Format("{0:0.00}", discount);
-                dgv_pointofSale.Rows[row].Cells[5].Value = string.Format("{0:0.00}", t3 * origPrice);
+                dgv_pointofSale.Rows[row].Cells[5].Value = string.Format("{0:0.00}", t3 * quantity);
                 // The line total is (unit price + unit tax - unit coupon) * quantity. For example,
                 // (30 + 2 - 5) * 2 = 54.00. Columns 8 and 9 keep the per-unit taxes, while columns
                 // 3 and 5 hold the amounts scaled by quantity.
-                dgv_pointofSale.Rows[row].Cells[6].Value = string.Format("{0:0.00}", ((SalePrice + t3 - discount2) * origPrice));
+                dgv_pointofSale.Rows[row].Cells[6].Value = string.Format("{0:0.00}", ((SalePrice + t3 - discount2) * quantity));
                 dgv_pointofSale.Rows[row].Cells[7].Value = itemTaxable;
                 dgv_pointofSale.Rows[row].Cells[8].Value = t3;
                 dgv_pointofSale.Rows[row].Cells[9].Value = t4;
@@ -375,7 +375,7 @@ namespace Dallenex
 
                 // Only price times quantity goes into the running due, without tax or coupon.
                 // CalculateTax then rebuilds the labels from the grid.
-                price2 = invPrice * origPrice; //Total
+                price2 = invPrice * quantity; //Total
             }
 
             double advance = price2 + Convert.ToDouble(lblDue.Text); //Amount
