@@ -188,7 +188,6 @@ namespace Dallenex
                 {
                     Record_found = true;
 
-                    lblDue.Text = data.Rows[0]["Price"].ToString();
                     MSRP = (string.IsNullOrEmpty(data.Rows[0]["MSRP"].ToString())) ? 0 : Convert.ToDouble(data.Rows[0]["MSRP"].ToString());
                     quantity = Convert.ToDouble(this.cmboQuantity.Text);
                     double val = Convert.ToDouble((data.Rows[0]["Quantity"].ToString()));

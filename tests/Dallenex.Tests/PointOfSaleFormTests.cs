@@ -401,5 +401,24 @@ namespace Dallenex.Tests
             Assert.Equal("24.00", Text("lblDue"));
             Assert.Equal("24.00", Text("lblTotal"));
         }
+
+        // A scanned item refused for a coupon above its price leaves the sale's due as it was.
+        [Fact]
+        public void ScannedItemRefusedForItsCouponLeavesTheDueAsItWas()
+        {
+            int client = NewClient();
+            int bed = NewProduct("Bed", 20.00, false);
+            NewProduct("Treat", 7.00, false);
+            Open(client, "Pos " + tag);
+            AddToSale(bed);
+
+            Control<CheckBox>("chkCoupanAndPromotion").Checked = true;
+            Control<ComboBox>("cboSeasonModType").SelectedIndex = 0;
+            Control<MaskedTextBox>("txtCoupon").Text = "9";
+            Control<TextBox>("txtProductCode").Text = "T" + tag;
+
+            Assert.Contains("Discount Cannot be greater than Price.", messages);
+            Assert.Equal("20.00", Text("lblDue"));
+        }
     }
 }
