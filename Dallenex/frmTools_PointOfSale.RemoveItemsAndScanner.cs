@@ -131,7 +131,7 @@ namespace Dallenex
                 }
                 unitPrice = unitPrice * itemQty;
             }
-            TotalAmount = unitPrice - Convert.ToDouble(lblDue.Text);
+            TotalAmount = Convert.ToDouble(lblDue.Text) - unitPrice;
             this.lblDue.Text = string.Format("{0:0.00}", TotalAmount);
             this.SavedTotal = Convert.ToDouble(this.lblDue.Text);
 
