@@ -200,7 +200,7 @@ namespace Dallenex
                     double Price = Convert.ToDouble(data.Rows[0]["Price"].ToString());
 
                     double couponAmount = 0.0;
-                    double actualSellingAmount = 0.0;
+                    double actualSellingAmount = Price;
                     couponAmount = Convert.ToDouble(txtCoupon.Text);
                     if (rdCoupon.Checked && this.cboSeasonModType.SelectedIndex == 0 && chkCoupanAndPromotion.Checked == true)
                     {

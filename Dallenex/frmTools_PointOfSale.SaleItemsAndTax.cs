@@ -213,7 +213,7 @@ namespace Dallenex
                 if (price == 0 || price <= 0) price = 0;
                 double invPrice = Convert.ToDouble(dgv_POSInventory.SelectedRows[0].Cells["Price"].Value);
 
-                double SalePrice = 0;
+                double SalePrice = invPrice;
                 double discount2 = 0;
                 //Checking if the Sale has a discount
 
@@ -252,8 +252,7 @@ namespace Dallenex
 
                 var productId = Convert.ToInt32(dgv_POSInventory.SelectedRows[0].Cells["ProductID"].Value);
                 // A retail price from GetPrice overrides SalePrice. When GetPrice returns no rows,
-                // SalePrice keeps the inventory price only if a coupon branch set it; otherwise it
-                // stays 0.
+                // SalePrice keeps the inventory price.
                 dtRetail = obj_PointOfSale.GetPrice(productId);
                 if (dtRetail.Rows.Count > 0)
                 {

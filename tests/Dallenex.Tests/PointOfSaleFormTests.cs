@@ -420,5 +420,22 @@ namespace Dallenex.Tests
             Assert.Contains("Discount Cannot be greater than Price.", messages);
             Assert.Equal("20.00", Text("lblDue"));
         }
+
+        // An item still listed on the screen whose price lookup finds no row (here removed at
+        // another station) is sold at its listed price, with promotions off.
+        [Fact]
+        public void ItemWhosePriceLookupFindsNoRowIsSoldAtItsListedPrice()
+        {
+            int client = NewClient();
+            int mat = NewProduct("Mat", 12.00, false);
+            Open(client, "Pos " + tag);
+            new DataBase().Exec_Qry("DELETE FROM Products WHERE ProductID = " + mat);
+
+            AddToSale(mat);
+
+            DataGridViewRow line = Control<DataGridView>("dgv_pointofSale").Rows[0];
+            Assert.Equal("12.00", line.Cells[2].Value);
+            Assert.Equal("12.00", line.Cells[6].Value);
+        }
     }
 }
