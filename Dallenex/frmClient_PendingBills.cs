@@ -278,8 +278,9 @@ namespace Dallenex
                     int customerID = 0;
                     if (MessageBox.Show(this, "Are you sure you want to permanently delete Selected Pending bills ", "Confirmation", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question) == DialogResult.Yes)
                     {
-                        for (int i = 0; i < checkedRows; i++)
+                        for (int i = 0; i < dgv_pendingBill.Rows.Count; i++)
                         {
+                            if (!Convert.ToBoolean(dgv_pendingBill.Rows[i].Cells[0].Value)) continue;
                             customerID = Convert.ToInt32(dgv_pendingBill.Rows[i].Cells["CustomerID"].Value);                         
                             int bill_ID = Convert.ToInt32(dgv_pendingBill.Rows[i].Cells["trxid"].Value);
                             obj_clsPendingBills.DeletSUnDeletSelectedBills(bill_ID, 10);
@@ -331,8 +332,9 @@ namespace Dallenex
                         int customerID = 0;
                         if (MessageBox.Show(this, "Are you sure you want to permanently delete Selected Pending bills ", "Confirmation", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question) == DialogResult.Yes)
                         {
-                            for (int i = 0; i < checkedRows; i++)
+                            for (int i = 0; i < dgv_pendingBill.Rows.Count; i++)
                             {
+                                if (!Convert.ToBoolean(dgv_pendingBill.Rows[i].Cells[0].Value)) continue;
                                 customerID = Convert.ToInt32(dgv_pendingBill.Rows[i].Cells["CustomerID"].Value);
                                 int bill_ID = Convert.ToInt32(dgv_pendingBill.Rows[i].Cells["trxid"].Value);
                                 obj_clsPendingBills.DeletSUnDeletSelectedBills(bill_ID, 10);
@@ -390,8 +392,9 @@ namespace Dallenex
                 int customerID = 0;
                 if (MessageBox.Show(this, "Are you sure you want to permanently delete Selected Pending bills ", "Confirmation", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
-                    for (int i = 0; i < checkedRows; i++)
+                    for (int i = 0; i < dgv_pendingBill.Rows.Count; i++)
                     {
+                        if (!Convert.ToBoolean(dgv_pendingBill.Rows[i].Cells[0].Value)) continue;
                         customerID = Convert.ToInt32(dgv_pendingBill.Rows[i].Cells["CustomerID"].Value);
                         int bill_ID = Convert.ToInt32(dgv_pendingBill.Rows[i].Cells["trxid"].Value);
                         obj_clsPendingBills.DeletSUnDeletSelectedBills(bill_ID, 10);
@@ -440,8 +443,9 @@ namespace Dallenex
                 int customerID = 0;
                 if (MessageBox.Show(this, "Are you sure you want to Undelete Selected Pending bills ", "Confirmation", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
-                    for (int i = 0; i < checkedRows; i++)
+                    for (int i = 0; i < dgv_pendingBill.Rows.Count; i++)
                     {
+                        if (!Convert.ToBoolean(dgv_pendingBill.Rows[i].Cells[0].Value)) continue;
                         customerID = Convert.ToInt32(dgv_pendingBill.Rows[i].Cells["CustomerID"].Value);
                         int bill_ID = Convert.ToInt32(dgv_pendingBill.Rows[i].Cells["trxid"].Value);
                         obj_clsPendingBills.DeletSUnDeletSelectedBills(bill_ID, 11);

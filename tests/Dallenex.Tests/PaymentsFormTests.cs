@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using calraVan;
@@ -116,6 +117,40 @@ namespace Dallenex.Tests
             Assert.Empty(Query("SELECT * FROM CustomerDue WHERE CustomerID = " + client).Rows);
             Assert.Equal(55.50, Convert.ToDouble(Query("SELECT SUM(Amount) FROM FinancialHistory WHERE CustomerID = " + client).Rows[0][0]), 2);
             Assert.Equal(0, Profile(client, 6));
+        }
+
+        // The second and third of three bills ticked and deleted: those two are deleted, the
+        // first stays open; the second on the deleted list ticked and undeleted comes back alone.
+        [Fact]
+        public void DeletingAndUndeletingTakeTheTickedBills()
+        {
+            int client = NewClientWithPet(out int pet);
+            for (int i = 0; i < 3; i++)
+                NewBill(client, pet, 10.00 + i);
+            using (var bills = new frmClient_PendingBills(client))
+            {
+                bills.Show();
+                Application.DoEvents();
+                DataGridView grid = Field<DataGridView>(bills, "dgv_pendingBill");
+                int first = Convert.ToInt32(grid.Rows[0].Cells["trxid"].Value);
+                grid.Rows[1].Cells[0].Value = true;
+                grid.Rows[2].Cells[0].Value = true;
+                Call(bills, "btnDeletSelectedBill_Click");
+                Assert.Equal(new[] { first }, Open(client));
+
+                Assert.Equal(2, grid.Rows.Count);
+                grid.Rows[1].Cells[0].Value = true;
+                int undeleted = Convert.ToInt32(grid.Rows[1].Cells["trxid"].Value);
+                Call(bills, "btnUnDeletSelectedBill_Click");
+                Assert.Equal(new[] { first, undeleted }.OrderBy(t => t), Open(client));
+            }
+        }
+
+        // The client's open bills, by transaction.
+        static IEnumerable<int> Open(int client)
+        {
+            return Query("SELECT TrxID FROM CustomerDue WHERE Deleted = 0 AND CustomerID = " + client + " ORDER BY TrxID").Rows
+                .Cast<DataRow>().Select(r => Convert.ToInt32(r[0]));
         }
 
         static string Day(int daysAgo)
