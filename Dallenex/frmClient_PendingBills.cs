@@ -1249,7 +1249,7 @@ namespace Dallenex
                 }
                 else
                 {
-                    obj_clsPendingBills.Update_CustomerDue(18, Convert.ToInt32(row.Cells["trxid"].Value), due - Convert.ToSingle(txtPaymentAmount.Text));
+                    obj_clsPendingBills.Update_CustomerDue(18, Convert.ToInt32(row.Cells["trxid"].Value), Convert.ToDouble(row.Cells["Due"].Value) * (due - Convert.ToSingle(txtPaymentAmount.Text)) / due);
 
                 }
                 custDeposit++;
@@ -1502,7 +1502,7 @@ namespace Dallenex
                 }
                 else
                 {
-                    obj_clsPendingBills.Update_CustomerDue(18, Convert.ToInt32(row.Cells["trxid"].Value), due - Convert.ToSingle(txtPaymentAmount.Text));
+                    obj_clsPendingBills.Update_CustomerDue(18, Convert.ToInt32(row.Cells["trxid"].Value), Convert.ToDouble(row.Cells["Due"].Value) * (due - Convert.ToSingle(txtPaymentAmount.Text)) / due);
                 }
                 custDeposit++;
             }

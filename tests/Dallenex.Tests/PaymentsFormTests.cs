@@ -119,6 +119,30 @@ namespace Dallenex.Tests
             Assert.Equal(0, Profile(client, 6));
         }
 
+        // 20.00 paid on two ticked bills of 40.00 and 15.50: 35.50 is still owed in all, each
+        // bill keeping its own share.
+        [Fact]
+        public void PartPaymentOnTwoBillsLeavesTheRestOwedOnce()
+        {
+            int client = NewClientWithPet(out int pet);
+            int bill1 = NewBill(client, pet, 40.00);
+            NewBill(client, pet, 15.50);
+            using (var bills = new frmClient_PendingBills(client))
+            {
+                bills.Show();
+                Application.DoEvents();
+                DataGridView grid = Field<DataGridView>(bills, "dgv_pendingBill");
+                foreach (DataGridViewRow row in grid.Rows)
+                    row.Cells[0].Value = true;
+                grid.Rows[0].Selected = true;
+                Call(bills, "CheckCount", true);
+                Field<MaskedTextBox>(bills, "txtPaymentAmount").Text = "20";
+                Call(bills, "btnPayment_Click");
+            }
+            Assert.Equal(35.50, Convert.ToDouble(Query("SELECT SUM(AmountDue) FROM CustomerDue WHERE CustomerID = " + client).Rows[0][0]), 2);
+            Assert.Equal(40.00 * 35.50 / 55.50, Convert.ToDouble(Query("SELECT AmountDue FROM CustomerDue WHERE TrxID = " + bill1).Rows[0][0]), 2);
+        }
+
         // The second and third of three bills ticked and deleted: those two are deleted, the
         // first stays open; the second on the deleted list ticked and undeleted comes back alone.
         [Fact]
