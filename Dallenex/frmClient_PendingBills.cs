@@ -1547,7 +1547,7 @@ namespace Dallenex
                     var CreditDesc = Convert.ToString(dtblCredit.Rows[i]["CreditDesc"]);
                     var EmployeeID = Convert.ToInt32(dtblCredit.Rows[i]["EmployeeID"]);
                     var CreditType = Convert.ToInt32(dtblCredit.Rows[i]["CreditType"]);
-                    useAmount = useAmount - useSingleCredit(asCreditType, credit, amountToUse, TrxID, CreditTrxID, CreditTimeStamp, CreditDesc, EmployeeID, CreditType);
+                    useAmount = useAmount - useSingleCredit(asCreditType, credit, useAmount, TrxID, CreditTrxID, CreditTimeStamp, CreditDesc, EmployeeID, CreditType);
                     if (useAmount <= 0)
                     {
                         break;

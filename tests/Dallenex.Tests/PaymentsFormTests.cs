@@ -143,6 +143,31 @@ namespace Dallenex.Tests
             Assert.Equal(40.00 * 35.50 / 55.50, Convert.ToDouble(Query("SELECT AmountDue FROM CustomerDue WHERE TrxID = " + bill1).Rows[0][0]), 2);
         }
 
+        // A 15.00 bill paid with two credits of 10.00: the first is used up, the second only
+        // for the 5.00 still owed, so 5.00 of credit is left.
+        [Fact]
+        public void CreditsPayOnlyWhatIsStillOwed()
+        {
+            int client = NewClientWithPet(out int pet);
+            NewBill(client, pet, 15.00);
+            var credits = new dalraNia.clsCreditsAndRefunds();
+            credits.Insert_Credits(client, -10.00, DateTime.Now.ToString(), "Late pick-up", false, 1, 0, 0, 1);
+            credits.Insert_Credits(client, -10.00, DateTime.Now.ToString(), "Bath redo", false, 1, 0, 0, 3);
+            using (var bills = new frmClient_PendingBills(client))
+            {
+                bills.Show();
+                Application.DoEvents();
+                DataGridView grid = Field<DataGridView>(bills, "dgv_pendingBill");
+                grid.Rows[0].Cells[0].Value = true;
+                grid.Rows[0].Selected = true;
+                Call(bills, "CheckCount", true);
+                Field<CheckBox>(bills, "chkCredits").Checked = true;
+                Field<MaskedTextBox>(bills, "txtPaymentAmount").Text = "0";
+                Call(bills, "btnPayment_Click");
+            }
+            Assert.Equal(-5.00, Profile(client, 8), 2);
+        }
+
         // The second and third of three bills ticked and deleted: those two are deleted, the
         // first stays open; the second on the deleted list ticked and undeleted comes back alone.
         [Fact]
