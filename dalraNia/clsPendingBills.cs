@@ -271,15 +271,15 @@ namespace dalraNia
         }
 
         /// <summary>
-        /// Date-range view of the grid. Uses the fixed branch 19, and the Date type drops any
-        /// time-of-day part of the bounds.
+        /// Date-range view of the grid: bills from startDate (@Since) to endDate (@Date2). Uses the
+        /// fixed branch 19, and the Date type drops any time-of-day part of the bounds.
         /// </summary>
         public DataTable FillGridWithSelectDate(DateTime startDate, DateTime endDate)
         {
             DataBase objDataBase = new DataBase();
             SqlCommand cmdsqlComand = new SqlCommand();
             cmdsqlComand.Parameters.Add(new SqlParameter("@Since", System.Data.SqlDbType.Date, 50, System.Data.ParameterDirection.Input, false, 0, 0, "", System.Data.DataRowVersion.Proposed, startDate));
-            cmdsqlComand.Parameters.Add(new SqlParameter("@Since", System.Data.SqlDbType.Date, 50, System.Data.ParameterDirection.Input, false, 0, 0, "", System.Data.DataRowVersion.Proposed, endDate));
+            cmdsqlComand.Parameters.Add(new SqlParameter("@Date2", System.Data.SqlDbType.Date, 50, System.Data.ParameterDirection.Input, false, 0, 0, "", System.Data.DataRowVersion.Proposed, endDate));
             cmdsqlComand.Parameters.Add(new SqlParameter("@Condition", System.Data.SqlDbType.Int, 4, System.Data.ParameterDirection.Input, false, 0, 0, "", System.Data.DataRowVersion.Proposed, 19));
 
             DataTable dtblGrid = objDataBase.Get_DT_SP("stp_PendingBills", cmdsqlComand);
