@@ -23,7 +23,8 @@ namespace dalraNia
         public static String message;
         /// <summary>
         /// Slots 0 to 4 are filled only on success. Slot 4 repeats the auth code from slot 2. Slot
-        /// 5 is cleared only when there is no response.
+        /// 5 holds the result code, and is empty when there is no response; slots 0 to 4 and
+        /// message are then emptied too.
         /// </summary>
         public static string[] ReturnAfterProcessPayment = new string[6];
         public AuthorizeNet.Api.Contracts.V1.ANetApiResponse ProcessPayment(String ApiLoginID, String ApiTransactionKey, double amount, String CcNumber, string Street, String Zip, String ExpDate, String Ccv, String FName, String LName, DataTable dt)
@@ -126,9 +127,9 @@ namespace dalraNia
             }
             // get the response from the service (errors contained if any)
             var response = controller.GetApiResponse();
-            // When there is no response, message keeps its value from an earlier call.
             if (response != null)
             {
+                ReturnAfterProcessPayment[5] = response.messages.resultCode.ToString();
 
                 if (response.messages.resultCode == messageTypeEnum.Ok)
                 {
@@ -172,8 +173,13 @@ namespace dalraNia
             }
             else
             {
-                // Slots 0 to 4 are left as they were from any earlier call.
+                // Nothing is left from an earlier call.
+                for (int i = 0; i < 5; i++)
+                {
+                    ReturnAfterProcessPayment[i] = "";
+                }
                 ReturnAfterProcessPayment[5] = "";
+                message = "";
             }
 
             return response;
