@@ -205,6 +205,9 @@ namespace Dallenex
                 if (_dtPets.Rows.Count == 0)
                 {
                     _ = MessageBox.Show("Pet was not found or was already checked out in a different terminal" + Environment.NewLine + "Please restart the DalleNex if you feel you are getting this message by mistake", "Information Message", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    // The pet keeps its empty entry, so Pets still lines up with the rows, and
+                    // the other pets are loaded.
+                    continue;
                 }
 
                 // The pet size can block the multi-pet discount only when DBversion is exactly

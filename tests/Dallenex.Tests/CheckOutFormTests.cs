@@ -500,6 +500,25 @@ namespace Dallenex.Tests
             Assert.Equal(balance, Convert.ToDouble(Row("SELECT SUM(AmountDue) FROM CustomerDue WHERE TrxID IN (" + s.TrxID + ", " + max.TrxID + ")")[0]).ToString("0.00"));
         }
 
+        // Of two pets leaving together, one was checked out at another terminal meanwhile: it is
+        // reported and left out, and the other pet's stay is billed.
+        [Fact]
+        public void APetCheckedOutElsewhereIsReportedAndTheOtherPetIsBilled()
+        {
+            Stay s = CheckIn(2, 30.00);
+            Stay max = new Stay { Client = s.Client, PetName = "Max" + tag };
+            max.Pet = Insert("INSERT INTO Pet (CustomerID, Name, PetSizeID, aggressive) VALUES (" + s.Client + ", '" + max.PetName + "', 1, 0)",
+                "SELECT PetID FROM Pet WHERE Name = '" + max.PetName + "'");
+            max.TrxID = Insert("INSERT INTO KennelHistory (CustomerID, PetID, RunID, chkInStatus, chkInDate, chkInTime, chkOutDate, BoardingRate) VALUES ("
+                + s.Client + ", " + max.Pet + ", 1, 1, '" + D(DateTime.Today.AddDays(-2)) + "', '" + D(DateTime.Today.AddDays(-2).AddHours(10)) + "', '" + D(DateTime.Today) + "', 30)",
+                "SELECT TrxID FROM KennelHistory WHERE PetID = " + max.Pet);
+            new DataBase().Exec_Qry("UPDATE KennelHistory SET chkInStatus = 0 WHERE TrxID = " + s.TrxID);
+            Open(s, max);
+
+            Assert.Contains(messages, m => m.StartsWith("Pet was not found or was already checked out in a different terminal"));
+            Assert.Equal(Billed(2) * 30.00, Convert.ToDouble(Text("lblBoarding")));
+        }
+
         static string PdfText(string path)
         {
             var p = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("pdftotext", "-layout \"" + path + "\" -")
