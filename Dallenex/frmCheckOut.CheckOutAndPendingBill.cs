@@ -403,7 +403,7 @@ namespace Dallenex
                 if ((i == 0) && (this.servicesUsingDaycarePackages.Count > 0) && (this.servicesUsingDaycarePackages[0] > 0))
                 {
                     DataTable recSet = new DataTable();
-                    for (int j = 0; j < this.servicesUsingDaycarePackages[0]; j++)
+                    for (int j = 1; j <= this.servicesUsingDaycarePackages[0]; j++)
                     {
                         // A nonzero count to separate copies the service row into a new history
                         // row at the reduced frequency and updates the original. Otherwise the

@@ -347,8 +347,8 @@ namespace Dallenex
                                     // Should the product/service be separated into a different invoice?
                                     int separate = 0;
                                     // If the service belongs to a package, then subtract minutes from package to pay for service
-                                    price += useDaycarePackagesForService(count, Convert.ToInt32(serviceRecordSet.Rows[i]["DaycareGroupID"]), freq, svcPrice, j, separate);
-                                    if (j > 0) // If a package was used for the service, then readjust the amounts on the invoice.
+                                    price += useDaycarePackagesForService(count, Convert.ToInt32(serviceRecordSet.Rows[i]["DaycareGroupID"]), freq, svcPrice, out j, out separate);
+                                    if (j > 0 && separate == 0) // If a package paid for the whole service, then readjust the amounts on the invoice.
                                     {
 
                                         // Slot 0 holds the count of recorded services, and entries
@@ -395,9 +395,9 @@ namespace Dallenex
                                         Convert.ToInt32(serviceRecordSet.Rows[i]["DaycareGroupID"]),
                                         freq,
                                         svcPrice,
-                                        j,
-                                        separate);
-                                    if (j > 0) // If a package was used for the service, then readjust the amounts on the invoice.
+                                        out j,
+                                        out separate);
+                                    if (j > 0 && separate == 0) // If a package paid for the whole service, then readjust the amounts on the invoice.
                                     {
                                         servicesUsingDaycarePackages[0]++;
                                         servicesUsingDaycarePackages[servicesUsingDaycarePackages[0]] = Convert.ToInt32(serviceRecordSet.Rows[i]["SvcTrxID"]);

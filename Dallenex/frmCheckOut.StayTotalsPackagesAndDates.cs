@@ -610,9 +610,13 @@ namespace Dallenex
         /// <summary>
         /// This returns the part of the service charge not covered by daycare packs. The charge
         /// stays unitPrice × ServiceFrequency when packs are off or none are found.
+        /// DaycarePackageTrxID gets the pack used (0 for none) and cantUseNow the uses it left
+        /// unpaid.
         /// </summary>
-        private double useDaycarePackagesForService(int count, int GroupID, int ServiceFrequency, double unitPrice, int DaycarePackageTrxID, int cantUseNow)
+        private double useDaycarePackagesForService(int count, int GroupID, int ServiceFrequency, double unitPrice, out int DaycarePackageTrxID, out int cantUseNow)
         {
+            DaycarePackageTrxID = 0;
+            cantUseNow = 0;
             double serviceCharge = unitPrice * ServiceFrequency;
             DataTable recSet2 = new DataTable();
             if (useDayPak)

@@ -114,8 +114,9 @@ namespace Dallenex.Tests
         }
 
         // Opens the check-out for the stay (and a second pet's, checked out with it); the screen
-        // works the bill out as it opens, with the check-out at the present time.
-        void Open(Stay s, Stay second = null)
+        // works the bill out as it opens, with the check-out at the present time (and the
+        // client's daycare packs paying for services, with @dayPacks).
+        void Open(Stay s, Stay second = null, bool dayPacks = false)
         {
             frmMenu.customer_ID = s.Client.ToString();
             frmMenu.customer_FUllName = tag + " Chk";
@@ -127,6 +128,11 @@ namespace Dallenex.Tests
             dt.Rows.Add(s.Pet, s.Client, s.PetName, "1", DateTime.Today.ToShortDateString(), "10:00", "0", true);
             if (second != null)
                 dt.Rows.Add(second.Pet, s.Client, second.PetName, "1", DateTime.Today.ToShortDateString(), "10:00", "0", true);
+            if (dayPacks)
+            {
+                dt.Columns.Add("useDayPak", typeof(bool));
+                dt.Rows[0]["useDayPak"] = true;
+            }
             form = new frmCheckOut(dt);
             form.Show();
             Application.DoEvents();
@@ -517,6 +523,40 @@ namespace Dallenex.Tests
 
             Assert.Contains(messages, m => m.StartsWith("Pet was not found or was already checked out in a different terminal"));
             Assert.Equal(Billed(2) * 30.00, Convert.ToDouble(Text("lblBoarding")));
+        }
+
+        // A service the client's daycare pack pays in full (where the setup's DBversion is 6.99,
+        // the one that uses packs for services) is billed at nothing, and at check-out its
+        // history row is tied to the pack at a price of 0, also when the bill previews a deposit.
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void AServiceADaycarePackPaysIsTiedToThePackAtCheckOut(bool previewDeposit)
+        {
+            Stay s = CheckIn(2, 30.00);
+            int group = Insert("INSERT INTO DaycareGroups (Name, Rate, HalfDayRate) VALUES ('Pk" + tag + "', 28, 28)", "SELECT GroupID FROM DaycareGroups WHERE Name = 'Pk" + tag + "'");
+            int svc = Insert("INSERT INTO Services (ServiceName, ServiceCost, DaycareGroupID, UseDaycarePackage) VALUES ('Walk" + tag + "', 10, " + group + ", 1)", "SELECT ServiceID FROM Services WHERE ServiceName = 'Walk" + tag + "'");
+            int pack = Insert("INSERT INTO DaycarePackages (Name, uses, HalfDays) VALUES ('Ten" + tag + "', 10, 1)", "SELECT PackageId FROM DaycarePackages WHERE Name = 'Ten" + tag + "'");
+            int trx = Insert("INSERT INTO DaycarePackageTrx (CustomerID, PackageID, Uses) VALUES (" + s.Client + ", " + pack + ", 5)", "SELECT PackageTrxID FROM DaycarePackageTrx WHERE PackageID = " + pack);
+            int walk = Insert("INSERT INTO ServiceHistory (TrxID, PetID, ServiceID, svcDate, Price, DoneBy, SvcDone, OutSvc, Frequency) VALUES ("
+                + s.TrxID + ", " + s.Pet + ", " + svc + ", '" + D(DateTime.Today.AddDays(-1)) + "', 10, 1, 0, 1, 1)", "SELECT SvcTrxID FROM ServiceHistory WHERE ServiceID = " + svc);
+            clsLoadBasicInfo.dsGlobalLoad.Tables[7].Rows[0]["DBversion"] = "6.99";
+            try
+            {
+                frmChkOutSelect.checkPreviewDeposit = previewDeposit;
+                Open(s, dayPacks: true);
+                Assert.Equal(0, Convert.ToDouble(Text("lblServices")));
+                Pay("CA", Text("lblTotal"));
+                Call("cmdChkOut_Click");
+            }
+            finally
+            {
+                frmChkOutSelect.checkPreviewDeposit = false;
+                Assert.True(Program.LoadSettings(out string error), error);
+            }
+            DataRow row = Row("SELECT DaycarePackageTrxID, Price FROM ServiceHistory WHERE SvcTrxID = " + walk);
+            Assert.Equal(trx.ToString(), row["DaycarePackageTrxID"].ToString());
+            Assert.Equal(0, Convert.ToDouble(row["Price"]));
         }
 
         static string PdfText(string path)
