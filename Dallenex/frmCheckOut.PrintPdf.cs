@@ -16,11 +16,44 @@ namespace Dallenex
 {
     public partial class frmCheckOut : Form
     {
+        // The receipt's pages. A line whose place falls below the bottom margin starts a new
+        // page, and it and the lines after it are drawn from the top margin down.
+        private class ReceiptPages
+        {
+            readonly PdfDocument document;
+            readonly double margin;
+            XGraphics gfx;
+            double offset;
+
+            public ReceiptPages(PdfDocument document, double margin)
+            {
+                this.document = document;
+                this.margin = margin;
+                gfx = XGraphics.FromPdfPage(document.AddPage());
+            }
+
+            public void DrawImage(XImage image, double x, double y, double width, double height)
+            {
+                gfx.DrawImage(image, x, y, width, height);
+            }
+
+            public void DrawString(string s, XFont font, XBrush brush, double x, double y)
+            {
+                if (y - offset > gfx.PageSize.Height - margin)
+                {
+                    gfx.Dispose();
+                    gfx = XGraphics.FromPdfPage(document.AddPage());
+                    offset = y - margin;
+                }
+                gfx.DrawString(s, font, brush, x, y - offset);
+            }
+        }
+
         // builds the check-out receipt as a PDF file at the given path
         public void print_pdfcomplex(string path) {
-            // Everything is drawn onto one page and saved only when the body completes. Any
-            // exception goes to the catch below, and a training query error returns early; in both
-            // cases no file is written at path.
+            // The lines are drawn down as many pages as they need, and saved only when the body
+            // completes. Any exception goes to the catch below, and a training query error
+            // returns early; in both cases no file is written at path.
             try
             {
                 // The custom format "yyy" pads the year to at least three digits, so a four-digit
@@ -28,8 +61,7 @@ namespace Dallenex
                 string weekdate = System.DateTime.Now.ToString("dddd,MMMM dd, yyy");
                 string dt = System.DateTime.Now.ToString("hh:mm:ss tt");
                 PdfDocument document = new PdfDocument();
-                PdfPage page = document.AddPage();
-                XGraphics gfx = XGraphics.FromPdfPage(page);
+                ReceiptPages gfx = new ReceiptPages(document, 55);
                 XFont font = new XFont("Courier New", 10);
                 // If this is zero or negative, the whole customer and pet body is skipped. The
                 // saved PDF then holds only the logo, title, date and register lines.
@@ -69,7 +101,8 @@ namespace Dallenex
                 int yDist = 50;
                 int xDist = 55;
                 // lnSpc is the running vertical cursor and only ever grows. For example, the title
-                // is drawn at 55 + 40 = 95, then the date line at 55 + 70 = 125.
+                // is drawn at 55 + 40 = 95, then the date line at 55 + 70 = 125. Past a page's
+                // bottom margin gfx carries the lines on to the next page.
                 int lnSpc = 40;
                 XFont fontTitle = new XFont("Calibri (Body)", 14);
                 XFont fontHeader = new XFont("Courier New", 9);

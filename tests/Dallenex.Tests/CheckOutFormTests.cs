@@ -559,6 +559,28 @@ namespace Dallenex.Tests
             Assert.Equal(0, Convert.ToDouble(row["Price"]));
         }
 
+        // A receipt longer than a page (forty services on the stay) goes on over the next page:
+        // every service line, the total and the kennel's name at the foot are printed.
+        [Fact]
+        public void AReceiptLongerThanAPageGoesOnOverTheNextPage()
+        {
+            PdfFontResolver.Install();
+            Stay s = CheckIn(1, 30.00);
+            int svc = Insert("INSERT INTO Services (ServiceName, ServiceCost) VALUES ('Walk" + tag + "', 5)", "SELECT ServiceID FROM Services WHERE ServiceName = 'Walk" + tag + "'");
+            string walk = "(" + s.TrxID + ", " + s.Pet + ", " + svc + ", '" + D(DateTime.Today.AddDays(-1)) + "', 5, 1, 0, 1, 1)";
+            Insert("INSERT INTO ServiceHistory (TrxID, PetID, ServiceID, svcDate, Price, DoneBy, SvcDone, OutSvc, Frequency) VALUES " + string.Join(", ", Enumerable.Repeat(walk, 40)),
+                "SELECT COUNT(*) FROM ServiceHistory WHERE ServiceID = " + svc);
+            Open(s);
+            Pay("CA", Text("lblTotal"));
+            Call("cmdChkOut_Click");
+            string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "receipt-" + tag + ".pdf");
+            form.print_pdfcomplex(path);
+            string text = PdfText(path);
+            Assert.Equal(40, text.Split(new[] { "Walk" + tag }, StringSplitOptions.None).Length - 1);
+            Assert.Matches("Total +" + Convert.ToDouble(Text("lblTotal")).ToString().Replace(".", "\\.") + "\\b", text);
+            Assert.Contains(Query("SELECT KennelName FROM k9Guard ORDER BY BusinessID").Rows[0][0].ToString(), text);
+        }
+
         static string PdfText(string path)
         {
             var p = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("pdftotext", "-layout \"" + path + "\" -")
