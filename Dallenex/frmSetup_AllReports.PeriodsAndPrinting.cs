@@ -568,12 +568,12 @@ namespace Dallenex
                 DateTime datE = new DateTime();
                 datS = DPickerIn.Value;
                 datE = DPickerOut.Value;
-                // By default this query leaves out rows whose GroomingType is Bath. Because
-                // g.LName is tested in WHERE, history rows with no matching groomer are also
-                // dropped: their LName is NULL and fails the comparison.
+                // With Exclude Bath ticked this query leaves out rows whose GroomingType is Bath.
+                // Because g.LName is tested in WHERE, history rows with no matching groomer are
+                // also dropped: their LName is NULL and fails the comparison.
                 string SQL = "SELECT h.*,g.isMobile FROM GroomingHistory as h LEFT JOIN Groomer as g ON h.GroomerID=g.GroomerID WHERE h.TrxID>=0 AND g.LName<>'Kennel' AND g.LName<>'Business' AND h.GroomingDate>='" + datS.ToShortDateString() + "'  AND h.GroomingDate <='" + datE.ToShortDateString() + "'  AND h.GroomingType<>'Bath' ORDER BY h.GroomingDate,h.GroomerID";
-                // When checked, the query below has no GroomingType filter, so bath rows are kept.
-                if (chkExcludeBaths.Checked)
+                // When not ticked, the query below has no GroomingType filter, so bath rows are kept.
+                if (!chkExcludeBaths.Checked)
                 {
                     SQL = "SELECT h.*,g.isMobile FROM GroomingHistory as h LEFT JOIN Groomer as g ON h.GroomerID=g.GroomerID WHERE h.TrxID>=0 AND g.LName<>'Kennel' AND g.LName<>'Business' AND h.GroomingDate>='" + datS.ToShortDateString() + "'  AND h.GroomingDate <='" + datE.ToShortDateString() + "' ORDER BY h.GroomingDate,h.GroomerID";
                 }

@@ -356,6 +356,28 @@ namespace Dallenex.Tests
             }
         }
 
+        // Exclude Bath ticked leaves the day's bath out of the worksheets; unticked, it is counted.
+        [Fact]
+        public void PrintAllWorksheetsLeavesOutBathsWhenExcludeBathIsTicked()
+        {
+            Stay s = MakeStay();
+            object groomer = Query("SELECT GroomerID FROM GroomingHistory WHERE PetID=" + s.BellaID).Rows[0][0];
+            Assert.True(new DataBase().Exec_Qry("INSERT INTO GroomingHistory (PetID, TrxID, GroomerID, GroomingDate, GroomingTime, timeOut, groomingType, GroomingInst, GroomingPrice) VALUES (" + s.RexID + ", " + s.RexTrx + ", " + groomer + ", '" + D(s.Day) + "', '1900-01-01 11:00:00', '1900-01-01 12:00:00', 'Bath', '', 20)"));
+            using (frmSetup_AllReports form = OpenReportsScreen())
+            {
+                Field<DateTimePicker>(form, "DPickerIn").Value = s.Day;
+                Field<DateTimePicker>(form, "DPickerOut").Value = s.Day;
+                using (Dialogs dialogs = new Dialogs(DialogResult.Cancel))
+                {
+                    Field<CheckBox>(form, "chkExcludeBaths").Checked = true;
+                    Press(form, "cmdPrintAllWorksheets_Click");
+                    Field<CheckBox>(form, "chkExcludeBaths").Checked = false;
+                    Press(form, "cmdPrintAllWorksheets_Click");
+                    Assert.Equal(new[] { "Are you sure you want to print ALL '1' grooming worksheets?", "Are you sure you want to print ALL '2' grooming worksheets?" }, dialogs.Messages);
+                }
+            }
+        }
+
         // The med labels of the pets in: found rows go to Word, which is not installed; a pet
         // with no meds has no record.
         [Fact]
