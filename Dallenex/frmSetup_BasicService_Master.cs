@@ -177,7 +177,7 @@ namespace Dallenex
             this.Cursor = Cursors.WaitCursor;
             if (clsSecurityAccess.IsEmployeeHaveAccess(Login.Security_ID, 0x1a))
             {
-                new frmSetUp_BS_Grooming_General { StartPosition = FormStartPosition.CenterParent }.ShowDialog();
+                new frmSetUp_BasicS_DayBoard_GeneralOptions { StartPosition = FormStartPosition.CenterParent }.ShowDialog();
             }
             else
             {

@@ -151,6 +151,27 @@ namespace Dallenex.Tests
             Assert.True(Convert.ToBoolean(row["LastBoardByHour"]));
         }
 
+        // The hub's button above "Dayboard General Option" opens the day board options.
+        [Fact]
+        public void DayboardGeneralOptionButtonOpensTheDayBoardOptions()
+        {
+            Assert.True(Program.LoadSettings(out string error), error);
+            Login.Security_ID = 1;
+            string opened = null;
+            using (Timer closer = new Timer { Interval = 100 })
+            using (frmSetup_BasicService_Master form = new frmSetup_BasicService_Master())
+            {
+                closer.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList()) { opened = f.GetType().Name; f.Close(); }
+                };
+                form.Show();
+                closer.Start();
+                Press(form, "btnGenreal_Click");
+            }
+            Assert.Equal("frmSetUp_BasicS_DayBoard_GeneralOptions", opened);
+        }
+
         // A grooming rate entered on the screen is listed; the update flips "change price".
         [Fact]
         public void GroomingRateEnteredOnTheScreenIsSavedAndUpdated()
