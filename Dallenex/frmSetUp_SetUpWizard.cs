@@ -276,9 +276,9 @@ namespace Dallenex
                         {
                             lastOptionSaved = numOptions;
                         }
-                        // boarding is set by cmdConfig_7_Click before this method runs. While it
-                        // is true, every option of the area is shown as done whatever value is
-                        // stored.
+                        // boarding is set by cmdConfig_7_Click only while this method runs for
+                        // the boarding area. Then every option of the area is shown as done
+                        // whatever value is stored.
                         if (boarding)
                         {
                             lastOptionSaved = numOptions;
@@ -461,9 +461,10 @@ namespace Dallenex
         {
             base.Cursor = Cursors.WaitCursor;
             // Must be set before cmdConfig_Click, which reads it when it decides how many options
-            // to show as done.
+            // to show as done, and cleared after, so the next area opened shows its own progress.
             boarding = true;
             cmdConfig_Click(7);
+            boarding = false;
             base.Cursor = Cursors.Arrow;
             frConfig.Text = "Set Up Option For Boarding";
         }

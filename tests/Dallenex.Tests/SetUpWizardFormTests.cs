@@ -170,6 +170,20 @@ namespace Dallenex.Tests
             Assert.Contains("All Set Up Options have been completed", messages);
         }
 
+        // An area opened after the boarding area shows its own progress: one daycare step done.
+        [Fact]
+        public void AreaOpenedAfterBoardingShowsItsOwnProgress()
+        {
+            new clsSetUpWizard().SaveProgress(8, 0);
+            typeof(frmSetUp_SetUpWizard).GetMethod("Update_VirtualDirectory", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(wizard, null);
+            Press("cmdConfig_7_Click");
+            Press("cmdConfig_8_Click");
+
+            Assert.True(Ctl<PictureBox>("picDone_0").Visible);
+            Assert.True(Ctl<PictureBox>("picMissing_1").Visible);
+            Assert.False(Ctl<PictureBox>("picDone_3").Visible);
+        }
+
         // Restart All, confirmed, puts every area back to no step done.
         [Fact]
         public void RestartAllForgetsTheProgress()
