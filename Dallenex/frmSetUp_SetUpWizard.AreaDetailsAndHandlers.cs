@@ -56,26 +56,26 @@ namespace Dallenex
                     displayDetails("optYesNo", 0, "Do you wish to consider blank vaccines as if they were expired?", "", (dt_UI.Rows[0]["Feature3"] != DBNull.Value) ? Convert.ToBoolean(dt_UI.Rows[0]["Feature3"]) : false);
                     break;
                 case 8:
-                    displayDetails("optYesNo", 0, "Do you wish to disable credit card storage?", "Note: credit card storage is often used if you are using credit card integration", (dt_UI.Rows[0]["Feature3"] != DBNull.Value) ? Convert.ToBoolean(dt_UI.Rows[0]["Feature3"]) : false);
+                    displayDetails("optYesNo", 0, "Do you wish to disable credit card storage?", "Note: credit card storage is often used if you are using credit card integration", (dt_UI.Rows[0]["DisableCreditCard"] != DBNull.Value) ? Convert.ToBoolean(dt_UI.Rows[0]["DisableCreditCard"]) : false);
                     break;
                 case 9:
-                    displayDetails("optYesNo", 0, "Do you wish to the client's address to be entered for a new client to be created?", "", (dt_UI.Rows[0]["Feature3"] != DBNull.Value) ? Convert.ToBoolean(dt_UI.Rows[0]["Feature3"]) : false);
+                    displayDetails("optYesNo", 0, "Do you wish to the client's address to be entered for a new client to be created?", "", (dt_UI.Rows[0]["ForceAddress"] != DBNull.Value) ? Convert.ToBoolean(dt_UI.Rows[0]["ForceAddress"]) : false);
                     break;
 
                 case 10:
-                    displayDetails("optYesNo", 0, "Do you wish to the client's email to be entered for a new client to be created?", "Note: if the client doesn't have an email, or doesn't wish to provide one this feature can be bypassed by the user", (dt_UI.Rows[0]["Feature3"] != DBNull.Value) ? Convert.ToBoolean(dt_UI.Rows[0]["Feature3"]) : false);
+                    displayDetails("optYesNo", 0, "Do you wish to the client's email to be entered for a new client to be created?", "Note: if the client doesn't have an email, or doesn't wish to provide one this feature can be bypassed by the user", (dt_UI.Rows[0]["cEmail"] != DBNull.Value) ? Convert.ToBoolean(dt_UI.Rows[0]["cEmail"]) : false);
                     break;
 
                 case 11:
-                    displayDetails("optYesNo", 0, "Do you wish a survey to be filled every time a new client is created?", "Note: the survey lists different options on how the new client heard about you (e.g. friend referral, internet, drive by, etc", (dt_UI.Rows[0]["Feature3"] != DBNull.Value) ? Convert.ToBoolean(dt_UI.Rows[0]["Feature3"]) : false);
+                    displayDetails("optYesNo", 0, "Do you wish a survey to be filled every time a new client is created?", "Note: the survey lists different options on how the new client heard about you (e.g. friend referral, internet, drive by, etc", (dt_UI.Rows[0]["CustomerAddSurvey"] != DBNull.Value) ? Convert.ToBoolean(dt_UI.Rows[0]["CustomerAddSurvey"]) : false);
                     break;
 
                 case 12:
                     // When the column is null, option 12 calls displayDetails not at all, so
                     // nothing new is shown for it.
-                    if (dt_UI.Rows[0]["Feature3"] != DBNull.Value)
+                    if (dt_UI.Rows[0]["UseClock"] != DBNull.Value)
                     {
-                        displayDetails("optYesNo", 0, "Are you going to use the time clock system to control your employee's time sheets?", "", Convert.ToBoolean(dt_UI.Rows[0]["Feature3"]));
+                        displayDetails("optYesNo", 0, "Are you going to use the time clock system to control your employee's time sheets?", "", Convert.ToBoolean(dt_UI.Rows[0]["UseClock"]));
                     }
                     break;
 

@@ -46,7 +46,8 @@ BEGIN
                 UPDATE KennelInfo k SET k.KennelEmail = TextValue;
             END IF;
         ELSEIF Area = 1 THEN
-            -- Basic features: the services offered; options 7 to 12 read UI.Feature3.
+            -- Basic features: the services offered, then the options 7 to 12, each in its own
+            -- UI column.
             IF OptionNo = 0 THEN UPDATE UI u SET u.Grooming = YesNo;
             ELSEIF OptionNo = 1 THEN UPDATE UI u SET u.MobileGrooming = YesNo;
             ELSEIF OptionNo = 2 THEN UPDATE UI u SET u.Boarding = YesNo;
@@ -54,7 +55,12 @@ BEGIN
             ELSEIF OptionNo = 4 THEN UPDATE UI u SET u.Training = YesNo;
             ELSEIF OptionNo = 5 THEN UPDATE UI u SET u.OutServices = YesNo;
             ELSEIF OptionNo = 6 THEN UPDATE UI u SET u.Dayboard = YesNo;
-            ELSEIF OptionNo BETWEEN 7 AND 12 THEN UPDATE UI u SET u.Feature3 = YesNo;
+            ELSEIF OptionNo = 7 THEN UPDATE UI u SET u.Feature3 = YesNo;
+            ELSEIF OptionNo = 8 THEN UPDATE UI u SET u.DisableCreditCard = YesNo;
+            ELSEIF OptionNo = 9 THEN UPDATE UI u SET u.ForceAddress = YesNo;
+            ELSEIF OptionNo = 10 THEN UPDATE UI u SET u.cEmail = YesNo;
+            ELSEIF OptionNo = 11 THEN UPDATE UI u SET u.CustomerAddSurvey = YesNo;
+            ELSEIF OptionNo = 12 THEN UPDATE UI u SET u.UseClock = YesNo;
             END IF;
         ELSEIF Area = 6 THEN
             -- Grooming: option 2 is shown inverted (Yes = limit per pet), option 3 likewise

@@ -3,7 +3,7 @@
 --   2  FillGrid: the UI row
 --   3  UpdateUIForCreditCardModule: card and payment processing switches
 --   4  GetStatusOfCreditCardModule: DisablePaymentProcess
--- Options the UI table does not hold (ForceAddress, cMembership, ...) are not kept.
+-- Options the UI table does not hold (cMembership, ...) are not kept.
 DROP PROCEDURE IF EXISTS stp_UI;
 DELIMITER //
 CREATE PROCEDURE stp_UI(
@@ -40,6 +40,9 @@ BEGIN
     IF `Condition` = 1 THEN
         UPDATE UI u
            SET u.DisableCreditCard = COALESCE(DisableCreditCard, u.DisableCreditCard),
+               u.ForceAddress      = COALESCE(ForceAddress, u.ForceAddress),
+               u.cEmail            = COALESCE(cEmail, u.cEmail),
+               u.UseClock          = COALESCE(UseClock, u.UseClock),
                u.pPetID            = COALESCE(pPetID, u.pPetID),
                u.CustomerAddSurvey = COALESCE(CustomerAddSurvey, u.CustomerAddSurvey),
                u.ShowIncomeSurvey  = COALESCE(ShowIncomeSurvey, u.ShowIncomeSurvey),

@@ -30,7 +30,7 @@ namespace Dallenex.Tests
             Login.Security_ID = 1;
             progress = Query("SELECT ID, Description FROM VirtualDirectory ORDER BY ID");
             business = Query("SELECT KennelName, KennelAddress FROM k9Guard ORDER BY BusinessID LIMIT 1").Rows[0];
-            services = Query("SELECT Grooming, Daycare FROM UI LIMIT 1").Rows[0];
+            services = Query("SELECT Grooming, Daycare, ForceAddress FROM UI LIMIT 1").Rows[0];
             answerer.Tick += AnswerMessageBoxes;
             answerer.Start();
             wizard = new frmSetUp_SetUpWizard();
@@ -46,6 +46,7 @@ namespace Dallenex.Tests
             new clsSetUpWizard().SaveOption(0, 1, business["KennelAddress"].ToString(), false, 0, DateTime.Now);
             new clsSetUpWizard().SaveOption(1, 0, "", Convert.ToBoolean(services["Grooming"]), 0, DateTime.Now);
             new clsSetUpWizard().SaveOption(1, 3, "", Convert.ToBoolean(services["Daycare"]), 0, DateTime.Now);
+            new clsSetUpWizard().SaveOption(1, 9, "", Convert.ToBoolean(services["ForceAddress"]), 0, DateTime.Now);
             foreach (DataRow r in progress.Rows)
             {
                 new DataBase().Exec_Qry("UPDATE VirtualDirectory SET Description = " +
@@ -150,6 +151,23 @@ namespace Dallenex.Tests
             Assert.True(Convert.ToBoolean(Value("SELECT Daycare FROM UI LIMIT 1")));
             Press("lblOption_0_Click");
             Assert.True(Ctl<RadioButton>("optYesNo_1").Checked);
+        }
+
+        // A Yes to the client address is kept as that option and shown again; the blank
+        // vaccines option keeps its own value.
+        [Fact]
+        public void ClientAddressOptionIsSavedAndShownAsItsOwn()
+        {
+            bool blankVaccines = Convert.ToBoolean(Value("SELECT Feature3 FROM UI LIMIT 1"));
+            Press("cmdConfig_1_Click");
+            Press("lblOption_9_Click");
+            Assert.Equal("Do you wish to the client's address to be entered for a new client to be created?", Ctl<Label>("lblData").Text);
+            Ctl<RadioButton>("optYesNo_0").Checked = true;
+            Press("cmdSaveDetails_Click");
+            Press("lblOption_7_Click");
+            Assert.Equal(blankVaccines, Ctl<RadioButton>("optYesNo_0").Checked);
+            Press("lblOption_9_Click");
+            Assert.True(Ctl<RadioButton>("optYesNo_0").Checked);
         }
 
         // The last step completes the area: "Completed", the area's mark turns to done, and Next
