@@ -152,9 +152,9 @@ namespace dalraNia
             }
             else if (Convert.ToDouble(dt_DaycareSetUp.Rows[0]["PerHourRound"]) == 3)
             {
-                // Convert.ToInt32 rounds to the nearest whole number rather than truncating. For
-                // example, 2.7 gives 3, so the mark is 3.5; 2.7 is below it and becomes 3.5.
-                subToCompute = Convert.ToDouble(Convert.ToInt32(hours)) + 0.5;
+                // The mark is the half hour past the whole hours. For example, 2.2 gives a mark of
+                // 2.5 and becomes 2.5, while 2.7 is past its mark of 2.5 and stays 2.7.
+                subToCompute = Math.Floor(hours) + 0.5;
                 if (hours >= subToCompute)
                 {
                     hours = Math.Round(hours, 2);
@@ -168,8 +168,8 @@ namespace dalraNia
             else if (Convert.ToDouble(dt_DaycareSetUp.Rows[0]["PerHourRound"]) == 4)
             {
                 // Uses the same mark as the setting above. For example, 2.2 gives a mark of 2.5
-                // and stays 2.2, while 2.6 gives a mark of 3.5 and stays 2.6.
-                subToCompute = Convert.ToDouble(Convert.ToInt32(hours)) + 0.5;
+                // and stays 2.2, while 2.6 gives a mark of 2.5 and becomes 2.5.
+                subToCompute = Math.Floor(hours) + 0.5;
                 if (hours < subToCompute)
                 {
                     hours = Math.Round(hours, 2);

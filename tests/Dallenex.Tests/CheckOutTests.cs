@@ -169,5 +169,26 @@ namespace Dallenex.Tests
                 Assert.True(Program.LoadSettings(out error), error);
             }
         }
+
+        // Rounding to the half hour takes the half hour past the whole hours as its mark: 2.2
+        // hours rise to it, and past it setting 3 keeps the hours while setting 4 takes the mark.
+        [Theory]
+        [InlineData(3, 2.2, 2.5)]
+        [InlineData(3, 2.7, 2.7)]
+        [InlineData(4, 2.7, 2.5)]
+        public void DaycareHoursAreRoundedAtTheHalfHourPastTheWholeHours(int rounding, double stayed, double billed)
+        {
+            Assert.True(Program.LoadSettings(out string error), error);
+            DataRow rules = clsLoadBasicInfo.dsGlobalLoad.Tables[4].Rows[0];
+            try
+            {
+                rules["PerHourRound"] = rounding;
+                Assert.Equal(billed, new clsDaycare().computeNumberofDaycareHours(DateTime.Today, DateTime.Today.AddHours(stayed)), 2);
+            }
+            finally
+            {
+                Assert.True(Program.LoadSettings(out error), error);
+            }
+        }
     }
 }
