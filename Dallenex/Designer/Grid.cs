@@ -188,9 +188,8 @@ namespace Dallenex.Designer
                     To.Y = Origin.Y + j * GridCellSize.Height;
                     From.Y = To.Y;
 
-                    // names has four entries, so HorizontalCells must be 4 or less or names[j]
-                    // goes out of range.
-                    if (j <= HorizontalCells - 1)
+                    // names has four entries, so rows past the fourth are drawn without a title.
+                    if (j <= HorizontalCells - 1 && j < names.Length)
                     {
                         To.Y = To.Y + 2;
                         Graf.DrawString(names[j], new Font("Calibri (Body)", 10), new SolidBrush(Color.Black), To);

@@ -272,6 +272,16 @@ namespace Dallenex.Tests
             Assert.Equal(new[] { s.Bella.ToUpper() + " " + s.LName + "    Run " + s.RunBella }, (List<string>)Call(cards, "CollarLines"));
         }
 
+        // The toilet log drawn on a grid of the constructor's nine rows titles its first four
+        // rows and draws the rest.
+        [Fact]
+        public void ToiletLogOnAGridOfNineRowsIsDrawn()
+        {
+            object grid = Activator.CreateInstance(typeof(modReports).Assembly.GetType("Dallenex.Designer.Grid"), 20);
+            int ink = DrawPage((sender, e) => Call(grid, "Draw", e.Graphics, 2, DateTime.Today, true), out bool more);
+            Assert.True(ink > 500, "the grid is drawn");
+        }
+
         // A run card or collar needs a stay or a reservation: otherwise the code's message.
         [Fact]
         public void CardOfAPetWithNoStayAsksToCheckItIn()
