@@ -482,18 +482,25 @@ namespace Dallenex.Tests
             Assert.Equal(bill, Convert.ToDouble(Row("SELECT SUM(Amount) FROM FinancialHistory WHERE TrxID = " + s.TrxID)[0]), 2);
         }
 
-        // Two pets leaving together with a deposit and a part payment: the pending bill, written
-        // with the last pet, is the balance the screen shows, both taken off once.
-        [Fact]
-        public void TwoPetsPendingBillIsTheBalanceShownAfterADepositAndAPartPayment()
+        // The client's second pet, Max, in for the same two nights at 30.00.
+        Stay SecondPet(Stay s)
         {
-            Stay s = CheckIn(2, 30.00);
             Stay max = new Stay { Client = s.Client, PetName = "Max" + tag };
             max.Pet = Insert("INSERT INTO Pet (CustomerID, Name, PetSizeID, aggressive) VALUES (" + s.Client + ", '" + max.PetName + "', 1, 0)",
                 "SELECT PetID FROM Pet WHERE Name = '" + max.PetName + "'");
             max.TrxID = Insert("INSERT INTO KennelHistory (CustomerID, PetID, RunID, chkInStatus, chkInDate, chkInTime, chkOutDate, BoardingRate) VALUES ("
                 + s.Client + ", " + max.Pet + ", 1, 1, '" + D(DateTime.Today.AddDays(-2)) + "', '" + D(DateTime.Today.AddDays(-2).AddHours(10)) + "', '" + D(DateTime.Today) + "', 30)",
                 "SELECT TrxID FROM KennelHistory WHERE PetID = " + max.Pet);
+            return max;
+        }
+
+        // Two pets leaving together with a deposit and a part payment: the pending bill, written
+        // with the last pet, is the balance the screen shows, both taken off once.
+        [Fact]
+        public void TwoPetsPendingBillIsTheBalanceShownAfterADepositAndAPartPayment()
+        {
+            Stay s = CheckIn(2, 30.00);
+            Stay max = SecondPet(s);
             using (var deposit = new frmClient_Deposits("Chk, " + tag))
                 Assert.True(deposit.SaveDeposit(s.Client, "20", 1));
             Open(s, max);
@@ -512,12 +519,7 @@ namespace Dallenex.Tests
         public void APetCheckedOutElsewhereIsReportedAndTheOtherPetIsBilled()
         {
             Stay s = CheckIn(2, 30.00);
-            Stay max = new Stay { Client = s.Client, PetName = "Max" + tag };
-            max.Pet = Insert("INSERT INTO Pet (CustomerID, Name, PetSizeID, aggressive) VALUES (" + s.Client + ", '" + max.PetName + "', 1, 0)",
-                "SELECT PetID FROM Pet WHERE Name = '" + max.PetName + "'");
-            max.TrxID = Insert("INSERT INTO KennelHistory (CustomerID, PetID, RunID, chkInStatus, chkInDate, chkInTime, chkOutDate, BoardingRate) VALUES ("
-                + s.Client + ", " + max.Pet + ", 1, 1, '" + D(DateTime.Today.AddDays(-2)) + "', '" + D(DateTime.Today.AddDays(-2).AddHours(10)) + "', '" + D(DateTime.Today) + "', 30)",
-                "SELECT TrxID FROM KennelHistory WHERE PetID = " + max.Pet);
+            Stay max = SecondPet(s);
             new DataBase().Exec_Qry("UPDATE KennelHistory SET chkInStatus = 0 WHERE TrxID = " + s.TrxID);
             Open(s, max);
 

@@ -101,14 +101,7 @@ namespace Dallenex.Tests
             Assert.Equal(55.50, Profile(client, 6), 2);
             using (var bills = new frmClient_PendingBills(client))
             {
-                bills.Show();
-                Application.DoEvents();
-                DataGridView grid = Field<DataGridView>(bills, "dgv_pendingBill");
-                Assert.Equal(2, grid.Rows.Count);
-                foreach (DataGridViewRow row in grid.Rows)
-                    row.Cells[0].Value = true;
-                grid.Rows[0].Selected = true;
-                Call(bills, "CheckCount", true);
+                Assert.Equal(2, Tick(bills, true).Rows.Count);
                 Assert.Equal("55.50", Field<Label>(bills, "lblDue").Text);
 
                 Call(bills, "btnPayment_Click");
@@ -129,13 +122,7 @@ namespace Dallenex.Tests
             NewBill(client, pet, 15.50);
             using (var bills = new frmClient_PendingBills(client))
             {
-                bills.Show();
-                Application.DoEvents();
-                DataGridView grid = Field<DataGridView>(bills, "dgv_pendingBill");
-                foreach (DataGridViewRow row in grid.Rows)
-                    row.Cells[0].Value = true;
-                grid.Rows[0].Selected = true;
-                Call(bills, "CheckCount", true);
+                Tick(bills, true);
                 Field<MaskedTextBox>(bills, "txtPaymentAmount").Text = "20";
                 Call(bills, "btnPayment_Click");
             }
@@ -155,12 +142,7 @@ namespace Dallenex.Tests
             credits.Insert_Credits(client, -10.00, DateTime.Now.ToString(), "Bath redo", false, 1, 0, 0, 3);
             using (var bills = new frmClient_PendingBills(client))
             {
-                bills.Show();
-                Application.DoEvents();
-                DataGridView grid = Field<DataGridView>(bills, "dgv_pendingBill");
-                grid.Rows[0].Cells[0].Value = true;
-                grid.Rows[0].Selected = true;
-                Call(bills, "CheckCount", true);
+                Tick(bills, false);
                 Field<CheckBox>(bills, "chkCredits").Checked = true;
                 Field<MaskedTextBox>(bills, "txtPaymentAmount").Text = "0";
                 Call(bills, "btnPayment_Click");
@@ -202,6 +184,20 @@ namespace Dallenex.Tests
                 .Cast<DataRow>().Select(r => Convert.ToInt32(r[0]));
         }
 
+        // Shows the bills and ticks them (all, or only the first) as a user does before paying.
+        static DataGridView Tick(frmClient_PendingBills bills, bool all)
+        {
+            bills.Show();
+            Application.DoEvents();
+            DataGridView grid = Field<DataGridView>(bills, "dgv_pendingBill");
+            foreach (DataGridViewRow row in grid.Rows)
+                if (all || row.Index == 0)
+                    row.Cells[0].Value = true;
+            grid.Rows[0].Selected = true;
+            Call(bills, "CheckCount", true);
+            return grid;
+        }
+
         static string Day(int daysAgo)
         {
             return DateTime.Today.AddDays(-daysAgo).ToString("yyyy-MM-dd");
@@ -216,12 +212,7 @@ namespace Dallenex.Tests
             int bill = NewBill(client, pet, 12.00);
             using (var bills = new frmClient_PendingBills(client))
             {
-                bills.Show();
-                Application.DoEvents();
-                DataGridView grid = Field<DataGridView>(bills, "dgv_pendingBill");
-                grid.Rows[0].Cells[0].Value = true;
-                grid.Rows[0].Selected = true;
-                Call(bills, "CheckCount", true);
+                Tick(bills, false);
                 ComboBox payment = Field<ComboBox>(bills, "cmboPayment");
                 payment.SelectedIndex = payment.FindStringExact("VI");
                 Field<MaskedTextBox>(bills, "txtPG").Text = "1";
