@@ -526,8 +526,8 @@ CREATE TABLE Services (
 CREATE TABLE ServiceHistory (
     SvcTrxID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
     TrxID    INT,
-    PetID    INT,
     ServiceID INT,
+    PetID    INT,
     svcDate  DATETIME,
     SvcTime  DATETIME,
     Price    DOUBLE NOT NULL DEFAULT 0,

@@ -1579,23 +1579,23 @@ namespace Dallenex.Designer
                             }
 
                             // When the last row belongs to a new service, nothing follows to flush
-                            // it, so it is drawn here. This path builds its cells from slots 0..7
-                            // and draws them at startX + 180 in a 9pt font.
+                            // it, so it is drawn here. Its cells are built from slots 1..7
+                            // and drawn like the other rows, under the date header.
                             if (k == lookup.Rows.Count - 1 && Convert.ToInt32(lookup.Rows[k][2]) != serviceID)
                             {
                                 hasEntries = false;
                                 cells = "";
-                                dayIndex = 0;
+                                dayIndex = 1;
                                 while (dayIndex <= 6)
                                 {
                                     if (scheduled[dayIndex])
                                     {
                                         hasEntries = true;
-                                        cells = cells + "   " + frequencies[dayIndex] + "            |";
+                                        cells = cells + "   " + frequencies[dayIndex] + "         |";
                                     }
                                     else
                                     {
-                                        cells += "               |";
+                                        cells += "             |";
                                     }
                                     dayIndex++;
                                 }
@@ -1603,11 +1603,11 @@ namespace Dallenex.Designer
                                 if (scheduled[dayIndex])
                                 {
                                     hasEntries = true;
-                                    cells = cells + "   " + frequencies[dayIndex] + "            |";
+                                    cells = cells + "   " + frequencies[dayIndex] + "             |";
                                 }
                                 else
                                 {
-                                    cells += "               |";
+                                    cells += "                |";
                                 }
                                 if (hasEntries)
                                 {
@@ -1625,7 +1625,7 @@ namespace Dallenex.Designer
                                         headerDrawn = true;
                                     }
                                     graphics.DrawString(line, new Font("Calibri (Body)", 10f), new SolidBrush(Color.Black), startX, startY + Offset);
-                                    graphics.DrawString(cells.ToString(), new Font("Calibri (Body)", 9f), new SolidBrush(Color.Black), startX + 180, startY + Offset);
+                                    graphics.DrawString("| " + cells.ToString(), new Font("Calibri (Body)", 10f), new SolidBrush(Color.Black), startX + middleColumn, startY + Offset);
                                     string rowLine = "_____________________________________________________________________________________________";
                                     graphics.DrawString(rowLine, new Font("Courier New", 8f), new SolidBrush(Color.Black), startX, startY + Offset);
                                     Offset += 20;

@@ -155,6 +155,37 @@ namespace Dallenex.Tests
             }
         }
 
+        // A service named name plus the stay's last name; Book gives it to Rex on Day plus day.
+        static int Service(Stay s, string name)
+        {
+            return Insert("INSERT INTO Services (ServiceName) VALUES ('" + name + s.LName + "')", "SELECT ServiceID FROM Services WHERE ServiceName='" + name + s.LName + "'");
+        }
+
+        static void Book(Stay s, int service, int day)
+        {
+            Assert.True(new DataBase().Exec_Qry("INSERT INTO ServiceHistory (TrxID, PetID, ServiceID, svcDate, Frequency) VALUES (" + s.RexTrx + ", " + s.RexID + ", " + service + ", '" + D(s.Day.AddDays(day)) + "', 1)"));
+        }
+
+        // Draws Rex's run card from Day on a white A4-sized bitmap; returns its rows of pixels,
+        // '#' for ink.
+        static string[] RunCardRows(Stay s)
+        {
+            Assert.True(Program.LoadSettings(out string error), error);
+            modReports reports = new modReports();
+            RunCards card = Field<RunCards>(reports, "_runCards");
+            card.PetID = s.RexID;
+            card.StartDate = s.Day;
+            using (Dialogs dialogs = new Dialogs())
+            using (Bitmap page = new Bitmap(827, 1169))
+            using (Graphics g = Graphics.FromImage(page))
+            {
+                g.Clear(Color.White);
+                Call(reports, "PrintRunCards", null, new PrintPageEventArgs(g, new Rectangle(50, 50, 727, 1069), new Rectangle(0, 0, 827, 1169), null));
+                Assert.Empty(dialogs.Messages);
+                return Enumerable.Range(0, page.Height).Select(y => new string(Enumerable.Range(0, page.Width).Select(x => page.GetPixel(x, y).R < 128 ? '#' : '.').ToArray())).ToArray();
+            }
+        }
+
         static frmSetup_AllReports OpenReportsScreen()
         {
             Assert.True(Program.LoadSettings(out string error), error);
@@ -270,6 +301,36 @@ namespace Dallenex.Tests
 
             Assert.True((bool)Call(cards, "PrepareCollar", s.BellaID, false, s.Day));
             Assert.Equal(new[] { s.Bella.ToUpper() + " " + s.LName + "    Run " + s.RunBella }, (List<string>)Call(cards, "CollarLines"));
+        }
+
+        // Each service of the stay has its own row on the run card: a swim after a walk is not
+        // drawn as a second walk.
+        [Fact]
+        public void RunCardDrawsEachServiceOnItsOwnRow()
+        {
+            Stay s = MakeStay();
+            int walk = Service(s, "Walk"), swim = Service(s, "Swim");
+            Book(s, walk, 0);
+            Book(s, walk, 1);
+            string[] walks = RunCardRows(s);
+            Assert.True(new DataBase().Exec_Qry("UPDATE ServiceHistory SET ServiceID=" + swim + " WHERE TrxID=" + s.RexTrx + " AND svcDate='" + D(s.Day.AddDays(1)) + "'"));
+            Assert.NotEqual(walks, RunCardRows(s));
+        }
+
+        // A last service row of another service than the row before lines up under the dates as
+        // the other rows do: the card is the one drawn when a later booking outside the week
+        // flushes that row, but for the pixel rows the row lines fall on.
+        [Fact]
+        public void LastServiceRowOfTheRunCardLinesUpUnderTheDates()
+        {
+            Stay s = MakeStay();
+            int walk = Service(s, "Walk"), swim = Service(s, "Swim");
+            Book(s, walk, 0);
+            Book(s, swim, 1);
+            string[] last = RunCardRows(s);
+            Book(s, swim, 10);
+            string[] flushed = RunCardRows(s);
+            Assert.Equal(0, Enumerable.Range(0, last.Length).Count(y => last[y] != flushed[y] && last[y].Count(c => c == '#') < 400 && flushed[y].Count(c => c == '#') < 400));
         }
 
         // The toilet log drawn on a grid of the constructor's nine rows titles its first four
