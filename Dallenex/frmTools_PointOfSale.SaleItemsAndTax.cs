@@ -743,9 +743,9 @@ namespace Dallenex
                     // A null exemption value is treated as not exempt (0).
                     taxExempt = (dtTaxExemptCheck.Rows[0][0] == DBNull.Value ? 0 : Convert.ToInt32(dtTaxExemptCheck.Rows[0][0]));
                 }
-                // Only the first tax is subtracted here, so the second tax stays inside this
-                // figure. For example, a balance of 50.85 with a first tax of 3.60 gives 47.25.
-                var productTotalWithoutTax = Convert.ToDouble(lblBalance.Text) - Convert.ToDouble(lblTax.Text);
+                // Both taxes are subtracted here. For example, a balance of 50.85 with taxes of
+                // 3.60 and 2.25 gives 45.00.
+                var productTotalWithoutTax = Convert.ToDouble(lblBalance.Text) - Convert.ToDouble(lblTax.Text) - Convert.ToDouble(lblTax2.Text);
                 var amount = Convert.ToDouble(lblBalance.Text);
                 var totalTax = Convert.ToDouble(lblTax.Text);
 
@@ -833,7 +833,7 @@ namespace Dallenex
                     //Add the retail amount to the check in id (stays)
                     string strsql = "Update KennelHistory Set RetailAmount='" + productTotalWithoutTax.ToString() + "' Where TrxID='" + checkInTrxID.ToString() + "'";
                     // For a stay, no bill is created. The stay's RetailAmount is set to the
-                    // product total less the first tax, and a false result shows no message.
+                    // product total less both taxes, and a false result shows no message.
                     var objDb = new calraVan.DataBase();
                     if (objDb.Exec_Qry(strsql))
                     {

@@ -232,6 +232,36 @@ namespace Dallenex.Tests
             Assert.Equal("1 Owed", Text("lblOwed"));
         }
 
+        // A sale charged to a stay while a second tax is in use records the stay's retail amount
+        // without either tax.
+        [Fact]
+        public void SaleChargedToAStayRecordsItsRetailAmountWithoutEitherTax()
+        {
+            new DataBase().Exec_Qry("UPDATE KennelInfo SET Tax2 = 2.5, Tax2InUse = 1");
+            try
+            {
+                int client = NewClient();
+                int bowl = NewProduct("Bowl", 10.00, true);
+                clsPointOfSale data = new clsPointOfSale();
+                data.InsertKennelHistory(0, client, DateTime.Today, DateTime.Now.ToShortTimeString(), 1, 0, 0, DateTime.Now);
+                int stay = Convert.ToInt32(data.GetTrx(0, client, 14).Rows[0][0]);
+                Open(client, "Pos " + tag);
+                typeof(frmTools_PointOfSale).GetField("IsCheckIn", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(pos, true);
+                typeof(frmTools_PointOfSale).GetField("checkInTrxID", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(pos, stay);
+
+                AddToSale(bowl);
+                Assert.Equal("0.25", Text("lblTax2"));
+                Call("btnPendingBill_Click");
+
+                Assert.Contains("Retail amount added to Pet Stay Successfully", messages);
+                Assert.Equal(10.00, Convert.ToDouble(Query("SELECT RetailAmount FROM KennelHistory WHERE TrxID = " + stay).Rows[0][0]), 2);
+            }
+            finally
+            {
+                new DataBase().Exec_Qry("UPDATE KennelInfo SET Tax2 = 0, Tax2InUse = 0");
+            }
+        }
+
         [Fact]
         public void ChargingAnEmptySaleShowsTheMessageAndCreatesNoBill()
         {
