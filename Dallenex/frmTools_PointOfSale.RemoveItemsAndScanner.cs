@@ -482,8 +482,8 @@ namespace Dallenex
 
         private void dgv_POSInventory_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            // Clicks in the first column are ignored.
-            if (e.ColumnIndex > 0)
+            // Clicks in the first column and on the column headers are ignored.
+            if (e.ColumnIndex > 0 && e.RowIndex >= 0)
             {
                 // Inventory lists without a Uses column never show the package label.
                 if (dgv_POSInventory.Columns.Contains("Uses"))

@@ -348,6 +348,18 @@ namespace Dallenex.Tests
             Assert.Contains(messages, m => m.StartsWith("Rewards Promotion X" + tag + " has Expired"));
         }
 
+        // A click on a column header of the inventory list (row -1) shows no package label.
+        [Fact]
+        public void ClickOnAnInventoryColumnHeaderShowsNoPackageLabel()
+        {
+            Open(NewClient(), "Pos " + tag);
+
+            typeof(frmTools_PointOfSale).GetMethod("dgv_POSInventory_CellClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(pos, new object[] { pos, new DataGridViewCellEventArgs(2, -1) });
+
+            Assert.Equal("", Text("lblmsg"));
+        }
+
         // A code typed into the product code box sells that product, whichever row of the
         // inventory list is selected.
         [Fact]
