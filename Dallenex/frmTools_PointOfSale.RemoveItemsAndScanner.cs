@@ -384,6 +384,7 @@ namespace Dallenex
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message);
+                Record_found = false;
             }
 
 

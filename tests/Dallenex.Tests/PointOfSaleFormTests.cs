@@ -380,6 +380,21 @@ namespace Dallenex.Tests
             Assert.Equal(10, Convert.ToInt32(Query("SELECT Quantity FROM Products WHERE ProductID = " + nails).Rows[0][0]));
         }
 
+        // A scanned code that adds no line (here with no row of the inventory list selected)
+        // stays in the code box.
+        [Fact]
+        public void ScannedCodeThatAddsNoLineStaysInTheCodeBox()
+        {
+            NewProduct("Rope", 12.00, false);
+            Open(NewClient(), "Pos " + tag);
+            Control<DataGridView>("dgv_POSInventory").ClearSelection();
+
+            Control<TextBox>("txtProductCode").Text = "R" + tag;
+
+            Assert.Equal(0, Control<DataGridView>("dgv_pointofSale").Rows.Count);
+            Assert.Equal("R" + tag, Control<TextBox>("txtProductCode").Text);
+        }
+
         // After a sale paid with change, the next sale in the same window needs its own full
         // payment and shows no change.
         [Fact]
