@@ -26,6 +26,10 @@ namespace Dallenex
                 // The row removed is the one holding the current cell.
                 int index = dgv_pointofSale.CurrentCell.RowIndex;
                 dgv_pointofSale.Rows.RemoveAt(index);
+                // The totals are rebuilt from the remaining rows here, so they hold even when
+                // RemoveFromSale below cancels (an empty inventory list) after the row is gone.
+                UndoCreditsDeposits();
+                CalculateTax(dgv_pointofSale.Rows.Count);
                 // Runs after the row is removed, so CalculateTax sees the reduced row count.
                 RemoveFromSale(false);
             }

@@ -348,6 +348,27 @@ namespace Dallenex.Tests
             Assert.Contains(messages, m => m.StartsWith("Rewards Promotion X" + tag + " has Expired"));
         }
 
+        // Deleting a sale line while a search has emptied the inventory list takes that line
+        // out of the totals.
+        [Fact]
+        public void DeletingALineWithAnEmptyInventoryListTakesItOutOfTheTotals()
+        {
+            int crate = NewProduct("Crate", 40.00, false);
+            int ball = NewProduct("Ball", 12.00, false);
+            Open(NewClient(), "Pos " + tag);
+            AddToSale(crate);
+            AddToSale(ball);
+            Control<MaskedTextBox>("txtSearchName").Text = "none " + tag;
+            DataGridView sale = Control<DataGridView>("dgv_pointofSale");
+            sale.CurrentCell = sale.Rows[0].Cells[0];
+
+            Call("btnDelete_Click");
+
+            Assert.Equal(1, sale.Rows.Count);
+            Assert.Equal("12.00", Text("lblDue"));
+            Assert.Equal("12.00", Text("lblBalance"));
+        }
+
         // A click on a column header of the inventory list (row -1) shows no package label.
         [Fact]
         public void ClickOnAnInventoryColumnHeaderShowsNoPackageLabel()
