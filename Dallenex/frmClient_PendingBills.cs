@@ -2510,23 +2510,23 @@ namespace Dallenex
                                             svcPrice = 0;
                                             for (int j = 0; j < svcTable.Rows.Count; j++)
                                             {
-                                                if (svcTable.Rows[0]["ServiceID"] == ServicesTbl.Rows[j]["ServiceID"])
+                                                if (GetIntFormat(svcTable.Rows[j]["ServiceID"]) == GetIntFormat(ServicesTbl.Rows[s]["ServiceID"]))
                                                 {
                                                     svc = true;
-                                                    ServiceCharges += GetDoubleFormat(svcTable.Rows[0]["Frequency"]);
+                                                    ServiceCharges += GetDoubleFormat(svcTable.Rows[j]["Frequency"]);
 
-                                                    if (((svcPrice != GetDoubleFormat(svcTable.Rows[0]["Price"])) && j > 1) || (j == 1) && (GetDoubleFormat(svcTable.Rows[0]["Price"]) != 0))
+                                                    if (((svcPrice != GetDoubleFormat(svcTable.Rows[j]["Price"])) && j > 0) || (j == 0) && (GetDoubleFormat(svcTable.Rows[j]["Price"]) != 0))
                                                     {
                                                         val = true;
                                                     }
 
-                                                    if (val == true && GetDoubleFormat(svcTable.Rows[0]["Price"]) == 0)
+                                                    if (val == true && GetDoubleFormat(svcTable.Rows[j]["Price"]) == 0)
                                                     {
-                                                        svcPrice += GetDoubleFormat(svcTable.Rows[0]["ServiceCost"]) * GetDoubleFormat(svcTable.Rows[0]["Frequency"]);
+                                                        svcPrice += GetDoubleFormat(svcTable.Rows[j]["ServiceCost"]) * GetDoubleFormat(svcTable.Rows[j]["Frequency"]);
                                                     }
                                                     else
                                                     {
-                                                        svcPrice += GetDoubleFormat(svcTable.Rows[0]["Price"]) * GetDoubleFormat(svcTable.Rows[0]["Frequency"]);
+                                                        svcPrice += GetDoubleFormat(svcTable.Rows[j]["Price"]) * GetDoubleFormat(svcTable.Rows[j]["Frequency"]);
                                                     }
 
 
@@ -2536,7 +2536,7 @@ namespace Dallenex
                                             {
                                                 if (svcPrice == 0)
                                                 {
-                                                    svcPrice = GetDoubleFormat(svcTable.Rows[0]["ServiceCost"]);
+                                                    svcPrice = GetDoubleFormat(ServicesTbl.Rows[s]["ServiceCost"]);
                                                 }
                                                 if (val)
                                                 {

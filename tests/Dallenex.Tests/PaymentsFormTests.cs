@@ -290,5 +290,54 @@ namespace Dallenex.Tests
             Assert.Equal(total, Convert.ToDouble(Query("SELECT Amount FROM FinancialHistory WHERE TrxID = -2 AND CustomerID = " + client).Rows[0][0]), 2);
             Assert.Equal(20.0, Convert.ToDouble(Query("SELECT GroomingAmount FROM KennelHistory WHERE PetID = " + pet + " ORDER BY TrxID DESC LIMIT 1").Rows[0][0]));
         }
+
+        // Draws the ticked bills' page (as the printer or preview gets it) on a white bitmap;
+        // returns each printed line (a band of inked pixel rows) as where its ink lies.
+        static List<string> PrintedLines(frmClient_PendingBills bills)
+        {
+            using (var page = new System.Drawing.Bitmap(600, 1400))
+            using (var g = System.Drawing.Graphics.FromImage(page))
+            {
+                g.Clear(System.Drawing.Color.White);
+                var area = new System.Drawing.Rectangle(0, 0, 600, 1400);
+                Call(bills, "pdoc_PrintAll", bills, new System.Drawing.Printing.PrintPageEventArgs(g, area, area, null));
+                var lines = new List<string>();
+                string line = "";
+                for (int y = 0; y < page.Height; y++)
+                {
+                    string row = string.Concat(Enumerable.Range(0, page.Width).Where(x => page.GetPixel(x, y).R < 128).Select(x => x + ","));
+                    if (row != "") line += y + ":" + row + ";";
+                    else if (line != "") { lines.Add(line); line = ""; }
+                }
+                return lines;
+            }
+        }
+
+        // A bill with the times and the 60.00 of boarding its print reads.
+        int PrintableBill(int client, int pet)
+        {
+            int bill = NewBill(client, pet, 60.00);
+            new DataBase().Exec_Qry("UPDATE KennelHistory SET GroupID = 0, chkInTime = NOW(), chkOutTime = NOW(), BoardingAmount = 60 WHERE TrxID = " + bill);
+            return bill;
+        }
+
+        // A bill whose pet had a walk twice prints a line for the walk.
+        [Fact]
+        public void PrintedBillListsItsServices()
+        {
+            int client = NewClientWithPet(out int pet);
+            int bill = PrintableBill(client, pet);
+            new DataBase().Exec_Qry("INSERT INTO Services (ServiceName, ServiceCost) VALUES ('Walk" + tag + "', 5)");
+            new DataBase().Exec_Qry("INSERT INTO ServiceHistory (TrxID, PetID, ServiceID, svcDate, Price, Frequency) VALUES (" + bill + ", " + pet
+                + ", (SELECT ServiceID FROM Services WHERE ServiceName = 'Walk" + tag + "'), CURDATE(), 5, 2)");
+            using (var bills = new frmClient_PendingBills(client))
+            {
+                Tick(bills, true);
+                int lines = PrintedLines(bills).Count;
+                new DataBase().Exec_Qry("DELETE FROM ServiceHistory WHERE TrxID = " + bill);
+                Assert.Equal(lines - 1, PrintedLines(bills).Count);
+            }
+            Assert.Empty(messages);
+        }
     }
 }
