@@ -2561,8 +2561,8 @@ namespace Dallenex
                                          GetDoubleFormat(dr.Rows[0]["DietDiscount"]) + GetDoubleFormat(dr.Rows[0]["MedDiscount"]) + GetDoubleFormat(dr.Rows[0]["TrainDiscount"])) > 0)
                                 {
 
-                                    paymentsSum = paymentsSum - GetDoubleFormat(dr.Rows[0]["BoardDiscount"]) + GetDoubleFormat(dr.Rows[0]["GroomDiscount"]) + GetDoubleFormat(dr.Rows[0]["ServicesDiscount"]) +
-                                        GetDoubleFormat(dr.Rows[0]["DietDiscount"]) + GetDoubleFormat(dr.Rows[0]["MedDiscount"]) + GetDoubleFormat(dr.Rows[0]["TrainDiscount"]);
+                                    paymentsSum = paymentsSum - (GetDoubleFormat(dr.Rows[0]["BoardDiscount"]) + GetDoubleFormat(dr.Rows[0]["GroomDiscount"]) + GetDoubleFormat(dr.Rows[0]["ServicesDiscount"]) +
+                                        GetDoubleFormat(dr.Rows[0]["DietDiscount"]) + GetDoubleFormat(dr.Rows[0]["MedDiscount"]) + GetDoubleFormat(dr.Rows[0]["TrainDiscount"]));
 
                                     var amount = -(GetDoubleFormat(dr.Rows[0]["BoardDiscount"]) + GetDoubleFormat(dr.Rows[0]["GroomDiscount"]) + GetDoubleFormat(dr.Rows[0]["ServicesDiscount"]) + GetDoubleFormat(dr.Rows[0]["DietDiscount"]) + GetDoubleFormat(dr.Rows[0]["MedDiscount"]) + GetDoubleFormat(dr.Rows[0]["TrainDiscount"]));
                                     graphics.DrawString(objLanguage.TRANS_Discounts(cmboLanguage.SelectedIndex).ToString() + tabTen + String.Format("{0:0.00}", amount), new Font("Calibri (Body)", 7), new SolidBrush(Color.Black),

@@ -339,5 +339,23 @@ namespace Dallenex.Tests
             }
             Assert.Empty(messages);
         }
+
+        // A 10.00 grooming discount lowers the printed subtotal just as a 10.00 boarding discount
+        // does: the two pages differ only in their times.
+        [Fact]
+        public void PrintedBillTakesEveryDiscountOffTheSubtotal()
+        {
+            int client = NewClientWithPet(out int pet);
+            int bill = PrintableBill(client, pet);
+            new DataBase().Exec_Qry("UPDATE KennelHistory SET GroomDiscount = 10 WHERE TrxID = " + bill);
+            using (var bills = new frmClient_PendingBills(client))
+            {
+                Tick(bills, true);
+                List<string> groom = PrintedLines(bills);
+                new DataBase().Exec_Qry("UPDATE KennelHistory SET GroomDiscount = 0, BoardDiscount = 10 WHERE TrxID = " + bill);
+                List<string> board = PrintedLines(bills);
+                Assert.True(board.Where((l, i) => i != 1 && i != board.Count - 1).SequenceEqual(groom.Where((l, i) => i != 1 && i != groom.Count - 1)));
+            }
+        }
     }
 }
