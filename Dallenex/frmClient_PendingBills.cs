@@ -2661,7 +2661,7 @@ namespace Dallenex
                 //Credits
                 if (checkNumberofCheckedRows() > 0)
                 {
-                    sline = "SELECT * FROM Credits WHERE CustomerID='" + customerID + "' AND Used= '" + true + "' AND TrxID='" + TrxID.ToString() + "'";
+                    sline = "SELECT * FROM Credits WHERE CustomerID='" + SelectcustomerID + "' AND Used= '" + true + "' AND TrxID='" + TrxID.ToString() + "'";
                     DataTable dtSev = obj_Manager.GetRecordByQuery(sline);
                     if (!string.IsNullOrWhiteSpace(obj_Manager.sErrorCode))
                     {
@@ -2710,6 +2710,7 @@ namespace Dallenex
                             graphics.DrawString(transaction + tabTen + string.Format("{0:0.00}", amount) + "     Issued " + Convert.ToDateTime((dtSev.Rows[i]["CreditTimeStamp"])).ToString("dddd, MM d, yyy h:mm tt") + " and Used on " + Convert.ToDateTime(dtSev.Rows[i]["UsedOn"]).ToString("dddd, MM d, yyy h:mm tt") + dtSev.Rows[i]["CreditDesc"].ToString(),
                                            new Font("Calibri (Body)", 7), new SolidBrush(Color.Black),
                                           x, y + height);
+                            height = height + 20;
 
 
                         }

@@ -357,5 +357,23 @@ namespace Dallenex.Tests
                 Assert.True(board.Where((l, i) => i != 1 && i != board.Count - 1).SequenceEqual(groom.Where((l, i) => i != 1 && i != groom.Count - 1)));
             }
         }
+
+        // A credit used on the bill prints a line of its own.
+        [Fact]
+        public void PrintedBillListsTheCreditsUsedOnIt()
+        {
+            int client = NewClientWithPet(out int pet);
+            int bill = PrintableBill(client, pet);
+            new DataBase().Exec_Qry("INSERT INTO Credits (CustomerID, TrxID, CreditAmount, CreditDesc, CreditTimeStamp, CreditType, Used, UsedOn) VALUES ("
+                + client + ", " + bill + ", -10, 'Late pick-up', NOW(), 1, 1, NOW())");
+            using (var bills = new frmClient_PendingBills(client))
+            {
+                Tick(bills, true);
+                int lines = PrintedLines(bills).Count;
+                new DataBase().Exec_Qry("DELETE FROM Credits WHERE CustomerID = " + client);
+                Assert.Equal(lines - 1, PrintedLines(bills).Count);
+            }
+            Assert.Empty(messages);
+        }
     }
 }
