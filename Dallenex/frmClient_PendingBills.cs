@@ -2475,7 +2475,7 @@ namespace Dallenex
                                 //Services
                                 //Services will be fetch accorfing to the Services table
                                 DataTable svcTable;
-                                sline = "SELECT * FROM ServiceHistory as h INNER JOIN Services as s ON h.ServiceID = s.ServiceID WHERE (TrxID = '" + TrxID.ToString() + "' AND h.svcDate <= '" + dr.Rows[0]["ChkOutDate"]?.ToString() + "') OR (TrxID=0 AND h.svcDate >= '" + dr.Rows[0]["chkInDate"]?.ToString() + "' AND h.svcDate <= '" + dr.Rows[0]["ChkOutDate"]?.ToString() + "') ORDER BY h.SvcDate";
+                                sline = "SELECT * FROM ServiceHistory as h INNER JOIN Services as s ON h.ServiceID = s.ServiceID WHERE (TrxID = '" + row.Cells["trxid"].Value?.ToString() + "' AND h.svcDate <= '" + dr.Rows[0]["ChkOutDate"]?.ToString() + "') OR (TrxID=0 AND h.svcDate >= '" + dr.Rows[0]["chkInDate"]?.ToString() + "' AND h.svcDate <= '" + dr.Rows[0]["ChkOutDate"]?.ToString() + "') ORDER BY h.SvcDate";
                                 svcTable = obj_Manager.GetRecordByQuery(sline);
 
                                 if (!string.IsNullOrWhiteSpace(obj_Manager.sErrorCode))
@@ -2573,7 +2573,7 @@ namespace Dallenex
 
                                 //Retail 
                                 paymentsSum = paymentsSum + GetDoubleFormat(dr.Rows[0]["RetailAmount"]);
-                                sline = "SELECT p.Name,s.Price,s.Quantity,s.SaleDateTime,s.ProductID,s.GeneralDesc,s.GeneralPrice FROM Sales as s LEFT JOIN Products as p ON p.ProductID = s.ProductID WHERE s.TrxID = '" + TrxID.ToString() + "' ORDER BY s.SaleDateTime DESC";
+                                sline = "SELECT p.Name,s.Price,s.Quantity,s.SaleDateTime,s.ProductID,s.GeneralDesc,s.GeneralPrice FROM Sales as s LEFT JOIN Products as p ON p.ProductID = s.ProductID WHERE s.TrxID = '" + row.Cells["trxid"].Value?.ToString() + "' ORDER BY s.SaleDateTime DESC";
 
                                 DataTable retailTbl;
                                 retailTbl = obj_Manager.GetRecordByQuery(sline);

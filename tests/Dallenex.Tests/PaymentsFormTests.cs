@@ -375,5 +375,26 @@ namespace Dallenex.Tests
             }
             Assert.Empty(messages);
         }
+
+        // Two bills printed together, one with a sale: the sale prints once (a retail title, the
+        // column titles and its line), for its own bill alone.
+        [Fact]
+        public void PrintedBillsListEachOnesOwnRetail()
+        {
+            int client = NewClientWithPet(out int pet);
+            PrintableBill(client, pet);
+            int bill = PrintableBill(client, pet);
+            new DataBase().Exec_Qry("INSERT INTO Products (Name) VALUES ('Chew" + tag + "')");
+            new DataBase().Exec_Qry("INSERT INTO Sales (TrxID, CustomerID, ProductID, Quantity, price, SaleDateTime) VALUES (" + bill + ", " + client
+                + ", (SELECT ProductID FROM Products WHERE Name = 'Chew" + tag + "'), 1, 8.5, NOW())");
+            using (var bills = new frmClient_PendingBills(client))
+            {
+                Tick(bills, true);
+                int lines = PrintedLines(bills).Count;
+                new DataBase().Exec_Qry("DELETE FROM Sales WHERE TrxID = " + bill);
+                Assert.Equal(lines - 3, PrintedLines(bills).Count);
+            }
+            Assert.Empty(messages);
+        }
     }
 }
