@@ -1193,7 +1193,7 @@ namespace Dallenex
 
 
 
-                if (isDeposited && Deposits.Count > 0)
+                if (isDeposited && custDeposit < Deposits.Count)
                 {
                     int latestTrxID = this.latestTrxID();
                     if (depositExistCustProf > balanceDue)
@@ -1202,15 +1202,15 @@ namespace Dallenex
                         obj_clsPendingBills.Insert_FinancialHistory(15, trxid,
                         Deposits[custDeposit].dat,
                         Deposits[custDeposit].PaymentID,
-                        change,
+                        balanceDue,
                         Convert.ToInt32(frmMenu.customer_ID),
                         Deposits[custDeposit].tim,
                         Deposits[custDeposit].PaymentReason,
                         Deposits[custDeposit].EmployeeID,
                         DateTime.Now.ToString(), 0, 0, "Pending Bills",
                         TransactionID);
-                        depositExistCustProf = depositExistCustProf - change;
-                        custDeposit = Deposits[0].count;
+                        depositExistCustProf = depositExistCustProf - balanceDue;
+                        custDeposit = Deposits.Count;
 
                     }
                     else if (depositExistCustProf < balanceDue)
@@ -1223,7 +1223,7 @@ namespace Dallenex
                     {
                         obj_clsPendingBills.Update_FinancialHistoryByTrxID(16, trxid,
                             DateTime.Now.ToString(), Deposits[custDeposit].FinancialHistoryTrx);
-                        custDeposit = Deposits[0].count;
+                        custDeposit = Deposits.Count;
                     }
 
                 }
@@ -1451,7 +1451,7 @@ namespace Dallenex
             {
                 var trxid = Convert.ToInt32(row.Cells["trxid"].Value);
 
-                if (isDeposited && Deposits.Count > 0)
+                if (isDeposited && custDeposit < Deposits.Count)
                 {
                     int latestTrxID = this.latestTrxID();
                     if (depositExistCustProf > balanceDue)
@@ -1460,15 +1460,15 @@ namespace Dallenex
                         obj_clsPendingBills.Insert_FinancialHistory(15, trxid,
                         Deposits[custDeposit].dat,
                         Deposits[custDeposit].PaymentID,
-                        change,
+                        balanceDue,
                         Convert.ToInt32(frmMenu.customer_ID),
                         Deposits[custDeposit].tim,
                         Deposits[custDeposit].PaymentReason,
                         Deposits[custDeposit].EmployeeID,
                         DateTime.Now.ToString(), 0, 0, "Pending Bills",
                         TransactionID);
-                        depositExistCustProf = depositExistCustProf - change;
-                        custDeposit = Deposits[0].count;
+                        depositExistCustProf = depositExistCustProf - balanceDue;
+                        custDeposit = Deposits.Count;
                     }
                     else if (depositExistCustProf < balanceDue)
                     {
@@ -1479,7 +1479,7 @@ namespace Dallenex
                     {
                         obj_clsPendingBills.Update_FinancialHistoryByTrxID(16, trxid,
                             DateTime.Now.ToString(), Deposits[custDeposit].FinancialHistoryTrx);
-                        custDeposit = Deposits[0].count;
+                        custDeposit = Deposits.Count;
                     }
                 }
 

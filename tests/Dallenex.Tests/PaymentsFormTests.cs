@@ -150,6 +150,27 @@ namespace Dallenex.Tests
             Assert.Equal(-5.00, Profile(client, 8), 2);
         }
 
+        // A 100.00 cheque deposit used on two ticked bills of 40.00 and 15.50: both are paid, the
+        // deposit keeps the 44.50 not used and the 55.50 used is written as paid from it.
+        [Fact]
+        public void OneDepositPaysTwoBillsAndKeepsWhatIsLeft()
+        {
+            int client = NewClientWithPet(out int pet);
+            NewBill(client, pet, 40.00);
+            NewBill(client, pet, 15.50);
+            using (var deposit = new frmClient_Deposits(tag))
+                Assert.True(deposit.SaveDeposit(client, "100", 2));
+            using (var bills = new frmClient_PendingBills(client))
+            {
+                Tick(bills, true);
+                Field<CheckBox>(bills, "chkDeposit").Checked = true;
+                Call(bills, "btnPayment_Click");
+            }
+            Assert.Empty(Query("SELECT * FROM CustomerDue WHERE CustomerID = " + client).Rows);
+            Assert.Equal(44.50, Convert.ToDouble(Query("SELECT Amount FROM FinancialHistory WHERE TrxID = -4 AND CustomerID = " + client).Rows[0][0]), 2);
+            Assert.Equal(55.50, Convert.ToDouble(Query("SELECT Amount FROM FinancialHistory WHERE PaymentID = 2 AND TrxID > 0 AND CustomerID = " + client).Rows[0][0]), 2);
+        }
+
         // The second and third of three bills ticked and deleted: those two are deleted, the
         // first stays open; the second on the deleted list ticked and undeleted comes back alone.
         [Fact]
