@@ -1687,6 +1687,7 @@ namespace Dallenex
         {
             DataTable dt = new DataTable();
             dt = obj_clsPendingBills.GetFinancialHistory(13, Convert.ToInt32(frmMenu.customer_ID));
+            Deposits.Clear();
             if (dt.Rows.Count > 0)
             {
 

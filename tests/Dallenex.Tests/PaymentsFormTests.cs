@@ -171,6 +171,33 @@ namespace Dallenex.Tests
             Assert.Equal(55.50, Convert.ToDouble(Query("SELECT Amount FROM FinancialHistory WHERE PaymentID = 2 AND TrxID > 0 AND CustomerID = " + client).Rows[0][0]), 2);
         }
 
+        // Two deposits of 20.00 used one after the other on two bills of 20.00 in one sitting:
+        // the form reloads its deposits after the first payment, so the second bill takes the
+        // deposit still unused and none is left.
+        [Fact]
+        public void SecondPaymentInASittingUsesTheDepositStillUnused()
+        {
+            int client = NewClientWithPet(out int pet);
+            NewBill(client, pet, 20.00);
+            NewBill(client, pet, 20.00);
+            using (var deposit = new frmClient_Deposits(tag))
+            {
+                Assert.True(deposit.SaveDeposit(client, "20", 1));
+                Assert.True(deposit.SaveDeposit(client, "20", 1));
+            }
+            using (var bills = new frmClient_PendingBills(client))
+            {
+                for (int i = 0; i < 2; i++)
+                {
+                    Tick(bills, false);
+                    Field<CheckBox>(bills, "chkDeposit").Checked = true;
+                    Call(bills, "btnPayment_Click");
+                }
+            }
+            Assert.Empty(Query("SELECT * FROM CustomerDue WHERE CustomerID = " + client).Rows);
+            Assert.Empty(Query("SELECT * FROM FinancialHistory WHERE TrxID IN (-4, -5) AND CustomerID = " + client).Rows);
+        }
+
         // The second and third of three bills ticked and deleted: those two are deleted, the
         // first stays open; the second on the deleted list ticked and undeleted comes back alone.
         [Fact]
