@@ -1885,6 +1885,7 @@ namespace Dallenex
         {
             frmClientProfile objProfile = new frmClientProfile(_customerIDPOS);
             double depositexists = objProfile.latestDesposit();
+            double creditexists = Convert.ToDouble(obj_clsPendingBills.GetCreditAmount(12, Convert.ToInt32(frmMenu.customer_ID)).Rows[0][0]);
 
             try
             {
@@ -1906,9 +1907,9 @@ namespace Dallenex
                         txtPaymentAmount.Text = string.Format("{0:0.00}", (balanceDue - depositexists));
                     }
                 }
-                if (chkCredits.Checked && !((depositexists + balanceDue) < 0))
+                if (chkCredits.Checked && !((creditexists + balanceDue) < 0))
                 {
-                    txtPaymentAmount.Text = string.Format("{0:0.00}", (balanceDue + Convert.ToDouble(depositexists)));
+                    txtPaymentAmount.Text = string.Format("{0:0.00}", (balanceDue + creditexists));
                 }
             }
             catch (Exception ex)

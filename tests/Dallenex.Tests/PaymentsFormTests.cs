@@ -198,6 +198,27 @@ namespace Dallenex.Tests
             Assert.Empty(Query("SELECT * FROM FinancialHistory WHERE TrxID IN (-4, -5) AND CustomerID = " + client).Rows);
         }
 
+        // With credits of 10.00 ticked, a deposit of 30.00 ticked and unticked again on a 50.00
+        // bill leaves 40.00 to pay: the bill less the credit, not the bill plus the deposit.
+        [Fact]
+        public void WithCreditsTickedTheAmountToPayIsTheBillLessTheCredit()
+        {
+            int client = NewClientWithPet(out int pet);
+            NewBill(client, pet, 50.00);
+            using (var deposit = new frmClient_Deposits(tag))
+                Assert.True(deposit.SaveDeposit(client, "30", 1));
+            new dalraNia.clsCreditsAndRefunds().Insert_Credits(client, -10.00, DateTime.Now.ToString(), "Late pick-up", false, 1, 0, 0, 1);
+            using (var bills = new frmClient_PendingBills(client))
+            {
+                Tick(bills, false);
+                Field<CheckBox>(bills, "chkCredits").Checked = true;
+                Field<CheckBox>(bills, "chkDeposit").Checked = true;
+                Field<CheckBox>(bills, "chkDeposit").Checked = false;
+                Assert.Equal("40.00", Field<MaskedTextBox>(bills, "txtPaymentAmount").Text);
+            }
+            Assert.Empty(messages);
+        }
+
         // The second and third of three bills ticked and deleted: those two are deleted, the
         // first stays open; the second on the deleted list ticked and undeleted comes back alone.
         [Fact]
