@@ -382,6 +382,18 @@ namespace Dallenex.Tests
             }
         }
 
+        // Prints the client's bills, all ticked, before and after sql; gives the lines it took away.
+        static int LinesGone(int client, string sql)
+        {
+            using (var bills = new frmClient_PendingBills(client))
+            {
+                Tick(bills, true);
+                int lines = PrintedLines(bills).Count;
+                new DataBase().Exec_Qry(sql);
+                return lines - PrintedLines(bills).Count;
+            }
+        }
+
         // A bill with the times and the 60.00 of boarding its print reads.
         int PrintableBill(int client, int pet)
         {
@@ -399,13 +411,7 @@ namespace Dallenex.Tests
             new DataBase().Exec_Qry("INSERT INTO Services (ServiceName, ServiceCost) VALUES ('Walk" + tag + "', 5)");
             new DataBase().Exec_Qry("INSERT INTO ServiceHistory (TrxID, PetID, ServiceID, svcDate, Price, Frequency) VALUES (" + bill + ", " + pet
                 + ", (SELECT ServiceID FROM Services WHERE ServiceName = 'Walk" + tag + "'), CURDATE(), 5, 2)");
-            using (var bills = new frmClient_PendingBills(client))
-            {
-                Tick(bills, true);
-                int lines = PrintedLines(bills).Count;
-                new DataBase().Exec_Qry("DELETE FROM ServiceHistory WHERE TrxID = " + bill);
-                Assert.Equal(lines - 1, PrintedLines(bills).Count);
-            }
+            Assert.Equal(1, LinesGone(client, "DELETE FROM ServiceHistory WHERE TrxID = " + bill));
             Assert.Empty(messages);
         }
 
@@ -435,13 +441,7 @@ namespace Dallenex.Tests
             int bill = PrintableBill(client, pet);
             new DataBase().Exec_Qry("INSERT INTO Credits (CustomerID, TrxID, CreditAmount, CreditDesc, CreditTimeStamp, CreditType, Used, UsedOn) VALUES ("
                 + client + ", " + bill + ", -10, 'Late pick-up', NOW(), 1, 1, NOW())");
-            using (var bills = new frmClient_PendingBills(client))
-            {
-                Tick(bills, true);
-                int lines = PrintedLines(bills).Count;
-                new DataBase().Exec_Qry("DELETE FROM Credits WHERE CustomerID = " + client);
-                Assert.Equal(lines - 1, PrintedLines(bills).Count);
-            }
+            Assert.Equal(1, LinesGone(client, "DELETE FROM Credits WHERE CustomerID = " + client));
             Assert.Empty(messages);
         }
 
@@ -456,13 +456,7 @@ namespace Dallenex.Tests
             new DataBase().Exec_Qry("INSERT INTO Products (Name) VALUES ('Chew" + tag + "')");
             new DataBase().Exec_Qry("INSERT INTO Sales (TrxID, CustomerID, ProductID, Quantity, price, SaleDateTime) VALUES (" + bill + ", " + client
                 + ", (SELECT ProductID FROM Products WHERE Name = 'Chew" + tag + "'), 1, 8.5, NOW())");
-            using (var bills = new frmClient_PendingBills(client))
-            {
-                Tick(bills, true);
-                int lines = PrintedLines(bills).Count;
-                new DataBase().Exec_Qry("DELETE FROM Sales WHERE TrxID = " + bill);
-                Assert.Equal(lines - 3, PrintedLines(bills).Count);
-            }
+            Assert.Equal(3, LinesGone(client, "DELETE FROM Sales WHERE TrxID = " + bill));
             Assert.Empty(messages);
         }
     }
